@@ -1,0 +1,5 @@
+using UnityEngine;
+
+public class Curveresource : MonoBehaviour {
+    public AnimationCurve animationCurve;
+}

@@ -1,0 +1,48 @@
+using UnityEngine;
+
+public class destroyEffect : MonoBehaviour
+{
+    //过多长时间销毁
+    public float time;
+    //开始时间
+    private float star_time;
+    //是否循环播放
+    public bool is_loop;
+    //销毁之前需要加载的内容
+    public DestroyEffectEnd destroyEnd;
+    //是否只关闭
+    public bool closeOnly;
+	// Use this for initialization
+	void Start () {
+        star_time = Time.time;
+	}
+	
+	void OnEnable () {
+        star_time = Time.time;
+	}
+	void Update () {
+        //如果循环播放则直接跳过不做处理
+        if (is_loop)
+        {
+            return;
+        }
+        float time1 = Time.time - star_time;
+        if (time1 >= time)
+        {
+            if (!closeOnly)
+            {
+                Destroy(gameObject);
+            }
+            else
+            {
+                gameObject.SetActive(false);
+                star_time = Time.time;
+            }
+            if (destroyEnd != null)
+            {
+                destroyEnd();
+            }
+        }
+        
+	}
+}

@@ -1,0 +1,9 @@
+using UnityEngine;
+using SimpleJson;
+using UnityEngine.Events;
+using protocol;
+
+
+public class HeartbeatPackage : MonoBehaviour
+{
+}

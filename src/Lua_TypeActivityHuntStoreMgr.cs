@@ -1,0 +1,91 @@
+using System;
+using SLua;
+public class Lua_TypeActivityHuntStoreMgr : LuaObject {
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	static public int constructor(IntPtr l) {
+		try {
+			TypeActivityHuntStoreMgr o;
+			o=new TypeActivityHuntStoreMgr();
+			pushValue(l,true);
+			pushValue(l,o);
+			return 2;
+		}
+		catch(Exception e) {
+			return error(l,e);
+		}
+	}
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	static public int MakeKey(IntPtr l) {
+		try {
+			TypeActivityHuntStoreMgr self=(TypeActivityHuntStoreMgr)checkSelf(l);
+			TypeActivityHuntStore a1;
+			checkType<TypeActivityHuntStore>(l,2,out a1);
+			var ret=self.MakeKey(a1);
+			pushValue(l,true);
+			pushValue(l,ret);
+			return 2;
+		}
+		catch(Exception e) {
+			return error(l,e);
+		}
+	}
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	static public int indexRead(IntPtr l) {
+		try {
+			TypeActivityHuntStoreMgr self=(TypeActivityHuntStoreMgr)checkSelf(l);
+			var ret=self.indexRead();
+			pushValue(l,true);
+			pushValue(l,ret);
+			return 2;
+		}
+		catch(Exception e) {
+			return error(l,e);
+		}
+	}
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	static public int TablePath(IntPtr l) {
+		try {
+			TypeActivityHuntStoreMgr self=(TypeActivityHuntStoreMgr)checkSelf(l);
+			var ret=self.TablePath();
+			pushValue(l,true);
+			pushValue(l,ret);
+			return 2;
+		}
+		catch(Exception e) {
+			return error(l,e);
+		}
+	}
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	static public int GetData(IntPtr l) {
+		try {
+			TypeActivityHuntStoreMgr self=(TypeActivityHuntStoreMgr)checkSelf(l);
+			var ret=self.GetData();
+			pushValue(l,true);
+			pushValue(l,ret);
+			return 2;
+		}
+		catch(Exception e) {
+			return error(l,e);
+		}
+	}
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	static public int get_It(IntPtr l) {
+		try {
+			pushValue(l,true);
+			pushValue(l,TypeActivityHuntStoreMgr.It);
+			return 2;
+		}
+		catch(Exception e) {
+			return error(l,e);
+		}
+	}
+	static public void reg(IntPtr l) {
+		getTypeTable(l,"TypeActivityHuntStoreMgr");
+		addMember(l,MakeKey);
+		addMember(l,indexRead);
+		addMember(l,TablePath);
+		addMember(l,GetData);
+		addMember(l,"It",get_It,null,false);
+		createTypeMetatable(l,constructor, typeof(TypeActivityHuntStoreMgr),typeof(TableManager<int, TypeActivityHuntStore>));
+	}
+}

@@ -1,0 +1,127 @@
+using System;
+using LuaInterface;
+using SLua;
+
+public class Lua_TypeSgwsChapterAwardMgr : LuaObject
+{
+	public Lua_TypeSgwsChapterAwardMgr()
+	{
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static public int constructor(IntPtr l)
+	{
+		TypeSgwsChapterAwardMgr o;
+		try
+		{
+			o = new TypeSgwsChapterAwardMgr();
+			pushValue(l, true);
+			pushValue(l, o);
+			return 2;
+		}
+		catch (Exception e)
+		{
+			return error(l, e);
+		}
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static public int MakeKey(IntPtr l)
+	{
+		try
+		{
+			var self = (TypeSgwsChapterAwardMgr)checkSelf(l);
+		    TypeSgwsChapterAward a1;
+			checkType(l, 2, out a1);
+			var ret = self.MakeKey(a1);
+			pushValue(l, true);
+			pushValue(l, ret);
+			return 2;
+		}
+		catch (Exception e)
+		{
+			return error(l, e);
+		}
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static public int indexRead(IntPtr l)
+	{
+		try
+		{
+			var self = (TypeSgwsChapterAwardMgr)checkSelf(l);
+			var ret = self.indexRead();
+			pushValue(l, true);
+			pushValue(l, ret);
+			return 2;
+		}
+		catch (Exception e)
+		{
+			return error(l, e);
+		}
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static public int TablePath(IntPtr l)
+	{
+		try
+		{
+			var self = (TypeSgwsChapterAwardMgr)checkSelf(l);
+			var ret = self.TablePath();
+			pushValue(l, true);
+			pushValue(l, ret);
+			return 2;
+		}
+		catch (Exception e)
+		{
+			return error(l, e);
+		}
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static public int GetItemAt(IntPtr l)
+	{
+		try
+		{
+			var self = (TypeSgwsChapterAwardMgr)checkSelf(l);
+		    int a1;
+			checkType(l, 2, out a1);
+		    int a2;
+			checkType(l, 3, out a2);
+			var ret = self.GetItemAt(a1,a2);
+			pushValue(l, true);
+			pushValue(l, ret);
+			return 2;
+		}
+		catch (Exception e)
+		{
+			return error(l, e);
+		}
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static public int get_It(IntPtr l)
+	{
+		try
+		{
+			pushValue(l, true);
+			pushValue(l, TypeSgwsChapterAwardMgr.It);
+			return 2;
+		}
+		catch (Exception e)
+		{
+			return error(l, e);
+		}
+	}
+
+	static public void reg(IntPtr l)
+	{
+		getTypeTable(l, "TypeSgwsChapterAwardMgr");
+		addMember(l, MakeKey);
+		addMember(l, indexRead);
+		addMember(l, TablePath);
+		addMember(l, GetItemAt);
+		addMember(l, "It", get_It, null, false);
+		createTypeMetatable(l, constructor, typeof(TypeSgwsChapterAwardMgr), typeof(TableManager<int,TypeSgwsChapterAward>));
+	}
+}

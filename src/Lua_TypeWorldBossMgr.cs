@@ -1,0 +1,114 @@
+public class Lua_TypeWorldBossMgr : SLua.LuaObject
+{
+	public Lua_TypeWorldBossMgr()
+	{
+	}
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	public static int constructor(System.IntPtr l)
+	{
+		try
+		{
+			TypeWorldBossMgr o;
+			o=new TypeWorldBossMgr();
+			SLua.LuaObject.pushValue(l,true);
+			SLua.LuaObject.pushValue(l,o);
+			return 2;
+		}
+		catch(System.Exception e)
+		{
+			return SLua.LuaObject.error(l,e);
+		}
+	}
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	public static int MakeKey(System.IntPtr l)
+	{
+		try
+		{
+			TypeWorldBossMgr self=(TypeWorldBossMgr)SLua.LuaObject.checkSelf(l);
+			TypeWorldBoss a1;
+			SLua.LuaObject.checkType<TypeWorldBoss>(l,2,out a1);
+			System.Int32 ret=self.MakeKey(a1);
+			SLua.LuaObject.pushValue(l,true);
+			SLua.LuaObject.pushValue(l,ret);
+			return 2;
+		}
+		catch(System.Exception e)
+		{
+			return SLua.LuaObject.error(l,e);
+		}
+	}
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	public static int indexRead(System.IntPtr l)
+	{
+		try
+		{
+			TypeWorldBossMgr self=(TypeWorldBossMgr)SLua.LuaObject.checkSelf(l);
+			System.Int32 ret=self.indexRead();
+			SLua.LuaObject.pushValue(l,true);
+			SLua.LuaObject.pushValue(l,ret);
+			return 2;
+		}
+		catch(System.Exception e)
+		{
+			return SLua.LuaObject.error(l,e);
+		}
+	}
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	public static int TablePath(System.IntPtr l)
+	{
+		try
+		{
+			TypeWorldBossMgr self=(TypeWorldBossMgr)SLua.LuaObject.checkSelf(l);
+			System.String ret=self.TablePath();
+			SLua.LuaObject.pushValue(l,true);
+			SLua.LuaObject.pushValue(l,ret);
+			return 2;
+		}
+		catch(System.Exception e)
+		{
+			return SLua.LuaObject.error(l,e);
+		}
+	}
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	public static int GetItemAt(System.IntPtr l)
+	{
+		try
+		{
+			TypeWorldBossMgr self=(TypeWorldBossMgr)SLua.LuaObject.checkSelf(l);
+			System.Int32 a1;
+			SLua.LuaObject.checkType(l,2,out a1);
+			TypeWorldBoss ret=self.GetItemAt(a1);
+			SLua.LuaObject.pushValue(l,true);
+			SLua.LuaObject.pushValue(l,ret);
+			return 2;
+		}
+		catch(System.Exception e)
+		{
+			return SLua.LuaObject.error(l,e);
+		}
+	}
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	public static int get_It(System.IntPtr l)
+	{
+		try
+		{
+			SLua.LuaObject.pushValue(l,true);
+			SLua.LuaObject.pushValue(l,TypeWorldBossMgr.It);
+			return 2;
+		}
+		catch(System.Exception e)
+		{
+			return SLua.LuaObject.error(l,e);
+		}
+	}
+	public static void reg(System.IntPtr l)
+	{
+		SLua.LuaObject.getTypeTable(l,"TypeWorldBossMgr");
+		SLua.LuaObject.addMember(l,new LuaInterface.LuaCSFunction(MakeKey));
+		SLua.LuaObject.addMember(l,new LuaInterface.LuaCSFunction(indexRead));
+		SLua.LuaObject.addMember(l,new LuaInterface.LuaCSFunction(TablePath));
+		SLua.LuaObject.addMember(l,new LuaInterface.LuaCSFunction(GetItemAt));
+		SLua.LuaObject.addMember(l,"It",new LuaInterface.LuaCSFunction(get_It),null,false);
+		SLua.LuaObject.createTypeMetatable(l,new LuaInterface.LuaCSFunction(constructor),typeof(TypeWorldBossMgr),typeof(TableManager<System.Int32,TypeWorldBoss>));
+	}
+}

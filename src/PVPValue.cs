@@ -1,0 +1,11 @@
+using System.Collections.Generic;
+using UnityEngine;
+using SimpleJson;
+public class PVPValue
+{
+    class PlayerData
+    {
+        public Dictionary<int, Role> roleMap = new Dictionary<int, Role>();
+        public Dictionary<int, Vector3> PlayerJoyStickMap = new Dictionary<int, Vector3>();
+    }
+}

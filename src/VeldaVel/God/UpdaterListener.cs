@@ -1,0 +1,57 @@
+using VeldaVel.Animator;
+using VeldaVel.Function;
+using UnityEngine;
+using VeldaVel.View;
+using VeldaVel.UI;
+using VeldaVel.Util;
+using VeldaVel.AutoUpdate;
+using VeldaVel.Res;
+using UnityEngine.UI;
+using VeldaVel.Net;
+using VeldaVel.Log;
+using UI;
+
+namespace VeldaVel.God
+{
+    public class UpdaterListener : IUpdaterListener
+    {
+        public void OnNotifyDownloadApk()
+        {
+        }
+
+        public void OnNotifyInstallApk()
+        {
+        }
+
+        public void OnNeedUpdate()
+        {
+            AutoUpdate.Updater.It.ConfirmDownload();
+        }
+
+        public void OnUpdateFailed()
+        {
+        }
+
+        public void OnUpdateOver()
+        {
+        }
+
+
+        public void OnBeginUnzip()
+        {
+        }
+
+        public void OnUnzipTick()
+        {
+        }
+
+        public void OnEndUnzip()
+        {
+        }
+
+        //Download Speed
+        public void OnUpdateTick()
+        {
+        }
+    }
+}

@@ -1,0 +1,34 @@
+namespace protocol
+{
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"CreateRoleRequest")]
+  public class CreateRoleRequest : global::ProtoBuf.IExtensible
+  {
+    private PVPPlayerData _playerData;
+    private global::ProtoBuf.IExtension extensionObject;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"playerData", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public PVPPlayerData playerData
+    {
+      get { return _playerData; }
+      set { _playerData = value; }
+    }
+    global::ProtoBuf.IExtension ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+  }
+}
+namespace protocol
+{
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"CreateRoleResponse")]
+  public class CreateRoleResponse : global::ProtoBuf.IExtensible
+  {
+    private PVPPlayerData _playerData;
+    private global::ProtoBuf.IExtension extensionObject;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"playerData", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public PVPPlayerData playerData
+    {
+      get { return _playerData; }
+      set { _playerData = value; }
+    }
+    global::ProtoBuf.IExtension ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+  }
+}
