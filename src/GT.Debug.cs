@@ -27,6 +27,10 @@ public class GTDebug
                     }
                 }
             }
+            else
+            {
+                Debug.Log(message);
+            }
             WriteInLog.getInstance().fnCreateFile(message.ToString());
         } 
      }
@@ -44,7 +48,8 @@ public class GTDebug
     {
         if (isLog)
         {
-            string msg = format + "<" + args + ">";
+            Debug.LogFormat(format, args);
+            string msg = string.Format(format, args);
             WriteInLog.getInstance().fnCreateFile(msg);
         } 
     }
@@ -54,7 +59,7 @@ public class GTDebug
         if (isLog)
         {
             Debug.LogFormat(context, format, args);
-            string msg = format + "<" + args + ">";
+            string msg = string.Format(format, args);
             WriteInLog.getInstance().fnCreateFile(msg);
         } 
     }
@@ -82,7 +87,7 @@ public class GTDebug
         if (isLog)
         {
             Debug.LogWarningFormat(format, args);
-            string msg = format + "<" + args + ">";
+            string msg = string.Format(format, args);
             WriteInLog.getInstance().fnCreateFile(msg);
         }
     }
@@ -92,7 +97,7 @@ public class GTDebug
         if (isLog)
         {
             Debug.LogWarningFormat(context, format, args);
-            string msg = format + "<" + args + ">";
+            string msg = string.Format(format, args);
             WriteInLog.getInstance().fnCreateFile(msg);
         }
     }
@@ -120,7 +125,7 @@ public class GTDebug
         if (isLog)
         {
             Debug.LogErrorFormat(format, args);
-            string msg = format + "<" + args + ">";
+            string msg = string.Format(format, args);
             WriteInLog.getInstance().fnCreateFile(msg);
         }
     }
@@ -130,7 +135,7 @@ public class GTDebug
         if (isLog)
         {
             Debug.LogErrorFormat(context, format, args);
-            string msg = format + "<" + args + ">";
+            string msg = string.Format(format, args);
             WriteInLog.getInstance().fnCreateFile(msg);
         }
     }

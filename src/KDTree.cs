@@ -285,11 +285,10 @@ public class KDTree
                 if (overlapsLeft)
                 {
                     queryAgentTreeBox(center, width, height, agnt0.left, handler);
-
-                    if (overlapsRight)
-                    {
-                        queryAgentTreeBox(center, width, height, agnt0.right, handler);
-                    }
+                }
+                if (overlapsRight)
+                {
+                    queryAgentTreeBox(center, width, height, agnt0.right, handler);
                 }
             }
             else
@@ -297,10 +296,10 @@ public class KDTree
                 if (overlapsRight)
                 {
                     queryAgentTreeBox(center, width, height, agnt0.right, handler);
-                    if (overlapsLeft)
-                    {
-                        queryAgentTreeBox(center, width, height, agnt0.left, handler);
-                    }
+                }
+                if (overlapsLeft)
+                {
+                    queryAgentTreeBox(center, width, height, agnt0.left, handler);
                 }
             }
         }

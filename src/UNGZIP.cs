@@ -75,7 +75,7 @@ public class UNGZIP : MonoBehaviour {
 
     void Update()
     {
-        if (isError)
+        if (isError && curUNZIPTYPE != UNZIPTYPE.release)
         {
             curUNZIPTYPE = UNZIPTYPE.error;
         }  
@@ -180,6 +180,10 @@ public class UNGZIP : MonoBehaviour {
         {
             unZipDir = zipFilePath.Replace(Path.GetFileName(zipFilePath), string.Empty);
         }
+        if (!unZipDir.EndsWith("/") && !unZipDir.EndsWith("\\"))
+        {
+            unZipDir += Path.DirectorySeparatorChar;
+        }
         if (Directory.Exists(unZipDir) == false)
         {
             Directory.CreateDirectory(unZipDir);
@@ -209,6 +213,7 @@ public class UNGZIP : MonoBehaviour {
         if (allFileCount == 0)
         {
             currentUnzipCallback(string.Empty, 10000);
+            curUNZIPTYPE = UNZIPTYPE.release;
             return;
         }
         threads = new Thread[processorCount];

@@ -1,0 +1,2 @@
+// Called by destroyEffect when its effect ends.
+public delegate void DestroyEffectEnd();

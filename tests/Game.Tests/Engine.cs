@@ -1,0 +1,47 @@
+using System;
+using System.IO;
+using UnityEngine;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Game.Tests
+{
+    // Gives each test a clean scene and its own persistent folder.
+    public abstract class EngineTest : IDisposable
+    {
+        protected readonly string temp = Path.Combine(Path.GetTempPath(), "game-tests-" + Guid.NewGuid().ToString("N"));
+
+        protected EngineTest()
+        {
+            PlayerLoop.Reset();
+            Directory.CreateDirectory(temp);
+            Player.Program.SetFolders(FindSrc(), Path.Combine(temp, "persistent"));
+        }
+
+        public virtual void Dispose()
+        {
+            PlayerLoop.Reset();
+            try { Directory.Delete(temp, true); } catch (IOException) { }
+        }
+
+        static string FindSrc()
+        {
+            for (string dir = AppContext.BaseDirectory; dir != null; dir = Path.GetDirectoryName(dir))
+                if (File.Exists(Path.Combine(dir, "src", "Game.csproj"))) return Path.Combine(dir, "src");
+            throw new DirectoryNotFoundException("src");
+        }
+
+        // Runs frames of the given length until the condition holds (at most the given count).
+        protected static bool RunUntil(Func<bool> done, int maxFrames = 500, float dt = 0.02f)
+        {
+            for (int i = 0; i < maxFrames; i++)
+            {
+                if (done()) return true;
+                PlayerLoop.RunFrame(dt);
+                if (dt == 0f) System.Threading.Thread.Sleep(5);
+            }
+            return done();
+        }
+    }
+}
