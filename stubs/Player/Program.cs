@@ -1,5 +1,6 @@
 // The host: plays the Unity engine for the game. It sets the engine's folders from the repository
-// layout (or --data/--persistent), then runs frames until the game quits or --frames N is reached.
+// layout (or --data/--persistent), creates the game's root component (CyriZoApp), then runs frames
+// until the game quits or --frames N is reached.
 using System;
 using System.IO;
 using System.Threading;
@@ -24,6 +25,7 @@ namespace Player
                 }
             }
             SetFolders(data ?? FindSrc(), persistent);
+            new GameObject("CyriZoApp").AddComponent<CyriZoApp>();
             Run(frames);
             return 0;
         }

@@ -21,7 +21,7 @@ namespace UnityEngine
         public static RuntimePlatform platform { get; set; } = RuntimePlatform.Android;
         public static bool isEditor { get { return false; } }
         public static bool isPlaying { get { return !PlayerLoop.quitRequested; } }
-        public static string version { get; set; } = "1.0.0";
+        public static string version { get; set; } = "1.0";
         public static int targetFrameRate { get; set; } = 30;
         public static bool runInBackground { get; set; }
 

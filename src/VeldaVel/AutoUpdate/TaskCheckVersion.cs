@@ -63,14 +63,13 @@ namespace VeldaVel.AutoUpdate
 
             if (UpdateCfg.It.dataLocalVersion == null)
             {
-                UpdateCfg.It.dataLocalVersion = Updater.It.remoteDataVersion;
+                UpdateCfg.It.dataLocalVersion = new Version();
             }
 
             bool bVersionMismatch = (Updater.It.remoteDataVersion.Compare(UpdateCfg.It.dataLocalVersion) != 0);
 
-            if (!bVersionMismatch)
+            if (bVersionMismatch)
             {
-                Updater.It.OnUpdateOver(false);
                 Updater.It.SaveLocalPatchIni();
                 Updater.It.BeginReadPatchIni();
                 setOver();
@@ -78,6 +77,7 @@ namespace VeldaVel.AutoUpdate
             }
 
             setOver();
+            Updater.It.OnUpdateOver(true);
         }
 
 
@@ -85,7 +85,7 @@ namespace VeldaVel.AutoUpdate
         {
             try
             {
-                string content = System.Text.Encoding.Default.GetString(www.bytes);
+                string content = System.Text.Encoding.Default.GetString(www.bytes).TrimStart('\uFEFF');
 
                 Log.Log.AutoUpdate.Print(content);
 
@@ -96,7 +96,7 @@ namespace VeldaVel.AutoUpdate
 
 
 
-                string[] delimiter = new string[] { "\r\n" };
+                string[] delimiter = new string[] { "\r\n", "\n" };
 
                 string[] lines = content.Split(delimiter, System.StringSplitOptions.None);
 
@@ -285,7 +285,7 @@ namespace VeldaVel.AutoUpdate
                 yield break;
             }
 
-            if (!SaveToFile(www))
+            if (!SaveToFile(www) || !CheckFileMD5())
             {
                 setOver();
                 Debug.Log("SaveToFile ok" + _info.fileName);
@@ -296,7 +296,7 @@ namespace VeldaVel.AutoUpdate
             //一定要yield一次，否则主线程没有time切片，会假死
             yield return null;
 
-            string downloadFile = System.IO.Path.Combine(UpdateCfg.It.resLuaPath, _info.fileName);
+            string downloadFile = System.IO.Path.Combine(UpdateCfg.It.GetTargetPath(), _info.fileName);
 
 
             if (downloadFile.EndsWith(".zip", StringComparison.OrdinalIgnoreCase))
@@ -319,7 +319,7 @@ namespace VeldaVel.AutoUpdate
 
         private bool SaveToFile(WWW www)
         {
-            string saveFile = System.IO.Path.Combine(UpdateCfg.It.resLuaPath, _info.fileName);
+            string saveFile = System.IO.Path.Combine(UpdateCfg.It.GetTargetPath(), _info.fileName);
 
             if (!UpdaterUtil.SaveWWWToFile(www, saveFile))
             {

@@ -197,7 +197,7 @@ namespace VeldaVel.AutoUpdate
 		#region update over
 
 		void Prepare() {
-			ZipConstants.DefaultCodePage = Encoding.UTF8.CodePage;	//	Set decompress Zip encoding type before Decoding
+			ZipStrings.CodePage = Encoding.UTF8.CodePage;	//	Set decompress Zip encoding type before Decoding
 
 			var apkTargetPath = UpdateCfg.It.GetTargetPath () + "install.apk";
 			if(File.Exists(apkTargetPath)) {
@@ -231,6 +231,7 @@ namespace VeldaVel.AutoUpdate
 			}
 
 			Prepare();
+			bIsCancel = false;
 			
 			_nPatchNum = 0;
 			_nTotalPatchSize = 0;
@@ -413,7 +414,6 @@ namespace VeldaVel.AutoUpdate
 		
 		public void BeginCheckVersion() {
 			SetState(enumState.State_CheckVersion);
-			It.OnUpdateOver (false);
 
 			CoroutineDriver.It.AddTask (new TaskCheckVersion());
 		}

@@ -26,7 +26,7 @@ namespace VeldaVel.AutoUpdate
 			last = Convert.ToInt32(split[2]);
 		}
 
-	    public string ToString()
+	    public override string ToString()
 		{
 			var b = new StringBuilder(64);
 			b.AppendFormat("{0}.{1}.{2}", major, minor, last);

@@ -1,15 +1,8 @@
-using VeldaVel.Animator;
-using VeldaVel.Function;
 using UnityEngine;
-using VeldaVel.View;
-using VeldaVel.UI;
 using VeldaVel.Util;
 using VeldaVel.AutoUpdate;
 using VeldaVel.Res;
-using UnityEngine.UI;
-using VeldaVel.Net;
 using VeldaVel.Log;
-using UI;
 
 namespace VeldaVel.God
 {

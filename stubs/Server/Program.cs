@@ -1,0 +1,42 @@
+// Stand-in for the game's servers: a console program that starts, on 127.0.0.1 with the ports of
+// server.ini (beside this file), the static files of the hot update (the folder www/).
+using System;
+using System.Collections.Generic;
+using System.IO;
+using Microsoft.Extensions.Hosting;
+
+namespace Server
+{
+    public static class Program
+    {
+        public static int Main(string[] args)
+        {
+            string home = FindHome();
+            Dictionary<string, string> settings = LoadSettings(Path.Combine(home, "server.ini"));
+            var files = StaticFiles.Start(Path.Combine(home, settings["www"]), int.Parse(settings["port"]));
+            Console.WriteLine("static files of " + settings["www"] + " at " + StaticFiles.Url(files));
+            files.WaitForShutdown();
+            return 0;
+        }
+
+        // "key=value" lines.
+        public static Dictionary<string, string> LoadSettings(string file)
+        {
+            var settings = new Dictionary<string, string>();
+            foreach (string line in File.ReadAllLines(file))
+            {
+                int at = line.IndexOf('=');
+                if (at > 0) settings[line.Substring(0, at).Trim()] = line.Substring(at + 1).Trim();
+            }
+            return settings;
+        }
+
+        // The folder of server.ini: this project's folder, above the build output.
+        static string FindHome()
+        {
+            for (string dir = AppContext.BaseDirectory; dir != null; dir = Path.GetDirectoryName(dir))
+                if (File.Exists(Path.Combine(dir, "server.ini"))) return dir;
+            return Directory.GetCurrentDirectory();
+        }
+    }
+}
