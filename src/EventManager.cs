@@ -6,7 +6,7 @@ using UnityEngine;
 public class ClientEvent
 {
     // Constructors
-    private ClientEvent() { string[] names = System.Enum.GetNames(typeof(ParamID)); mDatas = new object[names.Length];}
+    private ClientEvent() { string[] names = System.Enum.GetNames(typeof(NameID)); mDatas = new object[names.Length];}
     // Attributes
     private object[] mDatas;
     protected EventID mid = EventID.Error;

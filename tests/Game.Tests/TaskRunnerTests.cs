@@ -15,13 +15,14 @@ namespace Game.Tests
         {
             var driver = new GameObject("driver").AddComponent<CoroutineDriver>();
             PlayerLoop.RunFrame(0.1f);
+            float start = Time.time;
             var order = new List<string>();
             var first = new Test1();
             driver.AddTask(first);
             driver.AddTask(new DelegateCoroutineTask(() => Record(order, "second")));
 
             Assert.True(RunUntil(() => first.isOver(), 100, 0.1f));
-            Assert.InRange(Time.time, 3f, 3.6f);
+            Assert.InRange(Time.time - start, 2.9f, 3.5f);
             Assert.Empty(order);
             Assert.True(RunUntil(() => order.Count == 1, 10, 0.1f));
         }

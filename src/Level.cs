@@ -1,0 +1,148 @@
+using System.Collections.Generic;
+using UnityEngine;
+using behaviac;
+
+// The battle level: a behaviour tree agent that runs the tree of its battle mode (setup, wait for
+// the scene to load, install the battle HUD, wait for the battle to end). The scene names the tree
+// in treePath and tells when its load ends (isLoadEnd) and when the battle is over (isBattleEnd).
+public class Level : Agent
+{
+    public static Level scene;
+    public static eBattleMode battle_mode = eBattleMode.BATTLE_NONE;
+    public static bool runAsAutoMode;
+    public static bool ignoreSkillCD;
+    // The skill slots opened to auto play and to the player's buttons (bit i: slot i).
+    public static int autoSkills;
+    public static int manualSkills;
+    // The role types that the battle leaves out.
+    public static readonly List<eRoleType> ignoreTypes = new List<eRoleType>();
+
+    public string treePath;
+    public float duration;
+    public int copy_type;
+    public bool isBattleEnd;
+    bool loadEnd;
+
+    // Fires SceneLoadEnd when the load ends.
+    public bool isLoadEnd
+    {
+        get { return loadEnd; }
+        set
+        {
+            if (loadEnd == value) return;
+            loadEnd = value;
+            if (value) EventManager.FireEvent(ClientEvent.Create(EventID.SceneLoadEnd));
+        }
+    }
+
+    void Start()
+    {
+        scene = this;
+        autoSkills = manualSkills = 0;
+        ignoreTypes.Clear();
+        LoadTree(treePath);
+    }
+
+    void Update() { Tick(); }
+
+    void OnDestroy() { if (scene == this) scene = null; }
+
+    public static EBTStatus OpenSkillAuto(int slot)
+    {
+        autoSkills |= 1 << slot;
+        return EBTStatus.BT_SUCCESS;
+    }
+
+    public static EBTStatus OpenSkillManual(int slot)
+    {
+        manualSkills |= 1 << slot;
+        return EBTStatus.BT_SUCCESS;
+    }
+
+    public static EBTStatus AddIgnoreType(eRoleType type)
+    {
+        if (!ignoreTypes.Contains(type)) ignoreTypes.Add(type);
+        return EBTStatus.BT_SUCCESS;
+    }
+
+    public EBTStatus EnableSkillCDTime()
+    {
+        ignoreSkillCD = false;
+        return EBTStatus.BT_SUCCESS;
+    }
+
+    public EBTStatus IgnoreSkillCDTime()
+    {
+        ignoreSkillCD = true;
+        return EBTStatus.BT_SUCCESS;
+    }
+
+    // The HP bars of the roles' groups; the roles fill them.
+    public EBTStatus InstallBTHP(int group0, int group1, int group2)
+    {
+        new GameObject("BTHP");
+        return EBTStatus.BT_SUCCESS;
+    }
+
+    // The battle's labels (damage and names); the roles fill them.
+    public EBTStatus InstallBTLabel()
+    {
+        new GameObject("BTLabel");
+        return EBTStatus.BT_SUCCESS;
+    }
+
+    // The joystick (UIStick.Intance) comes with the UI issue, which completes this.
+    public EBTStatus InstallStick()
+    {
+        return EBTStatus.BT_SUCCESS;
+    }
+
+    // Pushes the joystick forward (UIStick.PushJoyStick, which comes with the UI issue).
+    public EBTStatus PushJoyStickFoward(float vertical, float horizontal)
+    {
+        return EBTStatus.BT_SUCCESS;
+    }
+
+    public EBTStatus InstallBTTop()
+    {
+        Normal_UIBattle_top.Intance.gameObject.SetActive(true);
+        return EBTStatus.BT_SUCCESS;
+    }
+
+    // PVP battles show the same top bar.
+    public EBTStatus InstallPVPBTTop()
+    {
+        return InstallBTTop();
+    }
+
+    public EBTStatus InstallBTSkills()
+    {
+        UIBattleSkill.Intance.Fill(manualSkills);
+        return EBTStatus.BT_SUCCESS;
+    }
+
+    // The camp war and PVP battles use the same skill bar.
+    public EBTStatus InstallBTCampWarSkills()
+    {
+        return InstallBTSkills();
+    }
+
+    public EBTStatus InstallPVPSkills()
+    {
+        return InstallBTSkills();
+    }
+
+    // The effect of a daily copy (its art is a blank placeholder).
+    public EBTStatus InstallDailyCopyEffect(int copyType)
+    {
+        new GameObject("DailyCopyEffect" + copyType);
+        return EBTStatus.BT_SUCCESS;
+    }
+
+    // Runs until the battle is over, counting its duration.
+    public EBTStatus WaitForBattleEnd()
+    {
+        duration += Time.deltaTime;
+        return isBattleEnd ? EBTStatus.BT_SUCCESS : EBTStatus.BT_RUNNING;
+    }
+}

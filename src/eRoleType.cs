@@ -1,0 +1,6 @@
+// The kind of a role.
+public enum eRoleType
+{
+    TYPE_HERO,
+    TYPE_TOWER,
+}

@@ -1,0 +1,79 @@
+using behaviac;
+using UnityEngine;
+using Xunit;
+
+namespace Game.Tests
+{
+    public class LevelTests : EngineTest
+    {
+        [Fact]
+        public void NormalLevelSetsUpWaitsForTheSceneInstallsTheHudAndWaitsForTheBattleEnd()
+        {
+            int loadEnds = 0;
+            EventManager.UnRegisterAll(EventID.SceneLoadEnd);
+            EventManager.RegisterEvent(EventID.SceneLoadEnd, e => loadEnds++);
+            var level = new GameObject("level").AddComponent<Level>();
+            level.treePath = "level/level_normal";
+
+            for (int i = 0; i < 3; i++) PlayerLoop.RunFrame(0.02f);
+            Assert.Same(level, Level.scene);
+            Assert.Equal(eBattleMode.BATTLE_NORMAL, Level.battle_mode);
+            Assert.Equal(1 << 1 | 1 << 2 | 1 << 3, Level.autoSkills);
+            Assert.Equal(1 << 1 | 1 << 3, Level.manualSkills);
+            Assert.NotNull(GameObject.Find("BTHP"));
+            Assert.NotNull(GameObject.Find("BTLabel"));
+            Assert.Null(GameObject.Find("UIBattleSkill"));
+            Assert.Equal(EBTStatus.BT_RUNNING, level.treeStatus);
+
+            level.isLoadEnd = true;
+            Assert.Equal(1, loadEnds);
+            for (int i = 0; i < 5; i++) PlayerLoop.RunFrame(0.02f);
+            Assert.NotNull(GameObject.Find("Normal_UIBattle_top"));
+            Assert.NotNull(GameObject.Find("UIBattleSkill/skill1"));
+            Assert.NotNull(GameObject.Find("UIBattleSkill/skill3"));
+            Assert.Null(GameObject.Find("UIBattleSkill/skill2"));
+            Assert.Equal(EBTStatus.BT_RUNNING, level.treeStatus);
+            Assert.InRange(level.duration, 0.05f, 0.11f);
+
+            level.isBattleEnd = true;
+            PlayerLoop.RunFrame(0.02f);
+            Assert.Equal(EBTStatus.BT_SUCCESS, level.treeStatus);
+        }
+
+        // Daily copies show their effect for a second before the HUD comes.
+        [Fact]
+        public void DailyCopyWaitsForItsEffect()
+        {
+            var level = new GameObject("level").AddComponent<Level>();
+            level.treePath = "level/level_normal";
+            level.copy_type = 22;
+            level.isLoadEnd = true;
+            Assert.True(RunUntil(() => GameObject.Find("DailyCopyEffect22") != null, 5, 0.1f));
+            Assert.False(RunUntil(() => GameObject.Find("UIBattleSkill") != null, 8, 0.1f));
+            Assert.True(RunUntil(() => GameObject.Find("UIBattleSkill") != null, 5, 0.1f));
+        }
+
+        [Theory]
+        [InlineData("level/level_gold")]
+        [InlineData("level/level_guild_boss")]
+        [InlineData("level/level_hostage")]
+        [InlineData("level/level_knight")]
+        [InlineData("level/level_parkour")]
+        [InlineData("level/level_pvp")]
+        [InlineData("level/level_realtimepvp")]
+        [InlineData("level/level_world_boss")]
+        [InlineData("level/level_world_boss_challenge")]
+        public void EachLevelTreeRunsToTheBattleEnd(string path)
+        {
+            var level = new GameObject("level").AddComponent<Level>();
+            level.treePath = path;
+            level.isLoadEnd = true;
+            for (int i = 0; i < 5; i++) PlayerLoop.RunFrame(0.02f);
+            Assert.Equal(EBTStatus.BT_RUNNING, level.treeStatus);
+            Assert.NotEqual(eBattleMode.BATTLE_NONE, Level.battle_mode);
+            level.isBattleEnd = true;
+            PlayerLoop.RunFrame(0.02f);
+            Assert.Equal(EBTStatus.BT_SUCCESS, level.treeStatus);
+        }
+    }
+}
