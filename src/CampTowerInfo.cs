@@ -1,6 +1,6 @@
 /*
  * Reads one camp tower record from a packet: the X, Y and Z position, then the monster id, object
- * id and HP, and finally the camp, read as a signed byte and widened to Int32.
+ * id and HP, and finally the camp, read as a signed byte and widened to Int32. Write mirrors Read.
  */
 using System;
 
@@ -23,5 +23,16 @@ public class CampTowerInfo
         ObjectID = reader.ReadInt32();
         HP = reader.ReadInt32();
         Camp = reader.ReadInt8();
+    }
+
+    public void Write(PacketWriter writer)
+    {
+        writer.WriteFloat(X);
+        writer.WriteFloat(Y);
+        writer.WriteFloat(Z);
+        writer.WriteInt32(MonsterID);
+        writer.WriteInt32(ObjectID);
+        writer.WriteInt32(HP);
+        writer.WriteInt8((sbyte)Camp);
     }
 }

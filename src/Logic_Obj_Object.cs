@@ -15,7 +15,7 @@ public class MSG_Skill_Item
     public int S_Skill_ID;
     /// <summary>
     /// Count taken from the wire. Write loops on it rather than on TargetIDs.Length, so TargetIDs
-    /// must hold at least this many entries or indexing throws.
+    /// and Status must hold at least this many entries or indexing throws.
     /// </summary>
     public int TargetIDs_Cnt;
     public int[] TargetIDs;
@@ -68,11 +68,12 @@ public class MSG_Skill_Item
     {
         writer.WriteInt32(S_ID);
         writer.WriteInt32(S_Skill_ID);
-        // The count goes out before the IDs so a receiver knows how many follow.
+        // The count goes out before the (target, status) pairs so a receiver knows how many follow.
         writer.WriteInt32(TargetIDs_Cnt);
         for (int i = 0; i < TargetIDs_Cnt; ++i)
         {
             writer.WriteInt32(TargetIDs[i]);
+            writer.WriteInt32(Status[i]);
         }
     }
 }

@@ -19,10 +19,10 @@ using System.Collections.Generic;
 
         public void Read(PacketReader reader)
         {
-			// Read stops after MsgNo, so SvrID keeps whatever value it had before.
 			PlayerID = reader.ReadInt64();
 			EnterCode = reader.ReadInt32();
 			MsgNo = reader.ReadInt32();
+			SvrID = reader.ReadInt32();
 		}
 
         public void Write(PacketWriter writer)

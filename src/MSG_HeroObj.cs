@@ -29,14 +29,16 @@ public class MSG_HeroObj
         }
     }
 
-    /// <summary>
-    /// Write emits HeroID, ObjectID, CurHp and then the five position floats.
-    /// </summary>
     public void Write(PacketWriter writer)
     {
         writer.WriteInt32(HeroID);
         writer.WriteInt32(ObjectID);
+        writer.WriteInt32(FashionID);
         writer.WriteInt32(CurHp);
+        for (int i = 0; i < 11; i++)
+        {
+            writer.WriteInt32((Int32)PropertyValues[i]);
+        }
         for (int i = 0; i < 5; i++)
         {
             writer.WriteFloat(Position[i]);
