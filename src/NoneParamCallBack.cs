@@ -1,0 +1,2 @@
+// A callback with no arguments (a tween's end, a new skill).
+public delegate void NoneParamCallBack();
