@@ -48,8 +48,10 @@ public class CyriZoApp : MonoBehaviour
 		Updater.It.StartUpdate();
 	}
 
+	// The update is over: the bundles' dependency list is read from the download folder.
 	public void InitLuncher()
 	{
+		SAssetBundleMgr.It.LoadDependFile(ResourcesMgr.GetABFullNameInExternPath("depend.json"));
 		gameObject.AddComponent<Luncher>();
 	}
 

@@ -31,7 +31,7 @@ namespace UnityEngine
         public Object LoadAsset(string name, Type type)
         {
             if (destroyed) return null;
-            return AssetFiles.Find(folder, name, type, loaded);
+            return AssetFiles.Find(folder, name, type, loaded, SearchOption.AllDirectories);
         }
 
         // Frees the bundle; with true, the assets loaded from it are destroyed too.

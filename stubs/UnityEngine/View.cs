@@ -38,13 +38,14 @@ namespace UnityEngine
             }
         }
 
-        // The first file in the folder (or below it) whose relative path or file name, with or
-        // without its extension, is the given name (ignoring case), and whose asset is of the type.
-        internal static Object Find(string folder, string name, Type type, Dictionary<string, Object> loaded)
+        // The first file in the folder (or below it, with AllDirectories) whose relative path or file
+        // name, with or without its extension, is the given name (ignoring case), and whose asset is
+        // of the type. Assets already made are kept in loaded.
+        internal static Object Find(string folder, string name, Type type, Dictionary<string, Object> loaded, SearchOption search)
         {
             if (!Directory.Exists(folder)) return null;
             name = name.Replace('\\', '/');
-            foreach (string file in Directory.GetFiles(folder, "*", SearchOption.AllDirectories))
+            foreach (string file in Directory.GetFiles(folder, "*", search))
             {
                 string rel = Path.GetRelativePath(folder, file).Replace('\\', '/');
                 if (!Matches(rel, name) && !Matches(Path.GetFileName(rel), name)) continue;

@@ -281,9 +281,8 @@ namespace VeldaVel.AutoUpdate
 
         /// <summary>
         /// Has no cancel check and yields only once, before opening the archive, so the whole
-        /// archive is extracted in the step after the first. Output paths are built with "\\"
-        /// joins, and path keeps its previous value between entries unless one of the branches
-        /// below sets it.
+        /// archive is extracted in the step after the first. Each entry's folder is made (when
+        /// missing) under fileDir and the file written into it.
         /// </summary>
         static public IEnumerator UnZipFiles_new(string targetpath, string fileDir)
         {
@@ -319,11 +318,8 @@ namespace VeldaVel.AutoUpdate
                     //创建目录
                     if (dir != " ")
                     {
-                        if (!Directory.Exists(fileDir + "\\" + dir))
-                        {
-                            path = fileDir + "\\" + dir;
-                            Directory.CreateDirectory(path);
-                        }
+                        path = Path.Combine(fileDir, dir);
+                        Directory.CreateDirectory(path);
                     }
                     else if (dir == " " && fileName != " ")
                     {
@@ -331,22 +327,21 @@ namespace VeldaVel.AutoUpdate
                     }
                     else if (dir != " " && fileName != " " && dir.IndexOf("\\") > 0)
                     {
-                        path = fileDir + "\\" + dir;
+                        path = Path.Combine(fileDir, dir);
                     }
 
-                    // For an entry "a/x.txt", dir is "a" and rootDir is also "a", so path becomes
-                    // fileDir + "\\a" even when that directory already existed and the branch
-                    // above left path unchanged.
+                    // For an entry "a/x.txt", dir is "a" and rootDir is also "a", so path is
+                    // fileDir/a.
                     if (dir == rootDir)
                     {
-                        path = fileDir + "\\" + rootDir;
+                        path = Path.Combine(fileDir, rootDir);
                     }
 
                     // Directory entries such as "sub/" have an empty file name and are skipped
                     // here.
                     if (fileName != String.Empty)
                     {
-                        FileStream streamWriter = File.Create(path + "\\" + fileName); //创建文件                       
+                        FileStream streamWriter = File.Create(Path.Combine(path, fileName)); //创建文件                       
                         int size = 2048;
                         byte[] data = new byte[2048];
                         while (true)

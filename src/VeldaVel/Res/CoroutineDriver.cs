@@ -16,6 +16,7 @@ namespace VeldaVel.Res{
         public void Update()
         {
             CheckTaskOver();
+            SAssetBundleMgr.It.Update();
         }
 
         public void AddTask(BaseCoroutineTask task)

@@ -1,8 +1,8 @@
 /*
  * Holds the bundle dependency list, a UTF-8 JSON object such as {"ui/main": {"deps":
  * ["ui/common"]}}. Loading deserializes it, then MakeEx turns each entry into a DFAssetEx whose
- * names are the last path segments, records every path used as a dependency, and empties the raw
- * table. Lookups match exact path strings.
+ * names are the last path segments and records every path used as a dependency; the raw table
+ * stays for SaveToFile. Lookups match exact path strings.
  */
 using System;
 using System.Collections.Generic;
@@ -35,7 +35,7 @@ namespace VeldaVel.Res
     public class DependFile
     {
         /// <summary>
-        /// Raw deserialized table; MakeEx empties it after conversion.
+        /// Raw deserialized table, as SaveToFile writes it.
         /// </summary>
         Dictionary<string, DFAsset>		_data       = new Dictionary<string, DFAsset>();
 		Dictionary<string, DFAssetEx> 	_dataEx		= new Dictionary<string, DFAssetEx>();
@@ -54,6 +54,7 @@ namespace VeldaVel.Res
 		{
 			_data.Clear();
 			_dataEx.Clear();
+			_beDepended.Clear();
 		}
 
 		public	void	LoadFromFile(string fn)
@@ -116,8 +117,6 @@ namespace VeldaVel.Res
 
 				Log.Log.Asset.Print("{0} deps:{1}", job.Key, ndeps);
 			}
-
-			_data.Clear();
 		}
 
 		public	void	SaveToFile(string fn)

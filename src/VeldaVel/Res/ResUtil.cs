@@ -308,12 +308,12 @@ namespace VeldaVel.Res
                         {
                             // Example: inside [video], the line  width = "1280"  yields
                             // callback("video", "width", "1280", userData).
-                            string[] tokens = line.Split('=');
+                            string[] tokens = line.Split(new char[] { '=' }, 2);
                             string optionName = tokens[0].Trim();
                             string optionValue = tokens[1].Trim();
 
                             //strip quotes from value
-                            if (optionValue.Length > 0 && optionValue[0] == '\"' && optionValue[optionValue.Length - 1] == '\"')
+                            if (optionValue.Length > 1 && optionValue[0] == '\"' && optionValue[optionValue.Length - 1] == '\"')
                             {
                                 optionValue = optionValue.Substring(1, optionValue.Length - 2);
                             }
@@ -430,14 +430,14 @@ namespace VeldaVel.Res
                         }
                         else
                         {
-                            string[] tokens = line.Split('=');
+                            string[] tokens = line.Split(new char[] { '=' }, 2);
                             if (tokens.Length >= 2)
                             {
                                 string optionName = tokens[0].Trim();
                                 string optionValue = tokens[1].Trim();
 
                                 //strip quotes from value
-                                if (optionValue.Length > 0 && optionValue[0] == '\"' && optionValue[optionValue.Length - 1] == '\"')
+                                if (optionValue.Length > 1 && optionValue[0] == '\"' && optionValue[optionValue.Length - 1] == '\"')
                                 {
                                     // Only a value that both starts and ends with a double quote
                                     // is unwrapped: "\"abc\"" becomes "abc", while "\"abc" stays

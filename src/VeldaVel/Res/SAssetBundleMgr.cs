@@ -40,10 +40,6 @@ namespace VeldaVel.Res
 		}
 	}
 
-	/// <summary>
-	/// Lock and Unlock do nothing, so locking this proxy never pins the request's main resource;
-	/// only SResProxy_Res forwards locks.
-	/// </summary>
 	public	class	SResProxy_SAsset : ISResProxy
 	{
 		SAssetBundleLoadReq			_res;
@@ -55,10 +51,12 @@ namespace VeldaVel.Res
 
 		public	void	Lock()
 		{
+			_res.Lock();
 		}
 
 		public	void	Unlock()
 		{
+			_res.Unlock();
 		}
 	}
 #endregion

@@ -84,23 +84,23 @@ namespace VeldaVel.Util
 
         public static string GZipDecompress(byte[] compressedData)
         {
-            StringBuilder sb = new StringBuilder(40960);
+            MemoryStream ms = new MemoryStream();
             Stream s = new GZipInputStream(new MemoryStream(compressedData));
             int size = 4096;
             byte[] buffer = new byte[size];
 
-            // Reads 4096-byte blocks until Read returns 0, appending each block as UTF-8 text.
+            // Reads 4096-byte blocks until Read returns 0, then decodes the whole as UTF-8 text.
             while (true)
             {
                 size = s.Read(buffer, 0, buffer.Length);
                 if (size > 0)
-                    sb.Append(Encoding.UTF8.GetString(buffer, 0, size));
+                    ms.Write(buffer, 0, size);
                 else
                     break;
             }
             s.Flush();
             s.Close();
-            return sb.ToString();
+            return Encoding.UTF8.GetString(ms.ToArray());
         }
 
         /// <summary>
@@ -146,8 +146,8 @@ namespace VeldaVel.Util
 
         /// <summary>
         /// Extracts into fileDir and always returns null; a failure is rethrown after the finally
-        /// block has run the collector. Example on Windows: entry "cfg/a.txt" with fileDir "out"
-        /// creates out\cfg on first sight and writes out\cfg\a.txt.
+        /// block has run the collector. Example: entry "cfg/a.txt" with fileDir "out" creates out/cfg
+        /// when it is missing and writes out/cfg/a.txt.
         /// </summary>
         public static byte[] UnzipFileStream(string targetpath, string fileDir)
         {
@@ -171,7 +171,7 @@ namespace VeldaVel.Util
 
                         // CprDirName keeps the directory part up to and including its first
                         // backslash; when the entry's directory equals it, the file goes into
-                        // fileDir\CprDirName.
+                        // fileDir/CprDirName.
                         CprDirName=Path.GetDirectoryName(theEntry.Name);
                         if (CprDirName.IndexOf("\\")>=0)
                         {
@@ -183,11 +183,8 @@ namespace VeldaVel.Util
 
                         if (directoryName!= " ")
                         {
-                            if (!Directory.Exists(fileDir+"\\"+directoryName))
-                            {
-                                fileName = fileDir+"\\" + directoryName;
-                                Directory.CreateDirectory(fileName);
-                            }
+                            fileName = Path.Combine(fileDir, directoryName);
+                            Directory.CreateDirectory(fileName);
                         }
 
                         else if (directoryName== " "&&fileName2!= " ")
@@ -197,19 +194,19 @@ namespace VeldaVel.Util
 
                         else if (directoryName!= " "&&fileName2!= " "&&directoryName.IndexOf("\\")>0)
                         {
-                            fileName = fileDir + "\\" + directoryName;
+                            fileName = Path.Combine(fileDir, directoryName);
                         }
 
                         if (directoryName == CprDirName)
                         {
-                            fileName = fileDir + "\\"+CprDirName;
+                            fileName = Path.Combine(fileDir, CprDirName);
                         }
 
                         // Directory entries have an empty file name and only create folders; file
                         // entries are copied in 2048-byte blocks, overwriting any existing file.
                         if (fileName2!= string.Empty)
                         {
-                            FileStream streamWriter = File.Create(fileName+"\\"+fileName2);
+                            FileStream streamWriter = File.Create(Path.Combine(fileName, fileName2));
                             int size = 2048;
                             var data = new byte[2048];
                             while (true)
@@ -245,8 +242,8 @@ namespace VeldaVel.Util
         {
             // The trailing separator keeps a sibling such as "out2" from matching "out"; the
             // prefix test ignores case.
-            string basePath = Path.GetFullPath(fileDir + "\\");
-            string fullPath = Path.GetFullPath(fileDir + "\\" + entryName);
+            string basePath = Path.GetFullPath(fileDir + "/");
+            string fullPath = Path.GetFullPath(fileDir + "/" + entryName);
             return fullPath.StartsWith(basePath, StringComparison.OrdinalIgnoreCase);
         }
 
