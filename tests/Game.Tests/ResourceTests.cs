@@ -107,6 +107,21 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void FreeingMemoryUnloadsEvenLockedBundles()
+        {
+            MakeBundle("cfg/kept", "kept.txt");
+            var notify = new Notify();
+            Singleton<SAssetBundleMgr>.It.LoadRes(Singleton<ResCategoryMgr>.It.other, "cfg/kept", notify, typeof(TextAsset)).Lock();
+            RunUntil(() => false, 3);
+            Assert.True(Known("cfg/kept"));
+
+            SystemUtil.FreeAllMemory();
+            Assert.False(Known("cfg/kept"));
+            Assert.NotNull(AssetBundle.LoadFromFile(ResUtil.MakePath("cfg/kept")));
+            Assert.Equal("text of kept.txt", ((TextAsset)notify.got[0]).text);
+        }
+
+        [Fact]
         public void ReadsAnAssetOutOfADownloadedBundle()
         {
             string dir = Path.Combine(UpdateCfg.It.GetTargetPath(), "res", "skill.ccqq");
