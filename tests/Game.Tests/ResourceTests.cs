@@ -39,7 +39,7 @@ namespace Game.Tests
             return path;
         }
 
-        // A bundle folder in the downloaded bundles' folder with one file an asset.
+        // A bundle folder in the downloaded bundles' folder, each file an asset.
         static void MakeBundle(string path, params string[] files)
         {
             string dir = Path.Combine(UpdateCfg.It.GetTargetPath(), UpdateCfg.AbName, path + ".assetbundle");
