@@ -47,6 +47,12 @@ public class Level : Agent
 
     void OnDestroy() { if (scene == this) scene = null; }
 
+    // The speed of the battle's clock (HeroProperty).
+    public static void SetSpeed(float speed)
+    {
+        Time.timeScale = speed;
+    }
+
     public static EBTStatus OpenSkillAuto(int slot)
     {
         autoSkills |= 1 << slot;

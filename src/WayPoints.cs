@@ -51,8 +51,8 @@ public class WayPoints
             }
         }
 
-        cross = corners[index];
-        corner = index;
+        cross = corners[ix];
+        corner = ix;
     }
     private static string[] typeNames { get { return _typeNames; } }
     #endregion
@@ -130,6 +130,7 @@ public class WayPoints
             Vector3 destination = this._waypoints[this._posindex];
             if ((agent.destination - destination).sqrMagnitude > 0.1f)
             {
+                EventManager.UnRegisterEvent(EventID.NavigationStop, OnNavigationStop);
                 EventManager.RegisterEvent(EventID.NavigationStop, OnNavigationStop, agent);
                 agent.SetDestination(destination);
             }

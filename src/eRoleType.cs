@@ -3,4 +3,6 @@ public enum eRoleType
 {
     TYPE_HERO,
     TYPE_TOWER,
+    TYPE_MONSTER,
+    TYPE_NPC,
 }

@@ -142,4 +142,85 @@ internal class Action_bt_role_hostage_npc_ai_node7 : behaviac.Action {
         return result;
     }
 }
+/// <summary>
+/// Wires the tree named role/hostage/npc_ai. The parallel walks the waypoints while the NPC has no
+/// target and, beside it, selects a skill, selects a target within maxTrackSpace, tracks it and
+/// attacks it.
+/// </summary>
+public static class bt_role_hostage_npc_ai {
+    public static bool build_behavior_tree(behaviac.BehaviorTree bt) {
+        bt.SetClassNameString("BehaviorTree");
+        bt.SetId(-1);
+        bt.SetName("role/hostage/npc_ai");
+        bt.IsFSM = (false);
+        DecoratorLoop_bt_role_hostage_npc_ai_node0 node0 = new DecoratorLoop_bt_role_hostage_npc_ai_node0();
+        node0.SetClassNameString("DecoratorLoop");
+        node0.SetId(0);
+        bt.AddChild(node0);
+        {
+            Parallel_bt_role_hostage_npc_ai_node6 node6 = new Parallel_bt_role_hostage_npc_ai_node6();
+            node6.SetClassNameString("Parallel");
+            node6.SetId(6);
+            node0.AddChild(node6);
+            {
+                Action_bt_role_hostage_npc_ai_node8 node8 = new Action_bt_role_hostage_npc_ai_node8();
+                {
+                    Precondition_bt_role_hostage_npc_ai_attach12 node12 = new Precondition_bt_role_hostage_npc_ai_attach12();
+                    node12.SetClassNameString("Precondition");
+                    node12.SetId(12);
+                    node8.Attach(node12, true, false, false);
+                }
+                node8.SetClassNameString("Action");
+                node8.SetId(8);
+                node6.AddChild(node8);
+                node6.SetHasEvents(node6.HasEvents() | node8.HasEvents());
+            }
+            {
+                behaviac.Sequence node1 = new behaviac.Sequence();
+                node1.SetClassNameString("Sequence");
+                node1.SetId(1);
+                node6.AddChild(node1);
+                {
+                    DecoratorAlwaysSuccess_bt_role_hostage_npc_ai_node4 node4 = new DecoratorAlwaysSuccess_bt_role_hostage_npc_ai_node4();
+                    node4.SetClassNameString("DecoratorAlwaysSuccess");
+                    node4.SetId(4);
+                    node1.AddChild(node4);
+                    {
+                        Action_bt_role_hostage_npc_ai_node2 node2 = new Action_bt_role_hostage_npc_ai_node2();
+                        node2.SetClassNameString("Action");
+                        node2.SetId(2);
+                        node4.AddChild(node2);
+                        node4.SetHasEvents(node4.HasEvents() | node2.HasEvents());
+                    }
+                    node1.SetHasEvents(node1.HasEvents() | node4.HasEvents());
+                }
+                {
+                    Action_bt_role_hostage_npc_ai_node3 node3 = new Action_bt_role_hostage_npc_ai_node3();
+                    node3.SetClassNameString("Action");
+                    node3.SetId(3);
+                    node1.AddChild(node3);
+                    node1.SetHasEvents(node1.HasEvents() | node3.HasEvents());
+                }
+                {
+                    Action_bt_role_hostage_npc_ai_node5 node5 = new Action_bt_role_hostage_npc_ai_node5();
+                    node5.SetClassNameString("Action");
+                    node5.SetId(5);
+                    node1.AddChild(node5);
+                    node1.SetHasEvents(node1.HasEvents() | node5.HasEvents());
+                }
+                {
+                    Action_bt_role_hostage_npc_ai_node7 node7 = new Action_bt_role_hostage_npc_ai_node7();
+                    node7.SetClassNameString("Action");
+                    node7.SetId(7);
+                    node1.AddChild(node7);
+                    node1.SetHasEvents(node1.HasEvents() | node7.HasEvents());
+                }
+                node6.SetHasEvents(node6.HasEvents() | node1.HasEvents());
+            }
+            node0.SetHasEvents(node0.HasEvents() | node6.HasEvents());
+        }
+        bt.SetHasEvents(bt.HasEvents() | node0.HasEvents());
+        return true;
+    }
+}
 }

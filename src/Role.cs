@@ -1,0 +1,253 @@
+using UnityEngine;
+using behaviac;
+
+// A fighter on the battle field (hero, tower, monster, NPC): a behaviour tree agent that runs the
+// tree named in treePath (set by the spawner) every frame while it lives. It walks with its
+// RoleMeshAgent, along its waypoints or toward a role, and attacks the enemies (roles of another
+// force) within its cast distance. RoleManager holds the live roles.
+public class Role : Agent
+{
+    // The group of the local player.
+    public static int local_group;
+
+    public string treePath;
+    public eRoleType type;
+    public eGameForce force;
+    public int typeid;
+    public int group;
+    public int object_id;
+    public bool ismain;
+    public float hp = 100;
+    // It attacks within castDistance; the hostage NPC tracks enemies within maxTrackSpace.
+    public float castDistance = 1.5f;
+    public float maxTrackSpace = 10;
+    // The plain attack: the damage of a hit, and the seconds between two hits.
+    public float attack = 10;
+    public float attackInterval = 1;
+    // The hp it has taken from others.
+    public float attRoleHPTotal;
+    public Role target;
+    // The tower the defense monster walks to.
+    public Role temp_tower;
+    public Transform cachedTransform;
+
+    private WayPoints _waypoints;
+    private RoleMeshAgent _agent;
+    private Vector3 _bornPosition;
+    private float _nextAttackTime;
+    private bool _dead;
+
+    public bool is_in_local_group
+    {
+        get { return group == local_group; }
+    }
+
+    public WayPoints waypoints
+    {
+        get { return _waypoints; }
+        set
+        {
+            _waypoints = value;
+            if (value != null)
+            {
+                value._role = this;
+            }
+        }
+    }
+
+    void Awake()
+    {
+        cachedTransform = transform;
+        _agent = GetComponent<RoleMeshAgent>();
+        if (_agent == null)
+        {
+            _agent = gameObject.AddComponent<RoleMeshAgent>();
+        }
+        RoleManager.Add(this);
+    }
+
+    void Start()
+    {
+        _bornPosition = cachedTransform.position;
+        if (!string.IsNullOrEmpty(treePath))
+        {
+            LoadTree(treePath);
+        }
+        EventManager.FireEvent(ClientEvent.Create(EventID.RoleCreate, this));
+    }
+
+    void Update()
+    {
+        if (!_dead)
+        {
+            Tick();
+        }
+    }
+
+    void OnDestroy()
+    {
+        RoleManager.Remove(this);
+        EventManager.FireEvent(ClientEvent.Create(EventID.RoleDestroy, this));
+    }
+
+    // Not null, alive and active.
+    public static bool IsActiveRole(Role role)
+    {
+        return role != null && !role._dead && role.gameObject.activeInHierarchy;
+    }
+
+    public static Role GetMain()
+    {
+        Role main = null;
+        RoleManager.Foreach(RoleManager.Dispatcher.SetCondition((d, role) => role.ismain).SetHandler(role => { main = role; return false; }));
+        return main;
+    }
+
+    private float DistanceTo(Role role)
+    {
+        return Vector3.Distance(cachedTransform.position, role.cachedTransform.position);
+    }
+
+    private bool IsEnemyInRange(Role role, float range)
+    {
+        return IsActiveRole(role) && role.force != force && DistanceTo(role) <= range;
+    }
+
+    private Role Nearest(RoleManager.RoleCondition condition)
+    {
+        Role found = null;
+        float best = float.MaxValue;
+        RoleManager.Foreach(RoleManager.Dispatcher.SetCondition(condition).SetHandler(role =>
+        {
+            float distance = DistanceTo(role);
+            if (distance < best)
+            {
+                best = distance;
+                found = role;
+            }
+            return true;
+        }));
+        return found;
+    }
+
+    // Roles carry no skill set yet, so none is picked and AttackTarget hits with the plain attack.
+    public EBTStatus SelectSkill()
+    {
+        return EBTStatus.BT_FAILURE;
+    }
+
+    // Sets target to an enemy within range: the preferred one, else the current one unless the
+    // nearest is asked for, else the nearest. FAILURE, with no target, when there is none; a role
+    // that loses its target stops walking toward it.
+    public EBTStatus SelectTarget(Role preferred, float range, bool nearest)
+    {
+        Role found = IsEnemyInRange(preferred, range) ? preferred : !nearest && IsEnemyInRange(target, range) ? target : null;
+        if (found == null)
+        {
+            found = Nearest((d, role) => IsEnemyInRange(role, range));
+        }
+        if (found == null && target != null)
+        {
+            _agent.Stop();
+        }
+        target = found;
+        return found != null ? EBTStatus.BT_SUCCESS : EBTStatus.BT_FAILURE;
+    }
+
+    // Hits the target once every attackInterval seconds.
+    public EBTStatus AttackTarget()
+    {
+        if (!IsActiveRole(target))
+        {
+            return EBTStatus.BT_FAILURE;
+        }
+        if (Time.time >= _nextAttackTime)
+        {
+            _nextAttackTime = Time.time + attackInterval;
+            target.Hurt(this, attack);
+        }
+        return EBTStatus.BT_SUCCESS;
+    }
+
+    private void Hurt(Role attacker, float damage)
+    {
+        float taken = Mathf.Min(damage, hp);
+        hp -= taken;
+        attacker.attRoleHPTotal += taken;
+        if (hp <= 0)
+        {
+            Kill(false);
+        }
+    }
+
+    // The nearest active tower of another force, or null.
+    public Role FindTower()
+    {
+        return Nearest((d, role) => role.type == eRoleType.TYPE_TOWER && IsActiveRole(role) && role.force != force);
+    }
+
+    // Walks toward the role until it is within cast distance: RUNNING while it walks, SUCCESS
+    // there, FAILURE when the role is not active.
+    private EBTStatus Track(Role role)
+    {
+        if (!IsActiveRole(role))
+        {
+            return EBTStatus.BT_FAILURE;
+        }
+        if (DistanceTo(role) <= castDistance)
+        {
+            _agent.Stop();
+            return EBTStatus.BT_SUCCESS;
+        }
+        _agent.SetDestination(role.cachedTransform.position);
+        return EBTStatus.BT_RUNNING;
+    }
+
+    public EBTStatus TrackTarget()
+    {
+        return Track(target);
+    }
+
+    // A pass that walks toward the tower succeeds too, so that the next pass looks for enemies
+    // within cast distance again.
+    public EBTStatus TrackTower(Role tower)
+    {
+        EBTStatus status = Track(tower);
+        return status == EBTStatus.BT_RUNNING ? EBTStatus.BT_SUCCESS : status;
+    }
+
+    // RUNNING until the waypoints report their end (at once without waypoints), then SUCCESS.
+    public EBTStatus RunByWayPoints()
+    {
+        if (_waypoints == null || _waypoints.Update(_bornPosition, cachedTransform.position, _agent))
+        {
+            return EBTStatus.BT_SUCCESS;
+        }
+        return EBTStatus.BT_RUNNING;
+    }
+
+    // Puts the role at a random point within radius of center, standing.
+    public void RandomPoint(Vector3 center, int radius)
+    {
+        Vector2 offset = UnityEngine.Random.insideUnitCircle * radius;
+        cachedTransform.position = center + new Vector3(offset.x, 0, offset.y);
+        _agent.Stop();
+    }
+
+    // Dies (RoleDie); with destroy it also leaves the scene now (RoleDestroy), else its body stays.
+    public EBTStatus Kill(bool destroy)
+    {
+        if (!_dead)
+        {
+            _dead = true;
+            hp = 0;
+            _agent.Stop();
+            EventManager.FireEvent(ClientEvent.Create(EventID.RoleDie, this));
+        }
+        if (destroy)
+        {
+            Destroy(gameObject);
+        }
+        return EBTStatus.BT_SUCCESS;
+    }
+}

@@ -1,0 +1,18 @@
+// Stand-in for the Unity engine API: Random, over System.Random.
+namespace UnityEngine
+{
+    public static class Random
+    {
+        static readonly System.Random random = new System.Random();
+
+        // A point inside the circle of radius 1.
+        public static Vector2 insideUnitCircle
+        {
+            get
+            {
+                double angle = random.NextDouble() * 2 * System.Math.PI, r = System.Math.Sqrt(random.NextDouble());
+                return new Vector2((float)(r * System.Math.Cos(angle)), (float)(r * System.Math.Sin(angle)));
+            }
+        }
+    }
+}
