@@ -1,10 +1,24 @@
+using SLua;
 using UnityEngine;
 
-// Starts the game once the update is over.
+// Starts the game once the update is over: the Lua VM with every binding, then the main script.
 public class Luncher : MonoBehaviour
 {
+	LuaSvr luaSvr;
+
 	void Start()
 	{
 		Debug.Log("Luncher started");
+		luaSvr = new LuaSvr();
+		new ScriptState(luaSvr.luaState).RunMain();
+	}
+
+	void OnDestroy()
+	{
+		if (ScriptState.Instance != null && luaSvr != null)
+		{
+			ScriptState.Instance = null;
+			luaSvr.luaState.Dispose();
+		}
 	}
 }

@@ -144,6 +144,41 @@ namespace Game.Tests
             Assert.Contains(Md5(files["cfg/a.txt"]) + ",cfg/a.txt", local);
         }
 
+        const string MainScript = @"
+            UpdateCfg.It.AccountHost = 'set from lua'
+            ticks = 0
+            function ClockerUpdate() ticks = ticks + 1 end
+            function Ticks() return ticks end
+            function FireEvent(id, text) got = id .. ':' .. text end
+            function DisPatchNetPack(a, b, c) got = a .. ':' .. b .. ':' .. tostring(c) end
+            function Got() return got end
+            Clocker.Instance()";
+
+        static object Lua(string name) { return ScriptState.Instance?.GetLuaFunction(name)?.call(); }
+
+        [Fact]
+        public void TheLauncherRunsTheMainScriptAndTheClockerTicksEachFrame()
+        {
+            var files = Files("a1");
+            files["lua.zip"] = Zip("lua/main.lua", MainScript);
+            Publish("1.0.1", files);
+            StartApp();
+
+            Assert.True(Play(() => Lua("Ticks") is long n && n > 0));
+            Assert.Equal("set from lua", UpdateCfg.It.AccountHost);
+            long ticks = (long)Lua("Ticks");
+            PlayerLoop.RunFrame();
+            PlayerLoop.RunFrame();
+            Assert.Equal(ticks + 2, Lua("Ticks"));
+
+            ScriptState.Instance.FireEvent(ScriptState.ID.NET_ERROR, "down");
+            Assert.Equal("1:down", Lua("Got"));
+            ScriptState.Instance.DisPatchNetPack("login", "{}", 1);
+            Assert.Equal("login:{}:1", Lua("Got"));
+            ScriptState.Instance.DisPatchNetPack(7, "packet");
+            Assert.Equal("7:packet:nil", Lua("Got"));
+        }
+
         class Listener : IUpdaterListener
         {
             public bool failed, over;

@@ -1,0 +1,64 @@
+using SLua;
+using VeldaVel.AutoUpdate;
+
+// The game's Lua side as the C# code sees it: runs the main script from the downloaded scripts and
+// hands events and server replies to the Lua globals of the same names.
+public class ScriptState
+{
+	// Events for the Lua FireEvent; the TCP link reports 2 when it has connected.
+	public enum ID
+	{
+		NET_ERROR = 1,
+		NET_CONNECTED = 2,
+	}
+
+	public const string MAIN_SCRIPT = "main.lua";
+
+	public static ScriptState Instance;
+
+	LuaState luaState;
+
+	public ScriptState(LuaState state)
+	{
+		luaState = state;
+		Instance = this;
+	}
+
+	public void RunMain()
+	{
+		luaState.doFile(UpdateCfg.It.resLuaPath + MAIN_SCRIPT);
+	}
+
+	// The global Lua function of that name, or null.
+	public LuaFunction GetLuaFunction(string name)
+	{
+		return luaState.getFunction(name);
+	}
+
+	public void FireEvent(ID id, string text)
+	{
+		Call("FireEvent", id, text);
+	}
+
+	// An HTTP reply.
+	public void DisPatchNetPack(string key, string text, int encType)
+	{
+		Call("DisPatchNetPack", key, text, encType);
+	}
+
+	// A TCP packet.
+	public void DisPatchNetPack(int id, string text)
+	{
+		Call("DisPatchNetPack", id, text);
+	}
+
+	void Call(string name, params object[] args)
+	{
+		LuaFunction f = GetLuaFunction(name);
+		if (f != null)
+		{
+			f.call(args);
+			f.Dispose();
+		}
+	}
+}
