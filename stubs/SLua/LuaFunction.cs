@@ -25,9 +25,15 @@ namespace SLua
 
         internal void push(IntPtr l) { LuaDLL.lua_rawgeti(l, LuaDLL.LUA_REGISTRYINDEX, reference); }
 
-        // Calls the function with the arguments; its first result, or null (the error is logged).
+        // Calls the function with the arguments; its first result, or null (the error is logged, as is a
+        // call after its state was closed).
         public object call(params object[] args)
         {
+            if (LuaState.main == null || LuaState.main.L != L)
+            {
+                Debug.LogError("call of a function of a closed Lua state");
+                return null;
+            }
             args = args ?? new object[] { null };
             int top = LuaDLL.lua_gettop(L);
             LuaDLL.lua_getfield(L, LuaDLL.LUA_REGISTRYINDEX, "slua.traceback");
