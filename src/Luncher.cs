@@ -13,9 +13,10 @@ public class Luncher : MonoBehaviour
 		new ScriptState(luaSvr.luaState).RunMain();
 	}
 
+	// The game is over: the Lua state closes with it.
 	void OnDestroy()
 	{
-		if (ScriptState.Instance != null && luaSvr != null)
+		if (luaSvr != null)
 		{
 			ScriptState.Instance = null;
 			luaSvr.luaState.Dispose();
