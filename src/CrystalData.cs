@@ -19,7 +19,7 @@ public class CrystalData
     }
     public static void ChageCSState(int state)
     {
-        if (state < 0 || state > System.Enum.GetNames(typeof(CSState)).Length )
+        if (state <= 0 || state > System.Enum.GetNames(typeof(CSState)).Length )
             return;
         curstate = (CSState)state;
         EventManager.FireEvent( ClientEvent.Create(EventID.CrystalCreate));

@@ -16,6 +16,10 @@ public class Level : Agent
     public static int manualSkills;
     // The role types that the battle leaves out.
     public static readonly List<eRoleType> ignoreTypes = new List<eRoleType>();
+    // The battle room's moves and skills, received and to send (PacketHandler clears them).
+    static readonly List<MSG_Move_Item> positions = new List<MSG_Move_Item>();
+    static readonly List<MSG_Skill_Item> skills = new List<MSG_Skill_Item>();
+    static readonly List<MSG_Skill_Item> sendSkills = new List<MSG_Skill_Item>();
 
     public string treePath;
     public float duration;
@@ -44,6 +48,43 @@ public class Level : Agent
     }
 
     void Update() { Tick(); }
+
+    public static List<MSG_Move_Item> GetPositionArray() { return positions; }
+    public static List<MSG_Skill_Item> GetSkillArray() { return skills; }
+    public static List<MSG_Skill_Item> GetSendSkillArray() { return sendSkills; }
+
+    // Places a hero of the item in the scene (a plain object: its model is the characters' part)
+    // in the group, and hands it to the callback once it has started, as a model loaded in the
+    // background would.
+    public void CreateHero(LevelConfig.HeroItem item, int group, System.Action<Role> callback)
+    {
+        GameObject go = new GameObject("hero_" + item.object_id);
+        Role role = go.AddComponent<Role>();
+        role.type = eRoleType.TYPE_HERO;
+        role.typeid = item.typeid;
+        role.force = item.force;
+        role.group = group;
+        role.object_id = item.object_id;
+        role.hp = item.heroHp;
+        if (item.heroPos != null)
+        {
+            role.cachedTransform.position = item.heroPos.pos;
+            if (item.heroPos.speed > 0)
+            {
+                go.GetComponent<RoleMeshAgent>().speed = item.heroPos.speed;
+            }
+        }
+        StartCoroutine(HeroCreated(role, callback));
+    }
+
+    System.Collections.IEnumerator HeroCreated(Role role, System.Action<Role> callback)
+    {
+        yield return null;
+        if (role != null && callback != null)
+        {
+            callback(role);
+        }
+    }
 
     void OnDestroy() { if (scene == this) scene = null; }
 

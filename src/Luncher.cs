@@ -5,6 +5,19 @@ using UnityEngine;
 public class Luncher : MonoBehaviour
 {
 	LuaSvr luaSvr;
+	static Transform uiRoot;
+
+	// Puts a UI object under the UI root, which is made on first use and kept across scenes.
+	public static void AddToUIRoot(Transform t)
+	{
+		if (uiRoot == null)
+		{
+			GameObject root = new GameObject("UI Root");
+			DontDestroyOnLoad(root);
+			uiRoot = root.transform;
+		}
+		t.parent = uiRoot;
+	}
 
 	void Start()
 	{

@@ -32,8 +32,7 @@ public class NetPacket : MonoBehaviour
     /// </summary>
     private static bool firstRequest = true;
     /// <summary>
-    /// HttpCallback writes this and AsyncRequest polls it. It is reset to null before each post so
-    /// an older reply is not taken as the new one.
+    /// HttpCallback writes this; AsyncRequest waits for each request's own reply instead.
     /// </summary>
     private static string responesText;
     
@@ -68,6 +67,7 @@ public class NetPacket : MonoBehaviour
                 GameObject obj = new GameObject("NetPacketDistributor");
                 DontDestroyOnLoad(obj);
                 mInstance = obj.AddComponent<NetPacket>();
+                obj.AddComponent<MainThreadAction>();
             }
             return mInstance;
         }
@@ -267,23 +267,25 @@ public class NetPacket : MonoBehaviour
         }
         // Up to six attempts, each waiting up to 10 s for a reply and then 5 s after a failure, so
         // a server that never answers ends the loop after about 6×15 = 90 s.
+        EncyptMsg(key, ref jb);
         byte count = 6;
         string text = null;
         while (count > 0)
         {
-            responesText = null;
+            // Each request waits for its own reply.
+            string reply = null;
             AsyncHttpHelper.HttpPost(string.Format("{0}{1}", data.host, key), jb,
                 NeedCompress(key),
-                HttpCallback);
+                t => reply = t);
             bool waitResult = true;
             // realtimeSinceStartup is used so the 10 s timeout does not depend on Time.timeScale.
             float beginWaitTime = Time.realtimeSinceStartup;
             while (waitResult && Time.realtimeSinceStartup - beginWaitTime < 10)
             {
                 yield return waitForSeconds01; //等待0.01s来调用
-                if (!String.IsNullOrEmpty(responesText))
+                if (!String.IsNullOrEmpty(reply))
                 {
-                    text = responesText;
+                    text = reply;
                     waitResult = false;
                 }
             }
@@ -316,9 +318,7 @@ public class NetPacket : MonoBehaviour
 			text.Trim().Equals("-200".Trim()) ||
 			text.Trim().Equals("-300".Trim()))
         {
-            // On final failure the whole HTTP queue is dropped and NET_ERROR is fired, so requests
-            // queued by Send are never posted.
-            queueNetPacket.Clear();
+            // On final failure NET_ERROR is fired; the requests queued by Send are left alone.
             ScriptState.Instance.GetLuaFunction("SetLoadStatus").call(false);
             ScriptState.Instance.FireEvent(ScriptState.ID.NET_ERROR, "log服务器连接失败！");
             GTDebug.LogError("log服务器连接失败！all" + text + " " + key);
@@ -340,7 +340,7 @@ public class NetPacket : MonoBehaviour
 
     public static void HttpCallback(string text)
     {
-        // Only stores the reply; the polling loop in AsyncRequest picks it up.
+        // Only stores the reply.
         responesText = text;
     }
 
@@ -391,6 +391,7 @@ public class NetPacket : MonoBehaviour
                 {
                     throw;
                 }
+                EncyptMsg(key, ref jb);
 
 						byte count = 6;
 						string text = null;

@@ -116,15 +116,20 @@ public class PacketHandler
     {
         // Heroes queued in m_creat_role_temp are created once the scene has loaded. The top 16
         // bits of object_id go in as the second argument, so 0x00030005 passes 3.
+        if (Level.scene == null)
+        {
+            return;
+        }
         if (m_creat_role_temp.Count > 0)
         {
             for(int x = 0; x < m_creat_role_temp.Count; ++x)
             {
-                Level.scene.CreateHero(m_creat_role_temp[x], (int)m_creat_role_temp[x].object_id >> 16,
+                LevelConfig.HeroItem item = m_creat_role_temp[x];
+                Level.scene.CreateHero(item, (int)item.object_id >> 16,
                     (Role role) =>
                 {
-                    role.hp = m_creat_role_temp[x].heroHp;
-                    OnCreateRole(m_creat_role_temp[x], role);
+                    role.hp = item.heroHp;
+                    OnCreateRole(item, role);
                 });
             }
 

@@ -17,6 +17,8 @@ public class Role : Agent
     public int group;
     public int object_id;
     public bool ismain;
+    // Another player's hero, which the battle room's messages move.
+    public bool remote;
     public float hp = 100;
     // It attacks within castDistance; the hostage NPC tracks enemies within maxTrackSpace.
     public float castDistance = 1.5f;

@@ -12,6 +12,45 @@ public class ScriptState
 		NET_CONNECTED = 2,
 	}
 
+	// The battle room's messages. A message's id on the wire is its value here (MID, DIM); the
+	// server stand-in uses the same table.
+	public enum MessageID
+	{
+		MSG_ENTER_ROOM_REQ,
+		MSG_ENTER_ROOM_ACK,
+		MSG_ENTER_ROOM_NTY,
+		MSG_LEAVE_ROOM_REQ,
+		MSG_LEAVE_ROOM_NTY,
+		MSG_MOVE_STATE,
+		MSG_SKILL_STATE,
+		MSG_HERO_STATE,
+		MSG_NEW_SKILL_NTY,
+		MSG_REVIVE_NTY,
+		MSG_KILL_EVENT_ACK,
+		MSG_ALL_DIE_NTY,
+		MSG_PLAYER_QUERY_REQ,
+		MSG_PLAYER_QUERY_ACK,
+		MSG_PLAYER_CHANGE_REQ,
+		MSG_PLAYER_CHANGE_ACK,
+		MSG_START_CARRY_REQ,
+		MSG_START_CARRY_ACK,
+		MSG_FINISH_CARRY_REQ,
+		MSG_FINISH_CARRY_ACK,
+		MSG_PLAYER_CRYSTAL_STATE,
+		MSG_CAMPBAT_CHAT_REQ,
+		MSG_HEART_BEAT,
+		MSG_KICKOFF_OLD_CONNECTION_PLAYER,
+		MSG_CAMPWAR_TIP,
+		MSG_CALLCAMPMEM_REQ,
+		MSG_CALLCAMPMEN_ACK,
+		GUILDMSG_ENTER_ROOM_ACK,
+		GUILDMSG_ENTER_ROOM_NTY,
+		GUILDMSG_LEAVE_ROOM_NTY,
+		GUILDMSG_MOVE_STATE,
+		GUILDMSG_SKILL_STATE,
+		GUILDMSG_ALL_DIE_NTY,
+	}
+
 	public const string MAIN_SCRIPT = "main.lua";
 
 	public static ScriptState Instance;
@@ -40,10 +79,27 @@ public class ScriptState
 		Call("FireEvent", id, text);
 	}
 
-	// An HTTP reply.
+	// The message of a wire id.
+	public MessageID DIM(short id)
+	{
+		return (MessageID)id;
+	}
+
+	// The wire id of a message.
+	public short MID(MessageID id)
+	{
+		return (short)id;
+	}
+
+	public int MID_COUNT()
+	{
+		return System.Enum.GetValues(typeof(MessageID)).Length;
+	}
+
+	// An HTTP reply, decrypted by its type.
 	public void DisPatchNetPack(string key, string text, int encType)
 	{
-		Call("DisPatchNetPack", key, text, encType);
+		Call("DisPatchNetPack", key, VeldaVelLogic.RSANet.AESDecrypt(text, encType), encType);
 	}
 
 	// A TCP packet.

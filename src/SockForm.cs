@@ -3,7 +3,7 @@
  * TcpSocketClient. SendMessageByLua parses the JSON, maps its MessageID to a message kind and
  * copies the needed fields into the matching request object. It writes that object through the
  * shared PacketWriter, then hands the written bytes to the client's send queue. Nothing is sent
- * while thread is null. The AddField helpers let the same object be filled as a JSON record, key
+ * while thread is null, or when no request was written. The AddField helpers let the same object be filled as a JSON record, key
  * by key.
  */
 using System;
@@ -102,6 +102,11 @@ public class SockForm : JsonData
 						mDataWriter.BeginWrite((short)messageId);
 						msg_finish_req.Write(mDataWriter);
 					}
+					else
+					{
+						// Nothing was written, so nothing is sent.
+						return;
+					}
 					break;
 				case ScriptState.MessageID.MSG_CALLCAMPMEM_REQ:
 					// This request sets no MsgNo, only the player id.
@@ -110,6 +115,9 @@ public class SockForm : JsonData
 					mDataWriter.BeginWrite((short)messageId);
 					call_camp_req.Write(mDataWriter);
 					break;
+				default:
+					// An unknown id writes nothing, so nothing is sent.
+					return;
 			}
 			// The length is read before EndWrite, and SendByPackWriter copies only that many bytes
 			// from the buffer.

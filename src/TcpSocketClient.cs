@@ -92,6 +92,7 @@ public partial class TcpSocketClient
 		if (string.IsNullOrEmpty(address) || port <= 0)
         {
 			GTDebug.LogError("NetPacket:Connect parameter error!");
+			return;
         }
         m_address = address;
 
@@ -103,9 +104,9 @@ public partial class TcpSocketClient
         if (m_connect_args == null)
         {
             m_connect_args = new SocketAsyncEventArgs();
-            m_connect_args.RemoteEndPoint = NewDnsEndPoint ( ip, port);
             m_connect_args.Completed += new EventHandler<SocketAsyncEventArgs>(Completed);
         }
+        m_connect_args.RemoteEndPoint = NewDnsEndPoint ( ip, port);
 
 		if (new_family == AddressFamily.InterNetworkV6) {
 
@@ -142,14 +143,14 @@ public partial class TcpSocketClient
             mReceiveThread = new Thread(Receive);
 			lock (mSocketThreadList)
 			{
-				mSocketThreadList.AddLast(this);
+				if (!mSocketThreadList.Contains(this)) mSocketThreadList.AddLast(this);
 			}
 			mReceiveThread.Start(this);
         }
 
         m_thread_send = new Thread(ThreadSend);
         m_thread_send.IsBackground = true;
-        m_thread_send.Start(this);
+        m_thread_send.Start();
 
         lock (mPackDataList)
         {
@@ -186,17 +187,9 @@ public partial class TcpSocketClient
             m_socket = null;
         }
 
-        if (mReceiveThread != null)
-        {
-            mReceiveThread.Abort();
-            mReceiveThread = null;
-        }
-
-        if (m_thread_send != null)
-        {
-            m_thread_send.Abort();
-            m_thread_send = null;
-        }
+        // The threads end by themselves once the socket is closed.
+        mReceiveThread = null;
+        m_thread_send = null;
     }
 
     private void ThreadSend()

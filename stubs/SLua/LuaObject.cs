@@ -209,6 +209,8 @@ end
         public static void pushValue(IntPtr l, float v) { LuaDLL.lua_pushnumber(l, v); }
         public static void pushValue(IntPtr l, double v) { LuaDLL.lua_pushnumber(l, v); }
         public static void pushValue(IntPtr l, string v) { LuaDLL.lua_pushstring(l, v); }
+        // An engine object (so that its conversion to bool is not taken).
+        public static void pushValue(IntPtr l, UnityEngine.Object o) { pushValue(l, (object)o); }
 
         public static void pushValue(IntPtr l, object o)
         {
@@ -248,14 +250,14 @@ end
             IntPtr ud = LuaDLL.lua_newuserdatauv(l, (UIntPtr)IntPtr.Size, 0);
             Marshal.WriteIntPtr(ud, GCHandle.ToIntPtr(GCHandle.Alloc(o)));
             LuaDLL.lua_getfield(l, LuaDLL.LUA_REGISTRYINDEX, "slua.types");
+            int top = LuaDLL.lua_gettop(l);
             for (Type t = o.GetType(); t != null; t = t.BaseType)
             {
                 if (LuaDLL.lua_getfield(l, -1, t.FullName) != LuaDLL.LUA_TNIL) break;
                 LuaDLL.lua_pop(l, 1);
             }
-            if (LuaDLL.lua_type(l, -1) != LuaDLL.LUA_TTABLE)
+            if (LuaDLL.lua_gettop(l) == top)
             {
-                LuaDLL.lua_pop(l, 1);
                 LuaDLL.lua_getfield(l, LuaDLL.LUA_REGISTRYINDEX, "slua.default");
             }
             LuaDLL.lua_remove(l, -2);

@@ -1,5 +1,6 @@
 // Stand-in for the game's servers: a console program that starts, on 127.0.0.1 with the ports of
-// server.ini (beside this file), the static files of the hot update (the folder www/).
+// server.ini (beside this file), the static files of the hot update (the folder www/), the HTTP game
+// API (its AES key shared with the client's settings) and the TCP battle room.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -15,6 +16,10 @@ namespace Server
             Dictionary<string, string> settings = LoadSettings(Path.Combine(home, "server.ini"));
             var files = StaticFiles.Start(Path.Combine(home, settings["www"]), int.Parse(settings["port"]));
             Console.WriteLine("static files of " + settings["www"] + " at " + StaticFiles.Url(files));
+            var room = BattleRoom.Start(int.Parse(settings["roomPort"]));
+            Console.WriteLine("battle room at 127.0.0.1:" + room.Port);
+            var api = GameApi.Start(int.Parse(settings["apiPort"]), settings["aesKey"], room.Port);
+            Console.WriteLine("game API at " + StaticFiles.Url(api));
             files.WaitForShutdown();
             return 0;
         }

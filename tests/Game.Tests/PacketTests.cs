@@ -87,5 +87,13 @@ namespace Game.Tests
             Assert.Throws<System.IO.EndOfStreamException>(() => reader.ReadInt32());
             Assert.Equal(0, PacketReader.FrameSize(new byte[5], 0, 5));
         }
+
+        [Fact]
+        public void ZeroIsNoCrystalState()
+        {
+            CrystalData.Init();
+            CrystalData.ChageCSState(0);
+            Assert.Equal(CrystalData.CSState.none, CrystalData.GetCrystalState);
+        }
     }
 }

@@ -1,0 +1,8 @@
+// The crystal-change reply: its payload is Lua's to read, so the message goes on to Lua.
+public class OnRoleChangeCrystalHandler : HandleInterface
+{
+    public bool ResponseMsg(short id, byte[] data)
+    {
+        return false;
+    }
+}

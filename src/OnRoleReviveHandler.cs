@@ -1,0 +1,8 @@
+// A hero revives: its payload is Lua's to read, so the message goes on to Lua.
+public class OnRoleReviveHandler : HandleInterface
+{
+    public bool ResponseMsg(short id, byte[] data)
+    {
+        return false;
+    }
+}
