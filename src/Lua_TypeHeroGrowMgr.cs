@@ -3,7 +3,6 @@ using System;
 using SLua;
 using LuaInterface;
 
-using NordaTraUnique.Logic.Db;
 
 public class Lua_TypeHeroGrowMgr : SLua.LuaObject {
 	public Lua_TypeHeroGrowMgr() {}

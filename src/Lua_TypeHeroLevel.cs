@@ -3,7 +3,6 @@ using System;
 using SLua;
 using LuaInterface;
 
-using NordaTraUnique.Logic.Db;
 
 public class Lua_TypeHeroLevel : SLua.LuaObject {
 	public Lua_TypeHeroLevel() {}

@@ -12,7 +12,7 @@ public class TypeActivityweekAwardMgr : TableManager<int, TypeActivityweekAward>
 
     public static TypeActivityweekAwardMgr It
     {
-        get;
+        get => field ??= TableReader.LoadOne<TypeActivityweekAwardMgr>();
 
         private set;
     }

@@ -11,7 +11,7 @@ public class TypeAdventureMgr : TableManager<int, TypeAdventure>
 
     public static TypeAdventureMgr It
     {
-        get;
+        get => field ??= TableReader.LoadOne<TypeAdventureMgr>();
 
         private set;
     }

@@ -1,5 +1,5 @@
-using VeldaVelLogic.GameDataTable;
 using System;
+using System.Linq;
 
 public class Lua_TypeModel : SLua.LuaObject
 {
@@ -462,4 +462,14 @@ public class Lua_TypeModelMgr : SLua.LuaObject
             return SLua.LuaObject.error(l, e);
         }
     }
+}
+
+public class TypeModelMgr : TableManager<int, TypeModel>
+{
+    public static TypeModelMgr It => field ??= TableReader.LoadOne<TypeModelMgr>();
+    public int MakeKey(TypeModel _value) { return _value.Key(); }
+    public int indexRead() { return 1; }
+    public string TablePath() { return "__AutoGenerate/TypeModel.txt"; }
+    public TypeModel GetItemAt(int _key) { return GetItem(_key); }
+    public TypeModel[] GetItemAtPath(string model_path) { return LuaValue.Values.Where(v => v.model_path == model_path).ToArray(); }
 }

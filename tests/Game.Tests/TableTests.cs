@@ -1,0 +1,67 @@
+using System.IO;
+using System.Linq;
+using UnityEngine;
+using VeldaVel.AutoUpdate;
+using Xunit;
+
+namespace Game.Tests
+{
+    public class TableTests : EngineTest
+    {
+        static string Write(string record, string json)
+        {
+            string file = Path.Combine(UpdateCfg.It.resLuaPath, "__AutoGenerate", record + ".txt");
+            Directory.CreateDirectory(Path.GetDirectoryName(file));
+            File.WriteAllText(file, json);
+            return file;
+        }
+
+        [Fact]
+        public void ItLoadsTheTableOnFirstUse()
+        {
+            Write("TypeAdventure", "[{\"id\":1,\"name\":\"cave\",\"open_level\":5},{\"id\":2,\"name\":\"tower\",\"open_level\":9}]");
+            Write("TypeActivityweekAward", "[{\"id\":3},{\"id\":4},{\"id\":3}]");
+
+            Assert.Equal(new[] { "cave", "tower" }, TypeAdventureMgr.It.GetData().Select(a => a.name).OrderBy(n => n));
+            Assert.Same(TypeAdventureMgr.It, TypeAdventureMgr.It);
+            Assert.Equal(2, TypeActivityweekAwardMgr.It.GetItemAt(3).Length);
+        }
+
+        [Fact]
+        public void RowsAreFoundByKeyOrByFields()
+        {
+            Write("TypeMail", "[{\"type\":7,\"txt\":\"hello\",\"icon\":\"m1\"},{\"type\":8,\"txt\":\"bye\"}]");
+            Write("TypeSkillAttribute", "[{\"id\":1,\"skill_id\":10,\"skill_lv\":1,\"fix\":5},{\"id\":2,\"skill_id\":10,\"skill_lv\":2,\"fix\":9}]");
+
+            TypeMailMgr mail = TableReader.LoadOne<TypeMailMgr>();
+            Assert.Equal("hello", mail.GetItemAt(7).txt);
+            Assert.Equal("bye", mail.GetItem(8).txt);
+            Assert.Null(mail.GetItemAt(1));
+            Assert.Equal(9, TableReader.LoadOne<TypeSkillAttributeMgr>().GetItemAt(10, 2).fix);
+        }
+
+        [Fact]
+        public void ATableWithNoFileIsEmpty()
+        {
+            Assert.Empty(TableReader.LoadOne<TypeQualityMgr>().LuaValue);
+        }
+
+        [Fact]
+        public void AMalformedTableReportsItsFile()
+        {
+            string file = Write("TypeStrength", "[{\"quality\":1,\"pos1\":");
+            string error = null;
+            System.Action<LogType, string> listen = (type, text) => { if (type == LogType.Error) error = text; };
+            Debug.onLog += listen;
+            try
+            {
+                Assert.Empty(TableReader.LoadOne<TypeStrengthMgr>().LuaValue);
+            }
+            finally
+            {
+                Debug.onLog -= listen;
+            }
+            Assert.Contains(file, error);
+        }
+    }
+}
