@@ -2,6 +2,7 @@ using System.IO;
 using System.Linq;
 using UnityEngine;
 using VeldaVel.AutoUpdate;
+using SLua;
 using Xunit;
 
 namespace Game.Tests
@@ -62,6 +63,25 @@ namespace Game.Tests
                 Debug.onLog -= listen;
             }
             Assert.Contains(file, error);
+        }
+
+        [Fact]
+        public void LuaReadsARowThroughTheManager()
+        {
+            Write("TypeMail", "[{\"type\":7,\"txt\":\"hello\",\"icon\":\"m1\"}]");
+            Write("TypeActivityLimitdaily", "[{\"id\":3,\"count\":1},{\"id\":3,\"count\":2},{\"id\":4,\"count\":5}]");
+            using var lua = new LuaSvr().luaState;
+
+            Assert.Equal("hello|m1|7", lua.doString("local m = TypeMailMgr.It:GetItemAt(7) return m.txt .. '|' .. m.icon .. '|' .. m.type"));
+            Assert.Equal(3L, lua.doString("local r = TypeActivityLimitdailyMgr.It:GetItemAt(3) return #r + r[1].count"));
+        }
+
+        [Fact]
+        public void ARecordBuiltInLuaKeepsItsFields()
+        {
+            using var lua = new LuaSvr().luaState;
+
+            Assert.Equal("x|3|6", lua.doString("local m = TypeMail() m.txt = 'x' m.type = 3 local h = TypeHerosoulsMap() h.souls = 6 return m.txt .. '|' .. m.type .. '|' .. h.souls"));
         }
     }
 }
