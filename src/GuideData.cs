@@ -6,7 +6,7 @@ internal class GuideData : ACS.ACData
 {
     private static GuideData mInstance = null;
     static GuideData() { }
-    public GuideData() { }
+    public GuideData() { EventManager.RegisterEvent(EventID.GuideEventOccur, e => EntironmentChanged = true); }
     public bool EntironmentChanged { get; internal set; }
     public static new GuideData Default
     {

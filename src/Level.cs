@@ -18,6 +18,8 @@ public class Level : Agent
     public static readonly List<eRoleType> ignoreTypes = new List<eRoleType>();
 
     public string treePath;
+    // The waves of the level's monsters (the guide's conditions read their states).
+    public LevelConfig levelConfig;
     public float duration;
     public int copy_type;
     public bool isBattleEnd;
@@ -51,6 +53,36 @@ public class Level : Agent
     public static void SetSpeed(float speed)
     {
         Time.timeScale = speed;
+    }
+
+    // The level is paused while no battle runs (HeroProperty.setLevelPause).
+    public static bool IsPause()
+    {
+        return battle_mode == eBattleMode.BATTLE_NONE;
+    }
+
+    // The life left to the local group's roles, from 0 to 1.
+    public float GroupLifePercent()
+    {
+        float life = 0, full = 0;
+        RoleManager.Foreach(RoleManager.Dispatcher.SetCondition((d, role) => role.is_in_local_group).SetHandler(role =>
+        {
+            life += role.GetProperty(eRPVType.LF);
+            full += role.GetProperty(eRPVType._LF);
+            return true;
+        }));
+        return full > 0 ? life / full : 0;
+    }
+
+    // The level's children that hold its portals and its off-mesh links.
+    public Transform GetPortalHolder()
+    {
+        return transform.Find("portal");
+    }
+
+    public Transform GetOffMeshLinkHolder()
+    {
+        return transform.Find("offmeshlink");
     }
 
     public static EBTStatus OpenSkillAuto(int slot)

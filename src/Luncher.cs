@@ -5,6 +5,8 @@ using UnityEngine;
 public class Luncher : MonoBehaviour
 {
 	LuaSvr luaSvr;
+	// The scene camera's transform (sounds fade with their distance from it).
+	public static Transform sceneCameraTransform;
 
 	void Start()
 	{

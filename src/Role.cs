@@ -30,12 +30,44 @@ public class Role : Agent
     // The tower the defense monster walks to.
     public Role temp_tower;
     public Transform cachedTransform;
+    // The role's model, and the states that the guide's and skills' conditions read and set: the
+    // tree runs only while ai_enable.
+    public GameObject bodyObj;
+    public bool ai_enable = true;
+    public bool canControl = true;
+    public bool isInvincibility;
+    public bool isEndure;
+    public bool isboss;
+    public bool isUserMoving;
+    public int level = 1;
+    // The fight properties by eRPVType (LF is hp; _LF, the full hp, is the hp it is born with).
+    public int[] propertys = new int[System.Enum.GetValues(typeof(eRPVType)).Length];
 
     private WayPoints _waypoints;
     private RoleMeshAgent _agent;
     private Vector3 _bornPosition;
     private float _nextAttackTime;
     private bool _dead;
+
+    public bool ishero
+    {
+        get { return type == eRoleType.TYPE_HERO; }
+    }
+
+    public bool ismonster
+    {
+        get { return type == eRoleType.TYPE_MONSTER; }
+    }
+
+    public float scale
+    {
+        get { return cachedTransform.localScale.x; }
+    }
+
+    public int GetProperty(eRPVType type)
+    {
+        return type == eRPVType.LF ? (int)hp : propertys[(int)type];
+    }
 
     public bool is_in_local_group
     {
@@ -63,6 +95,7 @@ public class Role : Agent
         {
             _agent = gameObject.AddComponent<RoleMeshAgent>();
         }
+        propertys[(int)eRPVType._LF] = (int)hp;
         RoleManager.Add(this);
     }
 
@@ -78,7 +111,7 @@ public class Role : Agent
 
     void Update()
     {
-        if (!_dead)
+        if (!_dead && ai_enable)
         {
             Tick();
         }
@@ -101,6 +134,21 @@ public class Role : Agent
         Role main = null;
         RoleManager.Foreach(RoleManager.Dispatcher.SetCondition((d, role) => role.ismain).SetHandler(role => { main = role; return false; }));
         return main;
+    }
+
+    // The main role while it is active, for the guide.
+    public static Role MainForGuide()
+    {
+        Role main = GetMain();
+        return IsActiveRole(main) ? main : null;
+    }
+
+    // The active role of that object id, or null.
+    public static Role FindRoleActive(int id)
+    {
+        Role found = null;
+        RoleManager.Foreach(RoleManager.Dispatcher.SetCondition((d, role) => role.object_id == id && IsActiveRole(role)).SetHandler(role => { found = role; return false; }));
+        return found;
     }
 
     private float DistanceTo(Role role)

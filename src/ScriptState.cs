@@ -52,6 +52,17 @@ public class ScriptState
 		Call("DisPatchNetPack", id, text);
 	}
 
+	// The guide's calls: loads the wizard's scene; lets the battle end show its result page or not.
+	public void LoadWizardithScene(string sceneName)
+	{
+		Call("LoadWizardithScene", sceneName);
+	}
+
+	public void EnableBattleEndEvent(bool enable)
+	{
+		Call("EnableBattleEndEvent", enable);
+	}
+
 	void Call(string name, params object[] args)
 	{
 		LuaFunction f = GetLuaFunction(name);

@@ -33,4 +33,13 @@ public class UIBattleSkill : MonoBehaviour
         }
         auto_mode = Level.runAsAutoMode;
     }
+
+    // Adds the button of a skill made in the battle ("skill_<id>") and returns its name.
+    public string ZdgCreatSkill(int skillId)
+    {
+        string name = "skill_" + skillId;
+        if (transform.Find(name) == null)
+            new GameObject(name).transform.SetParent(transform, false);
+        return name;
+    }
 }

@@ -40,7 +40,7 @@ namespace ACS
                 Array values = Enum.GetValues(type);
                 for (int i = 0; i < names.Length; i++)
                 {
-                    EnumDicts.Add(names[i], (int)values.GetValue(i));
+                    EnumDicts.TryAdd(names[i], (int)values.GetValue(i));
                 }
             }
         }
@@ -51,7 +51,7 @@ namespace ACS
             {
                 float number = 0;
                 string numberLiteral = context.NUMBER().GetText();
-                AC.ConvertToNumber(float.Parse(numberLiteral), ref number);
+                AC.ConvertToNumber(float.Parse(numberLiteral, System.Globalization.CultureInfo.InvariantCulture), ref number);
                 context.Value = new GenericValue<float>(number);
             }
 
@@ -65,9 +65,9 @@ namespace ACS
             if (context.Value == null)
             {
                 Vector3 vec = Vector3.zero;
-                vec.x = float.Parse(context.NUMBER(0).GetText());
-                vec.y = float.Parse(context.NUMBER(1).GetText());
-                vec.z = float.Parse(context.NUMBER(2).GetText());
+                vec.x = float.Parse(context.NUMBER(0).GetText(), System.Globalization.CultureInfo.InvariantCulture);
+                vec.y = float.Parse(context.NUMBER(1).GetText(), System.Globalization.CultureInfo.InvariantCulture);
+                vec.z = float.Parse(context.NUMBER(2).GetText(), System.Globalization.CultureInfo.InvariantCulture);
                 context.Value = new GenericValue<Vector3>(vec);
             }
 
@@ -515,7 +515,7 @@ namespace ACS
                         if (assignValue != null)
                         {
                             vec.x = assignValue.GetFloat();
-                            key.SetValue(1);
+                            return AssignBack(context, key, vec);
                         }
                         else
                         {
@@ -526,7 +526,7 @@ namespace ACS
                         if (assignValue != null)
                         {
                             vec.y = assignValue.GetFloat();
-                            key.SetValue(1);
+                            return AssignBack(context, key, vec);
                         }
                         else
                         {
@@ -537,7 +537,7 @@ namespace ACS
                         if (assignValue != null)
                         {
                             vec.z = assignValue.GetFloat();
-                            key.SetValue(1);
+                            return AssignBack(context, key, vec);
                         }
                         else
                         {
@@ -556,6 +556,14 @@ namespace ACS
             }
             key.SetValue((object)null);
             return key;
+        }
+
+        // Writes the changed vector back to the variable or member that it was read from.
+        private VisitResult AssignBack(ConditionsParser.MemberContext context, VisitResult key, Vector3 vec)
+        {
+            key.SetValue(vec);
+            VisitResult.AssignValue = key;
+            return Visit(context.expression());
         }
 
         public override VisitResult VisitParen(ConditionsParser.ParenContext context)
@@ -701,7 +709,7 @@ namespace ACS
                         if (exps != null && exps.Length > 1)
                         {
                             VisitResult count_exp = Visit(exps[exps.Length - 1]);
-                            int count = (int)count_exp.GetFloat();
+                            int count = Mathf.Min((int)count_exp.GetFloat(), exps.Length - 1);
                             VisitResult.Release(count_exp);
 
                             if (count > 0)
@@ -962,6 +970,7 @@ namespace ACS
             VisitResult.AssignValue = Visit(context.expression(1));
             VisitResult result = Visit(context.expression(0));
             VisitResult.Release(VisitResult.AssignValue);
+            VisitResult.AssignValue = null;
             return result;
         }
 

@@ -63,6 +63,19 @@ namespace ACS
             return true;
         }
 
+        // The guide takes control while the step runs.
+        public override void OnEnter()
+        {
+            base.OnEnter();
+            FireEvent(true);
+        }
+
+        public override void OnExit(RunStatus state)
+        {
+            base.OnExit(state);
+            FireEvent(false);
+        }
+
         protected void FireEvent(bool active)
         {
              EventManager.FireEvent(ClientEvent.Create(EventID.GuideControl).Set(NameID.name, active));

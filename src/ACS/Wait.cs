@@ -34,6 +34,7 @@ namespace ACS
 				return CheckResult.Again;
             }
             _entironmentChanged = false;
+            if (this.mParseTree == null) return CheckResult.Success;
 
             var v = ConditionsVisitor.Get(data).Visit(this.mParseTree);
             bool success = !VisitResult.IsNullOrEmpty(v);

@@ -5,6 +5,12 @@ namespace UnityEngine
     {
         static readonly System.Random random = new System.Random();
 
+        // An int from min up to max, max left out (min when max is not above it).
+        public static int Range(int min, int max)
+        {
+            return max > min ? random.Next(min, max) : min;
+        }
+
         // A point inside the circle of radius 1.
         public static Vector2 insideUnitCircle
         {

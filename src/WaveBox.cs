@@ -1,0 +1,7 @@
+using UnityEngine;
+
+// The box that starts a wave when the player enters it.
+public class WaveBox
+{
+    public Vector3 Position;
+}

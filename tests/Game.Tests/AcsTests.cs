@@ -1,0 +1,121 @@
+using System.Globalization;
+using ACS;
+using Antlr4.Runtime;
+using UnityEngine;
+using Xunit;
+
+namespace Game.Tests
+{
+    public class ConditionTests : EngineTest
+    {
+        readonly ACData data = ACData.Create(null);
+
+        // Parses and evaluates the text as the guide steps do.
+        object Eval(string text)
+        {
+            var parser = new ConditionsParser(new CommonTokenStream(new ConditionsLexer(new AntlrInputStream(text))));
+            VisitResult result = ConditionsVisitor.Get(data).Visit(parser.expression());
+            object value = result.GetResult();
+            VisitResult.Release(result);
+            return value;
+        }
+
+        [Fact]
+        public void EvaluatesNumbersVectorsStringsOperatorsAndFunctions()
+        {
+            Assert.Equal(6f, Eval("1 + 2 * 3 - 4 % 3"));
+            Assert.Equal(9f, Eval("(1 + 2) * 3 / 1"));
+            Assert.Equal(1f, Eval("3 >= 2 and 'a' == 'a'"));
+            Assert.Equal(0f, Eval("2 != 2 or not 1"));
+            Assert.Equal(5f, Eval("(3, 4, 0).magnitude"));
+            Assert.Equal("abc", Eval("'abc'"));
+            Assert.Equal(4f, Eval("1 ? 4"));
+            Assert.Contains(Eval("RandomSelect(7, 8)"), new object[] { 7f, 8f });
+        }
+
+        [Fact]
+        public void ReadsAndSetsTheOwnersMembers()
+        {
+            var role = new GameObject("main").AddComponent<Role>();
+            role.type = eRoleType.TYPE_HERO;
+            data.SetUserData(ACData.OWNER, role);
+            Assert.Equal(1f, Eval("_OWNER_.type == TYPE_HERO and _OWNER_.hpp == 1"));
+            Assert.Equal(1f, Eval("_OWNER_.ai_enable = 0"));
+            Assert.False(role.ai_enable);
+        }
+
+        [Fact]
+        public void AMalformedTextIsReportedAsAnError()
+        {
+            string error = null;
+            System.Action<LogType, string> onLog = (type, text) => { if (type == LogType.Error) error = text; };
+            Debug.onLog += onLog;
+            try { Assert.Null(AC.Parse("(1 + ")); }
+            finally { Debug.onLog -= onLog; }
+            Assert.Contains("(1 + ", error);
+        }
+
+        [Fact]
+        public void AssignmentsChangeVariablesAndVectorMembersOnly()
+        {
+            Eval("v = (1, 2, 3)");
+            Assert.Equal(1f, Eval("v.y = 5"));
+            Assert.Equal(new Vector3(1, 5, 3), data.GetUserData("v"));
+            Eval("1 = 2");
+            Assert.Null(Eval("y"));
+            Assert.Null(data.GetUserData("y"));
+        }
+
+        [Fact]
+        public void NumbersParseInAnyCultureAndABatchTakesAtMostItsChoices()
+        {
+            CultureInfo culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+            try { Assert.Equal(1.5f, AC.Parse("1.5")); }
+            finally { CultureInfo.CurrentCulture = culture; }
+            Assert.Equal(2f, Eval("RandomSelectBatch(1, 2, 5).size"));
+        }
+    }
+
+    public class GuideTests : EngineTest
+    {
+        [Fact]
+        public void ABlockWaitsGatesPlaysSavesAndEnds()
+        {
+            var controls = new System.Collections.Generic.List<bool>();
+            EventManager.Handler onControl = e => controls.Add(e.GetBoolean(NameID.name));
+            EventManager.RegisterEvent(EventID.GuideControl, onControl);
+            Level.battle_mode = eBattleMode.BATTLE_NORMAL;
+            new GameObject("ui").AddComponent<UIRoot>();
+            var main = new GameObject("main").AddComponent<Role>();
+            main.ismain = true;
+            try
+            {
+                GuideBlock block = GuideBlock.Run(
+                    "<GuideBlock><Wait/><Wait condition=\"_OWNER_.hp &lt; 50\"/>" +
+                    "<GuideControl condition=\"not _OWNER_.ai_enable\"/>" +
+                    "<Audio path=\"Sound/guide\"/><SaveGuideStatus/></GuideBlock>");
+                Assert.Same(block, GuideBlock._currentBlock);
+
+                main.hp = 10;
+                Assert.False(RunUntil(() => block.status != AC.RunStatus.RUNNING, 5));
+                GuideManager.WidgetPrepared("UIStick", null);
+                Assert.False(RunUntil(() => controls.Count > 0, 5));
+                Assert.False(block._cansave);
+
+                main.ai_enable = false;
+                Assert.False(RunUntil(() => controls.Count > 0, 5));
+                GuideManager.WidgetPrepared("UIStick", null);
+                Assert.True(RunUntil(() => block.status == AC.RunStatus.DONE, 5));
+                Assert.Equal(new[] { true, false }, controls);
+                Assert.Equal("Sound/guide", AudioManager.singleton().lastEff);
+                Assert.True(block._cansave);
+            }
+            finally
+            {
+                EventManager.UnRegisterEvent(EventID.GuideControl, onControl);
+                Level.battle_mode = eBattleMode.BATTLE_NONE;
+            }
+        }
+    }
+}
