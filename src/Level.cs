@@ -25,7 +25,7 @@ public class Level : Agent
     public bool isBattleEnd;
     bool loadEnd;
 
-    // Fires SceneLoadEnd when the load ends.
+    // Fires SceneLoadEnd when the load ends; the guide's environment changes either way.
     public bool isLoadEnd
     {
         get { return loadEnd; }
@@ -34,6 +34,7 @@ public class Level : Agent
             if (loadEnd == value) return;
             loadEnd = value;
             if (value) EventManager.FireEvent(ClientEvent.Create(EventID.SceneLoadEnd));
+            EventManager.FireEvent(ClientEvent.Create(EventID.GuideEventOccur));
         }
     }
 

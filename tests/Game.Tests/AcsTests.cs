@@ -85,21 +85,24 @@ namespace Game.Tests
             var controls = new System.Collections.Generic.List<bool>();
             EventManager.Handler onControl = e => controls.Add(e.GetBoolean(NameID.name));
             EventManager.RegisterEvent(EventID.GuideControl, onControl);
-            Level.battle_mode = eBattleMode.BATTLE_NORMAL;
+            var level = new GameObject("level").AddComponent<Level>();
+            level.treePath = "level/level_normal";
             new GameObject("ui").AddComponent<UIRoot>();
+            AudioManager.singleton().lastEff = null;
             var main = new GameObject("main").AddComponent<Role>();
             main.ismain = true;
             try
             {
                 GuideBlock block = GuideBlock.Run(
-                    "<GuideBlock><Wait/><Wait condition=\"_OWNER_.hp &lt; 50\"/>" +
-                    "<GuideControl condition=\"not _OWNER_.ai_enable\"/>" +
-                    "<Audio path=\"Sound/guide\"/><SaveGuideStatus/></GuideBlock>");
+                    "<GuideBlock><Wait/><Wait condition=\"_LEVEL_LOAD_END_ and _OWNER_.hp &lt; 50\"/>" +
+                    "<Audio path=\"Sound/guide\"/><GuideControl condition=\"not _OWNER_.ai_enable\"/>" +
+                    "<SaveGuideStatus/></GuideBlock>");
                 Assert.Same(block, GuideBlock._currentBlock);
 
                 main.hp = 10;
                 Assert.False(RunUntil(() => block.status != AC.RunStatus.RUNNING, 5));
-                GuideManager.WidgetPrepared("UIStick", null);
+                level.isLoadEnd = true;
+                Assert.True(RunUntil(() => AudioManager.singleton().lastEff == "Sound/guide", 5));
                 Assert.False(RunUntil(() => controls.Count > 0, 5));
                 Assert.False(block._cansave);
 
@@ -108,7 +111,6 @@ namespace Game.Tests
                 GuideManager.WidgetPrepared("UIStick", null);
                 Assert.True(RunUntil(() => block.status == AC.RunStatus.DONE, 5));
                 Assert.Equal(new[] { true, false }, controls);
-                Assert.Equal("Sound/guide", AudioManager.singleton().lastEff);
                 Assert.True(block._cansave);
             }
             finally
