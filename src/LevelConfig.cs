@@ -1,8 +1,17 @@
+using System.Collections.Generic;
 using UnityEngine;
 
-// The level's spawn settings as the spawners hand them to Level.CreateHero: a hero to place.
+// The setup of a battle level: its waves of monsters; and a hero to place, as the spawners hand it
+// to Level.CreateHero.
 public class LevelConfig
 {
+    public List<WaveSetConfig> waves = new List<WaveSetConfig>();
+
+    public WaveSetConfig GetWaveByIndex(int index)
+    {
+        return index >= 0 && index < waves.Count ? waves[index] : null;
+    }
+
     public class HeroItem
     {
         public class HeroPos

@@ -18,6 +18,8 @@ public class Luncher : MonoBehaviour
 		}
 		t.parent = uiRoot;
 	}
+	// The scene camera's transform (sounds fade with their distance from it).
+	public static Transform sceneCameraTransform;
 
 	void Start()
 	{
