@@ -255,6 +255,34 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void FramesSplitOverSeveralReadsAreReassembled()
+        {
+            var server = new TcpListener(IPAddress.Loopback, 0);
+            server.Start();
+            try
+            {
+                Lua("Enter", "127.0.0.1", ((IPEndPoint)server.LocalEndpoint).Port, 7);
+                using Socket peer = server.AcceptSocket();
+                var w = new PacketWriter();
+                w.BeginWrite(5000);
+                w.WriteBytes(Encoding.UTF8.GetBytes("{\"a\":1}"));
+                byte[] all = w.EndWrite().Take(w.GetDataLen()).ToArray();
+                w.BeginWrite(5001);
+                w.WriteBytes(Encoding.UTF8.GetBytes("{\"b\":2}"));
+                all = all.Concat(w.EndWrite().Take(w.GetDataLen())).ToArray();
+                foreach (var piece in new[] { all[..3], all[3..9], all[9..] })
+                {
+                    peer.Send(piece);
+                    Thread.Sleep(50);
+                    Until(() => false, 0.02f, 3);
+                }
+                Assert.True(Until(() => Log().Contains("pack 5001 {\"b\":2}")));
+                Assert.Contains("pack 5000 {\"a\":1}", Log());
+            }
+            finally { server.Stop(); }
+        }
+
+        [Fact]
         public void OnlyTheRequestsThatAreWrittenGoOut()
         {
             Lua("Enter", "127.0.0.1", room.Port, 7);
