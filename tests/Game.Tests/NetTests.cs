@@ -255,7 +255,7 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void FramesSplitOverSeveralReadsAreReassembled()
+        public void FramesSplitOverSeveralReadsAreReassembledAndJsonGoesOutAsOne()
         {
             var server = new TcpListener(IPAddress.Loopback, 0);
             server.Start();
@@ -278,6 +278,19 @@ namespace Game.Tests
                 }
                 Assert.True(Until(() => Log().Contains("pack 5001 {\"b\":2}")));
                 Assert.Contains("pack 5000 {\"a\":1}", Log());
+
+                lua.luaState.doString("NetPacket.Send(5002, NetPacket.CreateForm(NetPacket.Instance.mSocketThread, '{\"c\":3}'))");
+                var buffer = new byte[256];
+                int count = 0;
+                string json = null;
+                peer.ReceiveTimeout = 5000;
+                while (json == null)
+                {
+                    count += peer.Receive(buffer, count, buffer.Length - count, SocketFlags.None);
+                    for (int at = 0, size; (size = PacketReader.FrameSize(buffer, at, count - at)) > 0 && size <= count - at; at += size)
+                        if (PacketReader.FrameID(buffer, at) == 5002) json = Encoding.UTF8.GetString(buffer, at + PacketWriter.HEADER_SIZE, size - PacketWriter.HEADER_SIZE);
+                }
+                Assert.Equal("{\"c\":3}", json);
             }
             finally { server.Stop(); }
         }
