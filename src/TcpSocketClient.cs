@@ -116,7 +116,11 @@ public partial class TcpSocketClient
 			m_socket = new Socket(AddressFamily.InterNetwork,SocketType.Stream,ProtocolType.Tcp);
 		}
 
-        m_socket.ConnectAsync(m_connect_args);
+        // A connect that completes at once raises no Completed event.
+        if (!m_socket.ConnectAsync(m_connect_args))
+        {
+            Completed(m_socket, m_connect_args);
+        }
     }
 
     protected void Completed(object s, SocketAsyncEventArgs e)
