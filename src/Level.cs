@@ -53,6 +53,12 @@ public class Level : Agent
         Time.timeScale = speed;
     }
 
+    // No battle runs (HeroProperty's setLevelPause): the skills' actions hold.
+    public static bool IsPause()
+    {
+        return battle_mode == eBattleMode.BATTLE_NONE;
+    }
+
     public static EBTStatus OpenSkillAuto(int slot)
     {
         autoSkills |= 1 << slot;
