@@ -53,7 +53,7 @@ public class Level : Agent
         Time.timeScale = speed;
     }
 
-    // No battle runs (HeroProperty's setLevelPause): the skills' actions hold.
+    // The level is paused while no battle runs (HeroProperty.setLevelPause).
     public static bool IsPause()
     {
         return battle_mode == eBattleMode.BATTLE_NONE;
