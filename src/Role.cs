@@ -5,7 +5,7 @@ using behaviac;
 // tree named in treePath (set by the spawner) every frame while it lives. It walks with its
 // RoleMeshAgent, along its waypoints or toward a role, and attacks the enemies (roles of another
 // force) within its cast distance. RoleManager holds the live roles.
-public class Role : Agent
+public partial class Role : Agent
 {
     // The group of the local player.
     public static int local_group;
@@ -30,6 +30,8 @@ public class Role : Agent
     // The tower the defense monster walks to.
     public Role temp_tower;
     public Transform cachedTransform;
+    // The last role that attacked it.
+    public Role attToMeRole;
     // The role's model, and the states that the guide's and skills' conditions read and set: the
     // tree runs only while ai_enable.
     public GameObject bodyObj;
@@ -102,6 +104,7 @@ public class Role : Agent
     void Start()
     {
         _bornPosition = cachedTransform.position;
+        LoadSkillSet();
         if (!string.IsNullOrEmpty(treePath))
         {
             LoadTree(treePath);
@@ -178,10 +181,31 @@ public class Role : Agent
         return found;
     }
 
-    // Roles carry no skill set yet, so none is picked and AttackTarget hits with the plain attack.
+    // Picks the skill to cast next: a ready skill of the skill bar (not running, its CD over, its
+    // condition met) rather than the attack; the role casts it within that skill's distance.
+    // FAILURE without a skill set or a ready skill.
     public EBTStatus SelectSkill()
     {
-        return EBTStatus.BT_FAILURE;
+        Skill selected = null;
+        if (skillset != null)
+        {
+            skillset.Foreach((set, skill) =>
+            {
+                if (skill.key > KeyMap.CC_SkillStart && skill.key < KeyMap.CC_SkillEnd && skill.status == ACS.AC.RunStatus.UNINITED
+                    && skill.IsCDEnd(this) && skill.CheckCondition(set))
+                {
+                    selected = skill;
+                }
+                return selected == null || selected.key == KeyMap.CC_Attack;
+            });
+        }
+        _selectedKey = selected != null ? selected.key : KeyMap.CC_Attack;
+        if (selected == null)
+        {
+            return EBTStatus.BT_FAILURE;
+        }
+        castDistance = selected.castDistance;
+        return EBTStatus.BT_SUCCESS;
     }
 
     // Sets target to an enemy within range: the preferred one, else the current one unless the
@@ -202,17 +226,16 @@ public class Role : Agent
         return found != null ? EBTStatus.BT_SUCCESS : EBTStatus.BT_FAILURE;
     }
 
-    // Hits the target once every attackInterval seconds.
+    // Casts the selected skill at the target, at most once every attackInterval seconds.
     public EBTStatus AttackTarget()
     {
         if (!IsActiveRole(target))
         {
             return EBTStatus.BT_FAILURE;
         }
-        if (Time.time >= _nextAttackTime)
+        if (Time.time >= _nextAttackTime && Execute(_selectedKey, null))
         {
             _nextAttackTime = Time.time + attackInterval;
-            target.Hurt(this, attack);
         }
         return EBTStatus.BT_SUCCESS;
     }
@@ -290,6 +313,10 @@ public class Role : Agent
             _dead = true;
             hp = 0;
             _agent.Stop();
+            if (skillset != null)
+            {
+                skillset.Run(KeyMap.CC_Die, null);
+            }
             EventManager.FireEvent(ClientEvent.Create(EventID.RoleDie, this));
         }
         if (destroy)

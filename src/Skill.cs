@@ -178,6 +178,8 @@ public class Skill : SetSpeed
 		skill.skillname = skillname;
 		skill.skillicon = skillicon;
 		skill.skilloutline = skilloutline;
+		skill.audio = audio;
+		skill.mParseTree = mParseTree;
 		/*克隆所有动作*/
 		var node = mActionList.First;
 		while (node != null)
@@ -244,8 +246,8 @@ public class Skill : SetSpeed
 		string keyName = xmlData.GetAttribute("key");
 		if (string.IsNullOrEmpty(keyName))
 			return null;
-		KeyMap key = (KeyMap)System.Enum.Parse(typeof(KeyMap), keyName, true);
-		if (key == KeyMap.CC_None)
+		KeyMap key;
+		if (!System.Enum.TryParse(keyName, true, out key) || key == KeyMap.CC_None)
 		{
 			GTDebug.LogError(string.Format("parse keymap '{0}' failed!", keyName));
 			return null;

@@ -134,6 +134,7 @@ public class SkillSet
 					else
 					{
 						_skills.Add(newSkill);
+						_loadKeyBuffer.Add(newSkill.key);
 					}
 				}
 			}
@@ -268,7 +269,7 @@ public class SkillSet
 		}
 		else
 		{
-			GTDebug.LogError(string.Format("{0} has no skill with keymap {1}", m_Owner.name, key));
+			GTDebug.LogError(string.Format("{0} has no skill with keymap {1}", m_Owner != null ? m_Owner.name : "skill set", key));
 			return false;
 		}
 
