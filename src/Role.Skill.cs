@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using ACS;
-using UnityEngine;
 
 // A role's skills: the set named by skillName in the skill bundle, over the global set. The AI picks
 // a ready skill of the skill bar (SelectSkill) and casts it at its target (AttackTarget, Execute);
@@ -29,7 +28,7 @@ public partial class Role
         skillset.enviroment.SetUserData(ACData.OWNER, this);
     }
 
-    // Casts the skill of the key (CC_None: the plain attack without a skill set).
+    // Casts the skill of the key at the target; without a skill set every key is the plain hit.
     public bool Execute(KeyMap key, Dictionary<string, object> param)
     {
         if (skillset != null)
