@@ -5,6 +5,8 @@ public class Colors {
 	private const int ColorCount = 2008;
 	private static readonly Color[] s_Colors = new Color[ColorCount];
 	private static readonly string[] s_StrColors = new string[ColorCount];
+
+	static Colors() { setup(); }
 	
 	public static Color color(ColorType type)
 	{

@@ -11,7 +11,7 @@ public class GTQuality
 	}
 
 	private static GTQuality p_Singleton;
-	private Type	m_Type = Type.Low;
+	private Type	m_Type;
 
 	private GTQuality()
 	{

@@ -3,8 +3,54 @@ using UnityEngine;
 // Starts the game once the update is over.
 public class Luncher : MonoBehaviour
 {
+	private static UICamera mUICamera;
+	private static Camera mSceneCamera;
+
 	void Start()
 	{
 		Debug.Log("Luncher started");
+	}
+
+	// The camera of the UI: an orthographic camera under the UI root, made when first asked for.
+	public static UICamera uiCamera
+	{
+		get
+		{
+			if (mUICamera == null)
+			{
+				GameObject root = new GameObject("UIRoot");
+				root.AddComponent<UIRoot>();
+				DontDestroyOnLoad(root);
+				GameObject cam = new GameObject("Camera");
+				cam.transform.SetParent(root.transform, false);
+				Camera c = cam.AddComponent<Camera>();
+				c.orthographic = true;
+				c.orthographicSize = 1f;
+				mUICamera = cam.AddComponent<UICamera>();
+			}
+			return mUICamera;
+		}
+	}
+
+	// The camera of the 3-D scene, made when first asked for.
+	public static Camera sceneCamera
+	{
+		get
+		{
+			if (mSceneCamera == null)
+				mSceneCamera = new GameObject("SceneCamera").AddComponent<Camera>();
+			return mSceneCamera;
+		}
+	}
+
+	public static Transform sceneCameraTransform
+	{
+		get { return sceneCamera.transform; }
+	}
+
+	// Puts a UI object under the UI root.
+	public static void AddToUIRoot(Transform t)
+	{
+		t.SetParent(uiCamera.transform.parent, false);
 	}
 }

@@ -92,6 +92,8 @@ public class UITableEx : MonoBehaviour {
      
     public int setDataNumber(int number)
     {
+        if (itemList != null) itemList.ForEach(unit => Destroy(unit.go));
+        temp_idx = 0;
         itemList = new List<TableEXItem>();
         itemCount = number;
         addBaseComponents();
@@ -148,7 +150,7 @@ public class UITableEx : MonoBehaviour {
     {
         float listOffsetY = listZeroOffsetY - panel.clipOffset.y;
         idx = (int)(listOffsetY / cellHeight);
-        if (offset_index > 0 && offset_index - 1 < idx)
+        if (offset_index >= 0 && offset_index - 1 < idx)
         {
             idx = (int)((listZeroOffsetY - panel.clipOffset.y - offset_value) / cellHeight);
         }
@@ -194,7 +196,7 @@ public class UITableEx : MonoBehaviour {
             if (idx > temp_idx) 
             { 
                 Move(compareItem, idx + itemList.Count - 1); 
-                if (itemContent != null)
+                if (itemContent != null && compareItem.index < itemCount)
                 {
                     itemContent(compareItem.index, compareItem.go);
                 }
@@ -202,7 +204,7 @@ public class UITableEx : MonoBehaviour {
             else if (idx < temp_idx)
             {
                 Move(compareItem, idx); 
-                if (itemContent != null)
+                if (itemContent != null && compareItem.index < itemCount)
                 {
                     itemContent(compareItem.index, compareItem.go);
                 }
@@ -230,7 +232,7 @@ public class UITableEx : MonoBehaviour {
 
                     for (int i = 0; i < itemList.Count; i++)
                     {
-                        if (itemContent != null)
+                        if (itemContent != null && itemList[i].index < newCount)
                         {
                             itemContent(itemList[i].index, itemList[i].go);
                         }
