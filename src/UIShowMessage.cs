@@ -40,6 +40,7 @@ public class UIShowMessage : MonoBehaviour
             lastmsg = msg;
             GameObject newMsg = GTTools.Clone(msgbase, msg, false);
             newMsg.GetComponent<UILabel>().text = msg;
+            newMsg.GetComponent<UIMsgDestroy>().Invoke("Destroy", 2f);
         }
     }
 
