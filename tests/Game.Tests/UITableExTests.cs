@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
+using SLua;
 using UnityEngine;
 using Xunit;
 
@@ -58,6 +59,19 @@ namespace Game.Tests
             Scroll(-3);
             Assert.Equal(new[] { 9, 8, 7 }, filled);
             Assert.Equal(6, Rows().Count);
+        }
+
+        [Fact]
+        public void ALuaFunctionSetAsItemContentFillsTheRows()
+        {
+            using (LuaState lua = new LuaSvr().luaState)
+            {
+                lua.doString("rows = {} function fill(t) t.itemContent = function(i, go) rows[#rows + 1] = i end return t:setDataNumber(100) end");
+                Assert.Equal(5, System.Convert.ToInt32(lua.getFunction("fill").call(table)));
+                Scroll(2);
+                Assert.Equal("0,1,2,3,4,5,6,7", lua.doString("return table.concat(rows, ',')"));
+                Assert.Empty(filled);
+            }
         }
 
         [Fact]
