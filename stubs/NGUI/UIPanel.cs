@@ -1,5 +1,5 @@
 // Stand-in for the NGUI UI toolkit: UIPanel (a depth that orders panels, and a clip region that a
-// scroll view moves) and UIRoot (the top of a UI tree).
+// scroll view moves).
 using System.Collections.Generic;
 using UnityEngine;
 
@@ -38,16 +38,4 @@ public class UIPanel : UIRect
     {
         list.Sort(CompareFunc);
     }
-}
-
-public class UIRoot : MonoBehaviour
-{
-    public static List<UIRoot> list = new List<UIRoot>();
-
-    // The UI's height in UI units: the root scales so that it fills a camera of orthographic size 1.
-    public int manualHeight = 720;
-
-    void OnEnable() { list.Add(this); Update(); }
-    void OnDisable() { list.Remove(this); }
-    void Update() { transform.localScale = Vector3.one * (2f / manualHeight); }
 }
