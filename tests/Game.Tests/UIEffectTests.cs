@@ -36,5 +36,16 @@ namespace Game.Tests
             Assert.Equal(360f * 3f / (10f * Mathf.Tan(30f * Mathf.Deg2Rad)), board.transform.localPosition.y, 2);
             Assert.Equal(new[] { 0f, -40f, -80f }, new[] { 0, 1, 2 }.Select(i => list.transform.GetChild(i).localPosition.y));
         }
+
+        [Fact]
+        public void LuaKeepsTheBulletCommentSettings()
+        {
+            using (LuaState lua = new LuaSvr().luaState)
+            {
+                lua.doString("DanMu.Instance:SetDanMuColorArr('1;3;5') DanMu.Instance:SetTempNumID(7)");
+                Assert.Equal("1;3;5", DanMu.Instance.GetDanMuColorArr());
+                Assert.Equal(7L, lua.doString("return DanMu.Instance:GetTempNumID()"));
+            }
+        }
     }
 }

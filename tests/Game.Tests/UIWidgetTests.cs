@@ -45,5 +45,22 @@ namespace Game.Tests
             Assert.Null(font.bmFont.GetGlyph('3', false));
             Assert.Equal((256, 128), (font.bmFont.texWidth, font.bmFont.texHeight));
         }
+
+        [Fact]
+        public void ABackgroundFitsTheScreenOnStart()
+        {
+            var full = new GameObject("full");
+            Luncher.AddToUIRoot(full.transform);
+            full.AddComponent<UISprite>();
+            full.AddComponent<BackgroudResize>().isFullScreen = true;
+            var framed = new GameObject("framed");
+            Luncher.AddToUIRoot(framed.transform);
+            framed.AddComponent<UISprite>();
+            framed.AddComponent<BackgroudResize>();
+            PlayerLoop.RunFrame(0.02f);
+            UIWidget a = full.GetComponent<UIWidget>(), b = framed.GetComponent<UIWidget>();
+            Assert.Equal((1281, 721, UIWidget.Pivot.Top), (a.width, a.height, a.pivot));
+            Assert.Equal((1280, 540), (b.width, b.height));
+        }
     }
 }
