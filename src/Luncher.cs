@@ -11,6 +11,7 @@ public class Luncher : MonoBehaviour
 	void Start()
 	{
 		Debug.Log("Luncher started");
+		MakeUIRoot();
 		luaSvr = new LuaSvr();
 		new ScriptState(luaSvr.luaState).RunMain();
 	}
@@ -25,25 +26,30 @@ public class Luncher : MonoBehaviour
 		}
 	}
 
-	// The camera of the UI: an orthographic camera under the UI root, made when first asked for.
+	// The camera of the UI, under the UI root (made at the start, or when first asked for).
 	public static UICamera uiCamera
 	{
 		get
 		{
-			if (mUICamera == null)
-			{
-				GameObject root = new GameObject("UIRoot");
-				root.AddComponent<UIRoot>();
-				DontDestroyOnLoad(root);
-				GameObject cam = new GameObject("Camera");
-				cam.transform.SetParent(root.transform, false);
-				Camera c = cam.AddComponent<Camera>();
-				c.orthographic = true;
-				c.orthographicSize = 1f;
-				mUICamera = cam.AddComponent<UICamera>();
-			}
+			MakeUIRoot();
 			return mUICamera;
 		}
+	}
+
+	// The UI root, 720 UI units high, with an orthographic camera of size 1 under it.
+	static void MakeUIRoot()
+	{
+		if (mUICamera != null)
+			return;
+		GameObject root = new GameObject("UIRoot");
+		root.AddComponent<UIRoot>();
+		DontDestroyOnLoad(root);
+		GameObject cam = new GameObject("Camera");
+		cam.transform.SetParent(root.transform, false);
+		Camera c = cam.AddComponent<Camera>();
+		c.orthographic = true;
+		c.orthographicSize = 1f;
+		mUICamera = cam.AddComponent<UICamera>();
 	}
 
 	// The camera of the 3-D scene, made when first asked for.
