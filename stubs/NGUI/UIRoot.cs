@@ -6,6 +6,10 @@ public class UIRoot : MonoBehaviour
 {
     public static List<UIRoot> list = new List<UIRoot>();
 
-    void OnEnable() { list.Add(this); }
+    // The UI's height in UI units: the root scales so that it fills a camera of orthographic size 1.
+    public int manualHeight = 720;
+
+    void OnEnable() { list.Add(this); Update(); }
     void OnDisable() { list.Remove(this); }
+    void Update() { transform.localScale = Vector3.one * (2f / manualHeight); }
 }
