@@ -29,7 +29,6 @@ namespace Game.Tests
             SkillSetSource.LoadSkills("global");
             SkillAttributes.Clear();
             SkillActionEngine.Clear();
-            Luncher.sceneCameraTransform = new GameObject("camera").transform;
             Level.battle_mode = eBattleMode.BATTLE_NORMAL;
             Level.ignoreSkillCD = false;
         }
