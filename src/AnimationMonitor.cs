@@ -67,7 +67,9 @@ public class AnimationMonitor : MonoBehaviour
 			ael.time = ast.clip.length;
 			ael.functionName = "OnAnimationClipEnd";
 			ael.messageOptions = SendMessageOptions.DontRequireReceiver;
-            ast.clip.AddEvent(ael);
+            // the clip is shared by every instance of the model: it gets its end event once
+            if (System.Array.Find(ast.clip.events, e => e.functionName == ael.functionName) == null)
+                ast.clip.AddEvent(ael);
         }
     }
 
