@@ -17,6 +17,9 @@ public class Level : Agent
     // The role types that the battle leaves out.
     public static readonly List<eRoleType> ignoreTypes = new List<eRoleType>();
 
+    // The scene camera's offset from the main role.
+    public static Vector3 CameraOffset;
+
     public string treePath;
     public float duration;
     public int copy_type;
@@ -44,6 +47,31 @@ public class Level : Agent
     }
 
     void Update() { Tick(); }
+
+    // The children that hold the level's portals and its navigation links.
+    public Transform GetPortalHolder() { return GetHolder("PortalHolder"); }
+
+    public Transform GetOffMeshLinkHolder() { return GetHolder("OffMeshLinkHolder"); }
+
+    Transform GetHolder(string name)
+    {
+        Transform holder = transform.Find(name);
+        if (holder == null)
+        {
+            holder = new GameObject(name).transform;
+            holder.SetParent(transform, false);
+        }
+        return holder;
+    }
+
+    // Destroys the children of the transform.
+    public static void ClearTransform(Transform parent)
+    {
+        foreach (Transform child in parent)
+        {
+            Destroy(child.gameObject);
+        }
+    }
 
     void OnDestroy() { if (scene == this) scene = null; }
 

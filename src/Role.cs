@@ -30,6 +30,10 @@ public class Role : Agent
     // The tower the defense monster walks to.
     public Role temp_tower;
     public Transform cachedTransform;
+    // Its model, and the radius of its body on the ground (its shadow).
+    public GameObject bodyObj;
+    public float radius = 0.5f;
+    public bool isboss;
 
     private WayPoints _waypoints;
     private RoleMeshAgent _agent;
@@ -40,6 +44,23 @@ public class Role : Agent
     public bool is_in_local_group
     {
         get { return group == local_group; }
+    }
+
+    public bool ishero
+    {
+        get { return type == eRoleType.TYPE_HERO; }
+    }
+
+    // Seen when its model shows.
+    public bool isVisible
+    {
+        get { return bodyObj != null && bodyObj.activeSelf; }
+    }
+
+    // Where it stands now (a move or a jump puts it there at once).
+    public Vector3 lastPosition
+    {
+        get { return cachedTransform.position; }
     }
 
     public WayPoints waypoints
