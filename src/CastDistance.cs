@@ -31,6 +31,7 @@ class CastDistance : MonoBehaviour
         }
         if (mInstance.mOwner != role)
         {
+            mInstance.mOwner = role;
             mInstance.gameObject.layer = role.gameObject.layer;
             Transform mTransform = mInstance.transform;
             mTransform.parent = role.cachedTransform;
@@ -77,12 +78,19 @@ class CastDistance : MonoBehaviour
                 m_Render.enabled = false;
             }
         }
+        // a range set before the material came is drawn now
+        float distance = mDistance;
+        mDistance = 0;
+        SetCastDistance(distance);
     }
 
     public void SetCastDistance(float var)
     {
         if (m_Mesh == null)
+        {
+            mDistance = var;
             return;
+        }
 
         if (mDistance == var)
         {

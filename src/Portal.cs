@@ -176,7 +176,7 @@ public class Portal : MonoBehaviour
         }
     }
 
-    void OnDestroyed()
+    void OnDestroy()
     {
         if (link != null)
         {

@@ -15,7 +15,7 @@
 //     item: UILabel
 //
 // Any other file is a TextAsset (its bytes), except art (.png, .jpg, .tga), which is a blank
-// placeholder Texture2D.
+// placeholder Texture2D, and sound (.wav, .ogg, .mp3), a blank placeholder AudioClip.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -34,6 +34,7 @@ namespace UnityEngine
             {
                 case ".prefab": return BuildView(name, File.ReadAllLines(file));
                 case ".png": case ".jpg": case ".tga": return new Texture2D(0, 0) { name = name };
+                case ".wav": case ".ogg": case ".mp3": return new AudioClip { name = name };
                 default: return new TextAsset(File.ReadAllBytes(file)) { name = name };
             }
         }

@@ -10,6 +10,7 @@ namespace Game.Tests
 
         public CharacterTests()
         {
+            new GameObject("driver").AddComponent<VeldaVel.Res.CoroutineDriver>();
             EventManager.UnRegisterAll(EventID.AnimationEnd);
             EventManager.RegisterEvent(EventID.AnimationEnd, e => ends.Add(new KeyValuePair<object, string>(e.target, e.GetString(NameID.name))));
         }
@@ -74,6 +75,68 @@ namespace Game.Tests
             RunUntil(() => gone == null, 5);
             Assert.True(gone == null);
             Assert.True(shown != null);
+        }
+            static Role Spawn(string name, int group, Vector3 position)
+        {
+            var role = new GameObject(name).AddComponent<Role>();
+            role.group = group;
+            role.transform.position = position;
+            return role;
+        }
+
+        [Fact]
+        public void TheMainRoleSteppingIntoAPortalMovesTheLocalGroupToTheLinksEnd()
+        {
+            var level = new GameObject("level").AddComponent<Level>();
+            level.enabled = false;
+            var link = new GameObject("gate").AddComponent<OffMeshLink>();
+            link.transform.SetParent(level.GetOffMeshLinkHolder(), false);
+            link.transform.position = new Vector3(5, 0, 0);
+            link.endTransform = new GameObject("end").transform;
+            link.endTransform.position = new Vector3(40, 0, 0);
+            link.endTransform.localEulerAngles = new Vector3(0, 90, 0);
+            Transform camera = Luncher.sceneCameraTransform = new GameObject("camera").transform;
+
+            Portal portal = Portal.Create(level.GetPortalHolder());
+            portal.link = Portal.FindOffMeshLink(level, "gate", true);
+            Assert.False(link.activated);
+            Role main = Spawn("main", Role.local_group, Vector3.zero);
+            main.ismain = true;
+            Role boss = Spawn("boss", Role.local_group, new Vector3(-3, 0, 0));
+            boss.isboss = true;
+            Role other = Spawn("other", Role.local_group + 1, new Vector3(-6, 0, 0));
+            RunUntil(() => false, 3);
+            Assert.True(link.activated);
+            Assert.Equal(Vector3.zero, main.lastPosition);
+
+            main.cachedTransform.position = new Vector3(4, 0, 1);
+            PlayerLoop.RunFrame(0.02f);
+            Assert.InRange(Vector3.Distance(main.lastPosition, link.endTransform.position), 0f, 2f);
+            Assert.Equal(link.endTransform.position, boss.lastPosition);
+            Assert.Equal(90f, boss.cachedTransform.localEulerAngles.y, 3);
+            Assert.Equal(new Vector3(-6, 0, 0), other.lastPosition);
+            Assert.InRange(Vector3.Distance(camera.localPosition - Level.CameraOffset, main.lastPosition), 2.99f, 3.01f);
+
+            Object.Destroy(portal.gameObject);
+            PlayerLoop.RunFrame(0.02f);
+            Assert.False(link.activated);
+        }
+            [Fact]
+        public void TheAttackRangeIsAQuadUnderTheRoleWithTheRangeMaterial()
+        {
+            Role role = Spawn("hero", 0, new Vector3(1, 0, 1));
+            CastDistance range = CastDistance.Get(role);
+            range.SetCastDistance(2);
+            var renderer = range.GetComponent<MeshRenderer>();
+            RunUntil(() => (renderer = range.GetComponent<MeshRenderer>()) != null && renderer.sharedMaterial.shader.name == "Custom/AttackRangeEffect", 20);
+
+            Assert.Same(role.cachedTransform, range.transform.parent);
+            Assert.Same(range, CastDistance.Get(role));
+            Assert.Equal(9, range.gameObject.layer);
+            Assert.True(renderer.enabled);
+            Assert.Equal(new[] { new Vector3(-2, 0, -2), new Vector3(-2, 0, 2), new Vector3(2, 0, 2), new Vector3(2, 0, -2) }, range.GetComponent<MeshFilter>().sharedMesh.vertices);
+            range.SetCastDistance(0);
+            Assert.False(renderer.enabled);
         }
     }
 }
