@@ -1,4 +1,4 @@
-// The named colours of the UI's texts (Colors).
+// The colour slots of the game's colour table (Colors).
 public enum ColorType
 {
 	eColor_White,
