@@ -209,6 +209,8 @@ end
         public static void pushValue(IntPtr l, float v) { LuaDLL.lua_pushnumber(l, v); }
         public static void pushValue(IntPtr l, double v) { LuaDLL.lua_pushnumber(l, v); }
         public static void pushValue(IntPtr l, string v) { LuaDLL.lua_pushstring(l, v); }
+        // An engine object as itself, not as the bool it converts to.
+        public static void pushValue(IntPtr l, UnityEngine.Object o) { pushValue(l, (object)o); }
 
         public static void pushValue(IntPtr l, object o)
         {
@@ -248,11 +250,13 @@ end
             IntPtr ud = LuaDLL.lua_newuserdatauv(l, (UIntPtr)IntPtr.Size, 0);
             Marshal.WriteIntPtr(ud, GCHandle.ToIntPtr(GCHandle.Alloc(o)));
             LuaDLL.lua_getfield(l, LuaDLL.LUA_REGISTRYINDEX, "slua.types");
-            for (Type t = o.GetType(); t != null; t = t.BaseType)
+            Type t = o.GetType();
+            for (; t != null; t = t.BaseType)
             {
                 if (LuaDLL.lua_getfield(l, -1, t.FullName) != LuaDLL.LUA_TNIL) break;
                 LuaDLL.lua_pop(l, 1);
             }
+            if (t == null) LuaDLL.lua_pushnil(l);
             if (LuaDLL.lua_type(l, -1) != LuaDLL.LUA_TTABLE)
             {
                 LuaDLL.lua_pop(l, 1);

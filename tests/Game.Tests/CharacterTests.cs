@@ -1,4 +1,6 @@
 using System.Collections.Generic;
+using System.IO;
+using SLua;
 using UnityEngine;
 using Xunit;
 
@@ -137,6 +139,40 @@ namespace Game.Tests
             Assert.Equal(new[] { new Vector3(-2, 0, -2), new Vector3(-2, 0, 2), new Vector3(2, 0, 2), new Vector3(2, 0, -2) }, range.GetComponent<MeshFilter>().sharedMesh.vertices);
             range.SetCastDistance(0);
             Assert.False(renderer.enabled);
+        }
+            [Fact]
+        public void LuaPlaysEffectsAndTheBackgroundUnderTheirFlags()
+        {
+            Application.dataPath = temp;
+            Directory.CreateDirectory(Path.Combine(temp, "Resources", "Sound"));
+            File.WriteAllBytes(Path.Combine(temp, "Resources", "Sound", "hit.wav"), new byte[0]);
+            File.WriteAllBytes(Path.Combine(temp, "Resources", "Sound", "town.ogg"), new byte[0]);
+            using var lua = new LuaSvr().luaState;
+            PlayerLoop.RunFrame(0.02f);
+            lua.doString(@"
+                audio = AudioManager.singleton()
+                audio:setEffFlag(true) audio:setBgFlag(true)
+                audio:playBg('town')
+                audio:setBgMute(true)
+                audio:playEff('hit', 0.5, 0, function(source) played = source end)");
+            RunUntil(() => lua.doString("return played") != null, 20);
+
+            var effect = (AudioSource)lua.doString("return played");
+            Assert.Equal("hit", effect.clip.name);
+            Assert.Equal(0.5f, effect.volume);
+            var bg = GameObject.Find("AudioManager").GetComponent<AudioSource>();
+            Assert.Equal("town", bg.clip.name);
+            Assert.True(bg.isPlaying && bg.loop && bg.mute);
+
+            lua.doString("audio:setBgFlag(false) audio:setEffFlag(false) audio:playEff('hit') audio:update()");
+            RunUntil(() => false, 5);
+            Assert.False(bg.isPlaying);
+            Assert.Equal(false, lua.doString("return audio:getBgFlag()"));
+            Assert.Equal(false, lua.doString("return audio.effFlag"));
+            Assert.Single(bg.GetComponents<AudioSource>());
+
+            lua.doString("audio:setEffFlag(true) audio:setBgFlag(true)");
+            Assert.True(RunUntil(() => bg.isPlaying, 20));
         }
     }
 }
