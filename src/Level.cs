@@ -49,9 +49,9 @@ public class Level : Agent
     void Update() { Tick(); }
 
     // The children that hold the level's portals and its navigation links.
-    public Transform GetPortalHolder() { return GetHolder("PortalHolder"); }
+    public Transform GetPortalHolder() { return GetHolder("portal"); }
 
-    public Transform GetOffMeshLinkHolder() { return GetHolder("OffMeshLinkHolder"); }
+    public Transform GetOffMeshLinkHolder() { return GetHolder("offmeshlink"); }
 
     Transform GetHolder(string name)
     {
