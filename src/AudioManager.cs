@@ -3,14 +3,13 @@ using System.Collections.Generic;
 using UnityEngine;
 
 // The game's sounds: effects by name, 2-D or 3-D on an object, and the background music, each with
-// its switch. A sound is the file Sound/<name> under Resources, loaded in the background. Lua drives
-// it (Lua_AudioManager) and calls update() every frame to free the effects that have ended.
+// its switch. A sound's name is its path under Resources. Lua drives it (Lua_AudioManager) and calls
+// update() every frame to free the effects that have ended.
 public class AudioManager
 {
     // Handed the source that plays an effect once its sound has loaded.
     public delegate void LoadAudioSourceCallBack(AudioSource source);
 
-    private const string SoundFolder = "Sound/";
     private static AudioManager p_Singleton;
 
     private GameObject mRoot;
@@ -63,9 +62,9 @@ public class AudioManager
         }
     }
 
-    private static void Load(string name, System.Action<AudioClip> done)
+    private static AudioClip Load(string name)
     {
-        GTResourceManager.LoadAsync(new string[] { SoundFolder + name }, task => done(task.objs[0] as AudioClip), null, false);
+        return ResourcesLoader.Load<AudioClip>(name, false);
     }
 
     public void playEff(string name)
@@ -90,14 +89,11 @@ public class AudioManager
         {
             return;
         }
-        Load(name, clip =>
+        AudioSource source = play(Load(name), volume, delay);
+        if (source != null && callBack != null)
         {
-            AudioSource source = play(clip, volume, delay);
-            if (source != null && callBack != null)
-            {
-                callBack(source);
-            }
-        });
+            callBack(source);
+        }
     }
 
     public void playEff(AudioClip clip, float volume)
@@ -119,17 +115,11 @@ public class AudioManager
         return source;
     }
 
-    // A coroutine: loads the sound, then plays it on the object.
+    // A coroutine that plays the sound on the object.
     public IEnumerator play3DEff(string name, GameObject obj)
     {
-        AudioClip clip = null;
-        bool loaded = false;
-        Load(name, c => { clip = c; loaded = true; });
-        while (!loaded)
-        {
-            yield return null;
-        }
-        play3DEff(clip, obj, 1f);
+        play3DEff(Load(name), obj, 1f);
+        yield break;
     }
 
     public void play3DEff(AudioClip clip, GameObject obj, float volume)
@@ -215,16 +205,13 @@ public class AudioManager
         {
             return;
         }
-        Load(name, clip =>
+        AudioClip clip = Load(name);
+        if (clip != null)
         {
-            if (clip == null || !mBgFlag || mBgName != name)
-            {
-                return;
-            }
             bgSource.clip = clip;
             bgSource.loop = loop;
             bgSource.Play();
-        });
+        }
     }
 
     // With clear, the music is forgotten: turning the flag on again does not play it.

@@ -21,12 +21,14 @@ public class Level : Agent
     public static Vector3 CameraOffset;
 
     public string treePath;
+    // The waves of the level's monsters (the guide's conditions read their states).
+    public LevelConfig levelConfig;
     public float duration;
     public int copy_type;
     public bool isBattleEnd;
     bool loadEnd;
 
-    // Fires SceneLoadEnd when the load ends.
+    // Fires SceneLoadEnd when the load ends; the guide's environment changes either way.
     public bool isLoadEnd
     {
         get { return loadEnd; }
@@ -35,6 +37,7 @@ public class Level : Agent
             if (loadEnd == value) return;
             loadEnd = value;
             if (value) EventManager.FireEvent(ClientEvent.Create(EventID.SceneLoadEnd));
+            EventManager.FireEvent(ClientEvent.Create(EventID.GuideEventOccur));
         }
     }
 
@@ -47,22 +50,6 @@ public class Level : Agent
     }
 
     void Update() { Tick(); }
-
-    // The children that hold the level's portals and its navigation links.
-    public Transform GetPortalHolder() { return GetHolder("portal"); }
-
-    public Transform GetOffMeshLinkHolder() { return GetHolder("offmeshlink"); }
-
-    Transform GetHolder(string name)
-    {
-        Transform holder = transform.Find(name);
-        if (holder == null)
-        {
-            holder = new GameObject(name).transform;
-            holder.SetParent(transform, false);
-        }
-        return holder;
-    }
 
     // Destroys the children of the transform.
     public static void ClearTransform(Transform parent)
@@ -79,6 +66,36 @@ public class Level : Agent
     public static void SetSpeed(float speed)
     {
         Time.timeScale = speed;
+    }
+
+    // The level is paused while no battle runs (HeroProperty.setLevelPause).
+    public static bool IsPause()
+    {
+        return battle_mode == eBattleMode.BATTLE_NONE;
+    }
+
+    // The life left to the local group's roles, from 0 to 1.
+    public float GroupLifePercent()
+    {
+        float life = 0, full = 0;
+        RoleManager.Foreach(RoleManager.Dispatcher.SetCondition((d, role) => role.is_in_local_group).SetHandler(role =>
+        {
+            life += role.GetProperty(eRPVType.LF);
+            full += role.GetProperty(eRPVType._LF);
+            return true;
+        }));
+        return full > 0 ? life / full : 0;
+    }
+
+    // The level's children that hold its portals and its off-mesh links.
+    public Transform GetPortalHolder()
+    {
+        return transform.Find("portal");
+    }
+
+    public Transform GetOffMeshLinkHolder()
+    {
+        return transform.Find("offmeshlink");
     }
 
     public static EBTStatus OpenSkillAuto(int slot)

@@ -4,9 +4,9 @@ using UnityEngine;
 // Starts the game once the update is over: the Lua VM with every binding, then the main script.
 public class Luncher : MonoBehaviour
 {
-	// The scene's camera; scenes are not written, so whoever loads the scene sets it.
-	public static Transform sceneCameraTransform;
 	LuaSvr luaSvr;
+	// The scene camera's transform (sounds fade with their distance from it).
+	public static Transform sceneCameraTransform;
 
 	void Start()
 	{

@@ -91,6 +91,8 @@ namespace Game.Tests
         {
             var level = new GameObject("level").AddComponent<Level>();
             level.enabled = false;
+            new GameObject("portal").transform.SetParent(level.transform, false);
+            new GameObject("offmeshlink").transform.SetParent(level.transform, false);
             var link = new GameObject("gate").AddComponent<OffMeshLink>();
             link.transform.SetParent(level.GetOffMeshLinkHolder(), false);
             link.transform.position = new Vector3(5, 0, 0);
@@ -148,14 +150,12 @@ namespace Game.Tests
             File.WriteAllBytes(Path.Combine(temp, "Resources", "Sound", "hit.wav"), new byte[0]);
             File.WriteAllBytes(Path.Combine(temp, "Resources", "Sound", "town.ogg"), new byte[0]);
             using var lua = new LuaSvr().luaState;
-            PlayerLoop.RunFrame(0.02f);
             lua.doString(@"
                 audio = AudioManager.singleton()
                 audio:setEffFlag(true) audio:setBgFlag(true)
-                audio:playBg('town')
+                audio:playBg('Sound/town')
                 audio:setBgMute(true)
-                audio:playEff('hit', 0.5, 0, function(source) played = source end)");
-            RunUntil(() => lua.doString("return played") != null, 20);
+                audio:playEff('Sound/hit', 0.5, 0, function(source) played = source end)");
 
             var effect = (AudioSource)lua.doString("return played");
             Assert.Equal("hit", effect.clip.name);
@@ -164,7 +164,7 @@ namespace Game.Tests
             Assert.Equal("town", bg.clip.name);
             Assert.True(bg.isPlaying && bg.loop && bg.mute);
 
-            lua.doString("audio:setBgFlag(false) audio:setEffFlag(false) audio:playEff('hit') audio:update()");
+            lua.doString("audio:setBgFlag(false) audio:setEffFlag(false) audio:playEff('Sound/hit') audio:update()");
             RunUntil(() => false, 5);
             Assert.False(bg.isPlaying);
             Assert.Equal(false, lua.doString("return audio:getBgFlag()"));
