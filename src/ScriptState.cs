@@ -5,11 +5,16 @@ using VeldaVel.AutoUpdate;
 // hands events and server replies to the Lua globals of the same names.
 public class ScriptState
 {
-	// Events for the Lua FireEvent; the TCP link reports 2 when it has connected.
+	// Events for the Lua FireEvent; the TCP link reports 2 when it has connected. The SDKs report
+	// that they started, a user signed in (text: the session), a sign-in failed and a purchase failed.
 	public enum ID
 	{
 		NET_ERROR = 1,
 		NET_CONNECTED = 2,
+		SDK_START = 3,
+		SDK_USER = 4,
+		SDK_LOGIN_ERROR = 5,
+		PAY_FAILED = 6,
 	}
 
 	public const string MAIN_SCRIPT = "main.lua";

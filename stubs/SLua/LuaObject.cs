@@ -209,6 +209,8 @@ end
         public static void pushValue(IntPtr l, float v) { LuaDLL.lua_pushnumber(l, v); }
         public static void pushValue(IntPtr l, double v) { LuaDLL.lua_pushnumber(l, v); }
         public static void pushValue(IntPtr l, string v) { LuaDLL.lua_pushstring(l, v); }
+        // An engine object converts to bool implicitly; it is pushed as the object.
+        public static void pushValue(IntPtr l, UnityEngine.Object o) { pushValue(l, (object)o); }
 
         public static void pushValue(IntPtr l, object o)
         {
