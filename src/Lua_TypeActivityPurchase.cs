@@ -1,0 +1,63 @@
+using SLua;
+using System;
+using LuaInterface;
+public class Lua_TypeActivityPurchase : LuaObject {
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static public int constructor(IntPtr l){
+		try{
+			TypeActivityPurchase ret;
+			ret=new TypeActivityPurchase();
+			pushValue(l,true);
+			pushValue(l,ret);
+			return 2;
+		}
+		catch(System.Exception e){
+		return error(l,e);
+		}
+	}
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static public int Key(IntPtr l){
+		try{
+			TypeActivityPurchase self=(TypeActivityPurchase)checkSelf(l);
+			var ret=self.Key();
+			pushValue(l,true);
+			pushValue(l,ret);
+			return 2;
+		}
+		catch(System.Exception e){
+		return error(l,e);
+		}
+	}
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static public int get_id(IntPtr l){
+		try{
+			TypeActivityPurchase self=(TypeActivityPurchase)checkSelf(l);
+			pushValue(l,true);
+			pushValue(l,self.id);
+			return 2;
+		}
+		catch(System.Exception e){
+		return error(l,e);
+		}
+	}
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static public int set_id(IntPtr l){
+		try{
+			TypeActivityPurchase self=(TypeActivityPurchase)checkSelf(l);
+			int v;
+			checkType(l,2,out v);
+			self.id=v;
+			pushValue(l,true);
+			return 1;
+		}
+		catch(System.Exception e){
+		return error(l,e);
+		}
+	}
+	static public void reg(IntPtr l) {
+		getTypeTable(l,"TypeActivityPurchase");
+		addMember(l,Key);
+		addMember(l,"id",get_id,set_id,true);
+		createTypeMetatable(l,constructor, typeof(TypeActivityPurchase));
+	}
+}

@@ -1,0 +1,63 @@
+using SLua;
+using System;
+using LuaInterface;
+public class Lua_TypeTerritoryfriend : LuaObject {
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static public int constructor(IntPtr l){
+		try{
+			TypeTerritoryfriend ret;
+			ret=new TypeTerritoryfriend();
+			pushValue(l,true);
+			pushValue(l,ret);
+			return 2;
+		}
+		catch(System.Exception e){
+		return error(l,e);
+		}
+	}
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static public int Key(IntPtr l){
+		try{
+			TypeTerritoryfriend self=(TypeTerritoryfriend)checkSelf(l);
+			var ret=self.Key();
+			pushValue(l,true);
+			pushValue(l,ret);
+			return 2;
+		}
+		catch(System.Exception e){
+		return error(l,e);
+		}
+	}
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static public int get_id(IntPtr l){
+		try{
+			TypeTerritoryfriend self=(TypeTerritoryfriend)checkSelf(l);
+			pushValue(l,true);
+			pushValue(l,self.id);
+			return 2;
+		}
+		catch(System.Exception e){
+		return error(l,e);
+		}
+	}
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static public int set_id(IntPtr l){
+		try{
+			TypeTerritoryfriend self=(TypeTerritoryfriend)checkSelf(l);
+			int v;
+			checkType(l,2,out v);
+			self.id=v;
+			pushValue(l,true);
+			return 1;
+		}
+		catch(System.Exception e){
+		return error(l,e);
+		}
+	}
+	static public void reg(IntPtr l) {
+		getTypeTable(l,"TypeTerritoryfriend");
+		addMember(l,Key);
+		addMember(l,"id",get_id,set_id,true);
+		createTypeMetatable(l,constructor, typeof(TypeTerritoryfriend));
+	}
+}

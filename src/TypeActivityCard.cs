@@ -1,0 +1,8 @@
+using System;
+
+[Serializable]
+public class TypeActivityCard
+{
+    public int Key() { return id; }
+    public int id;
+}

@@ -1,0 +1,8 @@
+using System;
+
+[Serializable]
+public class TypeCamp
+{
+    public int Key() { return id; }
+    public int id;
+}

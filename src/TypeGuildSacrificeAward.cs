@@ -1,0 +1,8 @@
+using System;
+
+[Serializable]
+public class TypeGuildSacrificeAward
+{
+    public int Key() { return id; }
+    public int id;
+}

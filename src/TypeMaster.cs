@@ -1,0 +1,8 @@
+using System;
+
+[Serializable]
+public class TypeMaster
+{
+    public int Key() { return id; }
+    public int id;
+}

@@ -1,0 +1,8 @@
+using System;
+
+[Serializable]
+public class TypePetMap
+{
+    public int Key() { return id; }
+    public int id;
+}

@@ -1,0 +1,8 @@
+using System;
+
+[Serializable]
+public class TypeTaskAward
+{
+    public int Key() { return id; }
+    public int id;
+}

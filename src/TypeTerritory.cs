@@ -1,0 +1,8 @@
+using System;
+
+[Serializable]
+public class TypeTerritory
+{
+    public int Key() { return id; }
+    public int id;
+}

@@ -1,0 +1,8 @@
+using System;
+
+[Serializable]
+public class TypeTerritoryaward
+{
+    public int Key() { return id; }
+    public int id;
+}
