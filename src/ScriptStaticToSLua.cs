@@ -1,11 +1,11 @@
-// Data of the Lua side that the C# code reads: the main role's info (its type and fashion), set from Lua.
+// The values that the Lua side keeps for the C# side: the main player's hero (maininfo).
 public class ScriptStaticToSLua
 {
-	public class MainInfo
-	{
-		public int typeId;
-		public int fashionID;
-	}
+    public class MainInfo
+    {
+        public int typeId;
+        public int fashionID;
+    }
 
-	public static MainInfo maininfo = new MainInfo();
+    public static MainInfo maininfo = new MainInfo();
 }
