@@ -1,9 +1,8 @@
 using System.Collections.Generic;
 
-// The skill table's manager; so far the order of the skills on the skill bar, which a guide may
-// add skills to.
-public class TypeSkillMgr
+public class TypeSkillMgr : TableManager<int, TypeSkill>
 {
+    // A skill of the skill bar and its place there (the guide's InitSkillByXXYD fills them).
     public class SkillSort
     {
         public int SkillId;
@@ -15,6 +14,10 @@ public class TypeSkillMgr
         public List<SkillSort> skillsSort = new List<SkillSort>();
     }
 
-    public static TypeSkillMgr It => field ??= new TypeSkillMgr();
+    public static TypeSkillMgr It => field ??= TableReader.LoadOne<TypeSkillMgr>();
     public SkillsSort mSkillsSort = new SkillsSort();
+    public int MakeKey(TypeSkill _value) { return _value.Key(); }
+    public int indexRead() { return 1; }
+    public string TablePath() { return "__AutoGenerate/TypeSkill.txt"; }
+    public TypeSkill GetItemAt(int id) { return GetItem(id); }
 }
