@@ -21,6 +21,9 @@ public class Level : Agent
     static readonly List<MSG_Skill_Item> skills = new List<MSG_Skill_Item>();
     static readonly List<MSG_Skill_Item> sendSkills = new List<MSG_Skill_Item>();
 
+    // The scene camera's offset from the main role.
+    public static Vector3 CameraOffset;
+
     public string treePath;
     // The waves of the level's monsters (the guide's conditions read their states).
     public LevelConfig levelConfig;
@@ -86,6 +89,15 @@ public class Level : Agent
         if (role != null && callback != null)
         {
             callback(role);
+        }
+    }
+
+    // Destroys the children of the transform.
+    public static void ClearTransform(Transform parent)
+    {
+        foreach (Transform child in parent)
+        {
+            Destroy(child.gameObject);
         }
     }
 
