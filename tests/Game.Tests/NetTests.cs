@@ -133,11 +133,12 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void ALuaRequestReachesTheServerAndItsReplyComesBackDecrypted()
+        public void ALuaRequestReachesTheServerCompressedAndItsReplyComesBackDecrypted()
         {
             string heard = null;
             Action<string, string> listener = (key, text) => heard = text;
             NetPacket.AddPackEvent("login", listener);
+            NetPacket.AddCompressList("login");
             try
             {
                 Lua("Post", host, "login", 1);
