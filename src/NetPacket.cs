@@ -265,9 +265,9 @@ public class NetPacket : MonoBehaviour
         {
             throw;
         }
+        EncyptMsg(key, ref jb);
         // Up to six attempts, each waiting up to 10 s for a reply and then 5 s after a failure, so
         // a server that never answers ends the loop after about 6×15 = 90 s.
-        EncyptMsg(key, ref jb);
         byte count = 6;
         string text = null;
         while (count > 0)
