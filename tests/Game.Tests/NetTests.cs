@@ -213,6 +213,32 @@ namespace Game.Tests
             finally { capture.StopAsync().Wait(); }
         }
 
+        // From the start: the main script that the update server serves posts to the game API and
+        // enters the battle room that the reply names.
+        [Fact]
+        public void TheServedMainScriptPostsToTheGameApiAndEntersTheRoomItNames()
+        {
+            string www = AppContext.BaseDirectory;
+            while (!Directory.Exists(Path.Combine(www, "stubs", "Server", "www"))) www = Path.GetDirectoryName(www);
+            var files = Server.StaticFiles.Start(Path.Combine(www, "stubs", "Server", "www"), 0);
+            var log = new System.Collections.Generic.List<string>();
+            Action<LogType, string> onLog = (type, text) => { lock (log) log.Add(text); };
+            Debug.onLog += onLog;
+            try
+            {
+                File.WriteAllText(Path.Combine(Application.streamingAssetsPath, UpdateCfg.SETTINGS_FILE),
+                    "updateRoot=" + Server.StaticFiles.Url(files) + "\nAccountHost=" + host + "\nAesKey=" + Key + "\n");
+                new GameObject("CyriZoApp").AddComponent<CyriZoApp>();
+                Assert.True(Until(() => { lock (log) return log.Contains("entered the battle room"); }, 0.05f, 3000));
+                Assert.Contains("the server answered {\"key\":\"login\",\"request\":{\"name\":\"player\"}", string.Join("\n", log));
+            }
+            finally
+            {
+                Debug.onLog -= onLog;
+                files.StopAsync().Wait();
+            }
+        }
+
         static Level LoadedLevel()
         {
             Level level = new GameObject("level").AddComponent<Level>();
