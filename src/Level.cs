@@ -1,10 +1,13 @@
+using System;
 using System.Collections.Generic;
 using UnityEngine;
 using behaviac;
+using Network;
 
 // The battle level: a behaviour tree agent that runs the tree of its battle mode (setup, wait for
 // the scene to load, install the battle HUD, wait for the battle to end). The scene names the tree
 // in treePath and tells when its load ends (isLoadEnd) and when the battle is over (isBattleEnd).
+// A real-time PVP level joins its room when the load ends (RealtimePVP).
 public class Level : Agent
 {
     public static Level scene;
@@ -31,8 +34,37 @@ public class Level : Agent
         {
             if (loadEnd == value) return;
             loadEnd = value;
+            if (value && battle_mode == eBattleMode.BATTLE_REALTIMEPVP) JoinRealtimePVP();
             if (value) EventManager.FireEvent(ClientEvent.Create(EventID.SceneLoadEnd));
         }
+    }
+
+    // Connects to the room with the player's conv; the room hears of the load from RealtimePVP's
+    // handler of SceneLoadEnd, and then creates every player's heroes.
+    void JoinRealtimePVP()
+    {
+        if (KcpClient.instance == null) new GameObject("KcpClient").AddComponent<KcpClient>();
+        RealtimePVP pvp = RealtimePVP.Instance;
+        pvp.RegisterSceneLoadEndEvent();
+        pvp.Connect(pvp.conv);
+    }
+
+    // Puts a hero of the item into the battle for the group and hands it to onCreated.
+    public void CreateHero(LevelConfig.HeroItem item, int group, Action<Role> onCreated)
+    {
+        Role role = new GameObject("hero" + item.object_id).AddComponent<Role>();
+        role.type = eRoleType.TYPE_HERO;
+        role.force = item.force;
+        role.typeid = item.typeid;
+        role.object_id = item.object_id;
+        role.group = group;
+        if (item.heroPos != null)
+        {
+            role.cachedTransform.position = item.heroPos.pos;
+            role.cachedTransform.localEulerAngles = new Vector3(0, item.heroPos.rotation, 0);
+            role.GetComponent<RoleMeshAgent>().speed = item.heroPos.speed;
+        }
+        if (onCreated != null) onCreated(role);
     }
 
     void Start()

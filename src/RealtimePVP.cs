@@ -7,12 +7,12 @@
  * shows debug buttons for connecting, latency and room-time requests and a thread-pool load test.
  */
 using Network;
-using Network.SystemMSG;
-using Points;
+using static Network.SystemMSG;
 using protocol;
 using System.Collections.Generic;
 using System.Threading;
 using UnityEngine;
+using VeldaVel.AutoUpdate;
 using static EventManager;
 
 public class RealtimePVP : MonoBehaviour
@@ -264,7 +264,9 @@ Debug.Log("压力测试结束");
     /// <param name="conv"></param>
     public void Connect(uint conv)
     {
-        KcpClient.instance.kcpSession.Connect("192.168.100.117", 12777, conv);
+        KcpClient.instance.kcpSession.Connect(UpdateCfg.It.pvpHost, UpdateCfg.It.pvpPort, conv, 0);
+        // The room's start sets the clock offset and the server frame.
+        KcpClient.instance.kcpSession.Send(MSG.roomStartTimestamp, new RoomStartTimestampRequest { c2sTimestamp = Utils.GetTimestamp() });
         // The conversation id doubles as the local group for Role and for move requests.
         Role.local_group = (int)conv;
         this.tempThisGroup = conv;
@@ -287,8 +289,8 @@ Debug.Log("压力测试结束");
         lastSendTime = Time.realtimeSinceStartup;
         PlayerMoveRequest playerMoveRequest = new PlayerMoveRequest();
         playerMoveRequest.data = new UserMove();
-        // Frame is always sent as 0.
-        playerMoveRequest.data.frame = 0;
+        // The server frame the move is made in.
+        playerMoveRequest.data.frame = frame;
      
         RoleMove roleMove = new RoleMove();
 
@@ -323,10 +325,27 @@ Debug.Log("压力测试结束");
         UnRegisterEvents();
     }
 
+    void OnDestroy()
+    {
+        Destroy();
+    }
+
     /// <summary>
     /// 解绑事件
     /// </summary>
     private void UnRegisterEvents()
     {
+        UnRegisterSceneLoadEndEvent();
+        UnRegisterEvent(EventID.RoleCreate, this.onRoleCreate);
+        SystemMSG systemMSG = KcpClient.instance.systemMSG;
+        systemMSG.RemoveEvent(Network.SystemMSG.EventID.JoyStick_Net, OnJoyStick_Net);
+        systemMSG.RemoveEvent(Network.SystemMSG.EventID.SkillBegin_Net, skillManager.OnSkillBegin_Net);
+        systemMSG.RemoveEvent(Network.SystemMSG.EventID.TargetList_Response, FlushTargetList);
+        systemMSG.RemoveEvent(Network.SystemMSG.EventID.SetTarget_Response, roleManager.SetTarget);
+        systemMSG.RemoveEvent(Network.SystemMSG.EventID.SendUpdateHP, OnUpdateHP);
+        systemMSG.RemoveEvent(Network.SystemMSG.EventID.UpdateHP, roleManager.UpdateHP);
+        systemMSG.RemoveEvent(Network.SystemMSG.EventID.SendUpdateProperty, OnUpdateProperty);
+        systemMSG.RemoveEvent(Network.SystemMSG.EventID.UpdateProperty, roleManager.UpdateProperty);
+        systemMSG.RemoveEvent(Network.SystemMSG.EventID.RoomStartTimestamp_Response, roomManager.OnGetTimestamp);
     }
 }

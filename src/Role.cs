@@ -1,10 +1,15 @@
+using System.Collections.Generic;
 using UnityEngine;
 using behaviac;
+using Network;
+using protocol;
 
 // A fighter on the battle field (hero, tower, monster, NPC): a behaviour tree agent that runs the
 // tree named in treePath (set by the spawner) every frame while it lives. It walks with its
 // RoleMeshAgent, along its waypoints or toward a role, and attacks the enemies (roles of another
-// force) within its cast distance. RoleManager holds the live roles.
+// force) within its cast distance. RoleManager holds the live roles. In a real-time PVP battle the
+// room runs the heroes: their joystick moves, attacks and hits go to the room, and every side
+// (the sender's too) plays what the room sends back.
 public class Role : Agent
 {
     // The group of the local player.
@@ -30,6 +35,25 @@ public class Role : Agent
     // The tower the defense monster walks to.
     public Role temp_tower;
     public Transform cachedTransform;
+    // The last role that attacked it.
+    public Role attToMeRole;
+    public AIStatus aiStatus;
+    // A PVP hero's player, its properties (by eRPVType) and its skills.
+    public string HeroName;
+    public int VipLevel;
+    public float[] propertys;
+    public List<HeroSkillEntiry> customSkills = new List<HeroSkillEntiry>();
+    // The joystick's direction while the player moves it.
+    public Vector3 JoyStickMove;
+    public bool isUserMoving;
+
+    // A skill set of a hero: its file and the skills with their keys.
+    public class HeroSkillEntiry
+    {
+        public string heroxml;
+        public int[] skillid;
+        public KeyMap[] keyMaps;
+    }
 
     private WayPoints _waypoints;
     private RoleMeshAgent _agent;
@@ -80,6 +104,10 @@ public class Role : Agent
     {
         if (!_dead)
         {
+            if (isUserMoving)
+            {
+                cachedTransform.position += JoyStickMove.normalized * _agent.speed * Time.deltaTime;
+            }
             Tick();
         }
     }
@@ -154,7 +182,8 @@ public class Role : Agent
         return found != null ? EBTStatus.BT_SUCCESS : EBTStatus.BT_FAILURE;
     }
 
-    // Hits the target once every attackInterval seconds.
+    // Hits the target once every attackInterval seconds. In real-time PVP a local hero's attack
+    // goes to the room, which has it run on every side.
     public EBTStatus AttackTarget()
     {
         if (!IsActiveRole(target))
@@ -164,20 +193,89 @@ public class Role : Agent
         if (Time.time >= _nextAttackTime)
         {
             _nextAttackTime = Time.time + attackInterval;
-            target.Hurt(this, attack);
+            if (Level.battle_mode != eBattleMode.BATTLE_REALTIMEPVP)
+            {
+                Execute(KeyMap.CC_Attack, null);
+            }
+            else if (is_in_local_group)
+            {
+                PlaySkillData data = new PlaySkillData { heroID = object_id, targetID = target.object_id, keyMap = (int)KeyMap.CC_Attack };
+                KcpClient.instance.systemMSG.FireEvent(SystemMSG.EventID.SkillBegin_Net, new SystemMSG.Entity(data));
+            }
         }
         return EBTStatus.BT_SUCCESS;
     }
 
+    // Runs the skill of the key on the target. Roles carry no skill set yet, so every key is the
+    // plain attack.
+    public bool Execute(KeyMap key, Dictionary<string, object> param)
+    {
+        if (!IsActiveRole(target))
+        {
+            return false;
+        }
+        target.Hurt(this, attack);
+        return true;
+    }
+
+    // In real-time PVP the attacker's side sends the hit to the room, and every side takes it
+    // when the room sends it back (BeAttackImpl).
     private void Hurt(Role attacker, float damage)
     {
-        float taken = Mathf.Min(damage, hp);
+        attToMeRole = attacker;
+        if (Level.battle_mode != eBattleMode.BATTLE_REALTIMEPVP)
+        {
+            BeAttackImpl(damage, AttackStatus.NORMAL);
+        }
+        else if (attacker.is_in_local_group)
+        {
+            HeroUpdateHpData data = new HeroUpdateHpData { heroId = object_id, value = damage, attackStatues = (int)AttackStatus.NORMAL };
+            KcpClient.instance.systemMSG.FireEvent(SystemMSG.EventID.SendUpdateHP, new SystemMSG.Entity(data));
+        }
+    }
+
+    // Takes the hp of a hit, which counts for attToMeRole.
+    public void BeAttackImpl(float value, AttackStatus status)
+    {
+        float taken = Mathf.Min(value, hp);
         hp -= taken;
-        attacker.attRoleHPTotal += taken;
+        if (attToMeRole != null)
+        {
+            attToMeRole.attRoleHPTotal += taken;
+        }
         if (hp <= 0)
         {
             Kill(false);
         }
+    }
+
+    public void AddProperty(eRPVType type, float value, eChangeReason reason)
+    {
+        propertys[(int)type] += value;
+    }
+
+    public void SetTarget(Role role)
+    {
+        target = role;
+    }
+
+    public void SetAIStatus(AIStatus status)
+    {
+        aiStatus = status;
+    }
+
+    // The joystick's direction; the role walks that way at its speed until it is zero.
+    public void OnJoyStick(Vector3 direction)
+    {
+        JoyStickMove = direction;
+        isUserMoving = direction != Vector3.zero;
+    }
+
+    // Shows (true) or hides (false) the role, as its player comes back to or leaves the room.
+    public void Hide_body(bool show)
+    {
+        gameObject.SetActive(show);
+        EventManager.FireEvent(ClientEvent.Create(show ? EventID.BodyShow : EventID.BodyHide, this));
     }
 
     // The nearest active tower of another force, or null.

@@ -121,7 +121,14 @@ namespace Network
 
                         if (cn > 0)
                         {
-                            udpSocket.Input(bytes);
+                            try
+                            {
+                                udpSocket.Input(bytes);
+                            }
+                            catch (Exception e)
+                            {
+                                Debug.LogError(e);
+                            }
                         }
                     }
 

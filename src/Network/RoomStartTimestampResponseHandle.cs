@@ -31,8 +31,9 @@ namespace Network
                 Utils.minRTTForServer = rtt;
                 Utils.difftimeForServer = difftime;
 
-                Utils.timeForServerRoomStart =difftime + data.roomStartTimestamp;
+                Utils.timeForServerRoomStart = data.roomStartTimestamp;
             }
+            KcpClient.instance.systemMSG.FireEvent(SystemMSG.EventID.RoomStartTimestamp_Response, new SystemMSG.Entity(data));
             Debug.LogFormat("时间差difftime(毫秒) ≈ {0}   rtt = {1} 最优rtt={2} 最优rtt时差{3}   room时间差={4}", difftime, rtt, Utils.minRTTForServer, Utils.difftimeForServer, Utils.timeForServerRoomStart);
         }
     }

@@ -1,5 +1,6 @@
 // Stand-in for the game's servers: a console program that starts, on 127.0.0.1 with the ports of
-// server.ini (beside this file), the static files of the hot update (the folder www/).
+// server.ini (beside this file), the static files of the hot update (the folder www/) and the
+// real-time PVP room (KCP over UDP).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -15,6 +16,8 @@ namespace Server
             Dictionary<string, string> settings = LoadSettings(Path.Combine(home, "server.ini"));
             var files = StaticFiles.Start(Path.Combine(home, settings["www"]), int.Parse(settings["port"]));
             Console.WriteLine("static files of " + settings["www"] + " at " + StaticFiles.Url(files));
+            var room = new KcpRoom(int.Parse(settings["pvpPort"]), long.Parse(settings["pvpTimeout"]) * 1000);
+            Console.WriteLine("real-time PVP room at udp://127.0.0.1:" + room.Port);
             files.WaitForShutdown();
             return 0;
         }

@@ -16,6 +16,9 @@ namespace VeldaVel.AutoUpdate
 		public static string tableKey = string.Empty;
 
 		public string AccountHost = string.Empty;
+		// The real-time PVP room (KCP over UDP).
+		public string pvpHost = "127.0.0.1";
+		public ushort pvpPort;
 		public string updateRoot = string.Empty;
 		public string resRoot = string.Empty;
 		public string resRoot_NotPlatformName = string.Empty;
@@ -46,6 +49,8 @@ namespace VeldaVel.AutoUpdate
 			resRoot_NotPlatformName = ini.GetString("resRoot", updateRoot);
 			resRoot = resRoot_NotPlatformName + GetPlatformName() + "/";
 			AccountHost = ini.GetString("AccountHost", updateRoot);
+			pvpHost = ini.GetString("pvpHost", pvpHost);
+			pvpPort = ushort.Parse(ini.GetString("pvpPort", "12777"));
 			strApkVersion = Application.version;
 			apkLocalVersion.LoadFromString(strApkVersion);
 			InitTargetPath();
