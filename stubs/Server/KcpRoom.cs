@@ -35,7 +35,7 @@ namespace Server
         readonly Socket socket;
         readonly Thread thread;
         readonly long timeout;
-        readonly long roomStart;
+        public readonly long roomStart;
         // By endpoint and conv.
         readonly Dictionary<string, Player> players = new Dictionary<string, Player>();
         // By conv: a player who comes back keeps its heroes.

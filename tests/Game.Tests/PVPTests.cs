@@ -1,0 +1,173 @@
+using System;
+using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
+using Network;
+using protocol;
+using UnityEngine;
+using VeldaVel.AutoUpdate;
+using Xunit;
+
+namespace Game.Tests
+{
+    // The real-time PVP battle: the realtime-PVP level against the room of the server stand-in, with
+    // a second player on a KCP session of its own.
+    public class PVPTests : EngineTest
+    {
+        readonly Server.KcpRoom room = new Server.KcpRoom(0, 1000);
+        readonly List<KcpSession> peers = new List<KcpSession>();
+        readonly ConcurrentQueue<byte[]> peerGot = new ConcurrentQueue<byte[]>();
+        readonly List<string> log = new List<string>();
+
+        public PVPTests()
+        {
+            string settings = Path.Combine(temp, "StreamingAssets");
+            Directory.CreateDirectory(settings);
+            File.WriteAllText(Path.Combine(settings, UpdateCfg.SETTINGS_FILE), "pvpHost=127.0.0.1\r\npvpPort=" + room.Port + "\r\n");
+            Application.streamingAssetsPath = settings;
+            UpdateCfg.It.Init();
+            Utils.minRTTForServer = Utils.timeForServerRoomStart = long.MaxValue;
+            Utils.difftimeForServer = 0;
+            Debug.onLog += OnLog;
+        }
+
+        public override void Dispose()
+        {
+            Debug.onLog -= OnLog;
+            base.Dispose();
+            foreach (KcpSession peer in peers) peer.udpSocket.Close();
+            room.Dispose();
+        }
+
+        void OnLog(LogType type, string text) { lock (log) log.Add(text); }
+
+        KcpSession Peer(int port, uint conv, Action<byte[]> handler)
+        {
+            var peer = new KcpSession();
+            peer.Connect("127.0.0.1", (ushort)port, conv, 0);
+            peer.SetCallBack(handler);
+            ThreadPool.QueueUserWorkItem(KcpSession.Rece, peer.udpSocket);
+            peers.Add(peer);
+            return peer;
+        }
+
+        List<T> PeerGot<T>(MSG msg)
+        {
+            return peerGot.Where(m => BitConverter.ToUInt32(m, 0) == (uint)msg).Select(m => Utils.ToProtocolEntiry<T>(m.Skip(4).ToArray())).ToList();
+        }
+
+        // Runs frames in real time, updating the peers, until the condition holds.
+        bool Wait(Func<bool> done, int frames = 400)
+        {
+            for (int i = 0; i < frames; i++)
+            {
+                if (done()) return true;
+                PlayerLoop.RunFrame(0.02f);
+                foreach (KcpSession peer in peers) peer.Update(Utils.GetTimestamp_uint());
+                Thread.Sleep(5);
+            }
+            return done();
+        }
+
+        [Fact]
+        public void TwoPlayersGetBothHeroesMoveFightShareTheClockAndSeeALeaverHide()
+        {
+            KcpSession peer = Peer(room.Port, 2, peerGot.Enqueue);
+            var level = new GameObject("level").AddComponent<Level>();
+            level.treePath = "level/level_realtimepvp";
+            Assert.True(Wait(() => Level.battle_mode == eBattleMode.BATTLE_REALTIMEPVP));
+            peer.Send(MSG.loadedLevel, new LoadedLevelRequest());
+            level.isLoadEnd = true;
+            RealtimePVP pvp = RealtimePVP.Instance;
+
+            // Both players' heroes on both sides.
+            Dictionary<uint, int> heroOf = null;
+            Assert.True(Wait(() =>
+            {
+                heroOf = PeerGot<CreateRoleResponse>(MSG.createRole).ToDictionary(r => r.playerData.conv, r => r.playerData.heros[0].objectID);
+                return heroOf.Count == 2 && heroOf.Values.All(id => pvp.roleManager.GetRole(id) != null);
+            }));
+            Role mine = pvp.roleManager.GetRole(heroOf[pvp.conv]), theirs = pvp.roleManager.GetRole(heroOf[2]);
+            Assert.True(mine.is_in_local_group);
+            Assert.False(theirs.is_in_local_group);
+            Assert.NotEqual(mine.force, theirs.force);
+
+            // The room's start and the clock offset; the server frame follows the room start.
+            Assert.True(Wait(() => pvp.frame > 0));
+            Assert.Equal(room.roomStart, Utils.timeForServerRoomStart);
+            Assert.InRange(Utils.minRTTForServer, 0, 1000);
+            Assert.InRange(Math.Abs(Utils.difftimeForServer), 0, Utils.minRTTForServer / 2 + 1); // one clock here
+            Assert.InRange(pvp.frame, (Utils.GetDateTimeForServer() - room.roomStart) / 50 - 1, (Utils.GetDateTimeForServer() - room.roomStart) / 50);
+            lock (log) Assert.Contains("OnGetTimestamp", log);
+
+            // A joystick move goes out in the current frame and moves the hero on both sides; the
+            // other player's move moves its hero here.
+            Vector3 start = mine.cachedTransform.position;
+            KcpClient.instance.systemMSG.FireEvent(SystemMSG.EventID.JoyStick_Net, new SystemMSG.Entity(new Vector3(1, 0, 0)));
+            Assert.True(Wait(() => PeerGot<PlayerMoveResponse>(MSG.playerMove).Count == 1 && mine.cachedTransform.position.x > start.x));
+            UserMove move = PeerGot<PlayerMoveResponse>(MSG.playerMove)[0].dataList[0];
+            Assert.InRange(move.frame, 1u, pvp.frame);
+            Assert.Equal(mine.object_id, move.RoleMove.Single().id);
+            Assert.Equal(1f, move.RoleMove[0].direction.x);
+            var request = new PlayerMoveRequest { data = new UserMove() };
+            request.data.RoleMove.Add(new RoleMove { id = theirs.object_id, position = theirs.cachedTransform.position.ToPVector3(), direction = new Vector3(0, 0, 1).ToPVector3() });
+            peer.Send(MSG.playerMove, request);
+            Assert.True(Wait(() => theirs.cachedTransform.position.z > 0.1f));
+
+            // An attack of my hero runs on both sides, and its hit reaches both.
+            mine.SetTarget(theirs);
+            mine.AttackTarget();
+            Assert.True(Wait(() => PeerGot<UpdateHPResponse>(MSG.updateHP).Count == 1 && theirs.hp < 100));
+            PlaySkillData skill = PeerGot<PlaySkillResponse>(MSG.playSkill).Single().playSkillDatas.Single();
+            Assert.Equal((mine.object_id, theirs.object_id, (int)KeyMap.CC_Attack), (skill.heroID, skill.targetID, skill.keyMap));
+            HeroUpdateHpData hit = PeerGot<UpdateHPResponse>(MSG.updateHP)[0].heroUpdateHpDatas.Single();
+            Assert.Equal((theirs.object_id, mine.attack), (hit.heroId, hit.value));
+            Assert.Equal(100 - mine.attack, theirs.hp);
+            Assert.Equal(mine.attack, mine.attRoleHPTotal);
+
+            // The other player leaves: once the room's sends to it go unanswered, its hero hides here.
+            peer.udpSocket.Close();
+            KcpClient.instance.systemMSG.FireEvent(SystemMSG.EventID.JoyStick_Net, new SystemMSG.Entity(Vector3.zero));
+            Assert.True(Wait(() => !theirs.gameObject.activeSelf));
+            Assert.True(mine.gameObject.activeSelf);
+        }
+
+        // The room's start is on the server's clock, which may be far from ours.
+        [Fact]
+        public void TheServerFrameCountsFromTheRoomStartOnTheServersClock()
+        {
+            new GameObject("KcpClient").AddComponent<KcpClient>();
+            RealtimePVP pvp = RealtimePVP.Instance;
+            long now = Utils.GetTimestamp();
+            var response = new RoomStartTimestampResponse { c2sTimestamp = now, s2cTimestamp = now + 100000, roomStartTimestamp = now + 100000 - 500 };
+            new RoomStartTimestampResponseHandle().Execute(Utils.ToProtocolBuffer(MSG.roomStartTimestamp, response).Skip(4).ToArray());
+            Assert.InRange(Utils.difftimeForServer, 99990, 100000);
+            Assert.InRange(pvp.roomManager.curFrame, 9u, 11u);
+        }
+
+        // A message that does not parse is logged, and the link goes on.
+        [Fact]
+        public void ABadMessageDoesNotEndTheReceiveThread()
+        {
+            using var room = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp);
+            room.Bind(new IPEndPoint(IPAddress.Loopback, 0));
+            var manager = new NetworkManager();
+            KcpSession client = Peer(((IPEndPoint)room.LocalEndPoint).Port, 7, manager.Recv);
+            client.Send(MSG.timestamp, new TimestampRequest());
+            client.Update(Utils.GetTimestamp_uint());
+            EndPoint from = new IPEndPoint(IPAddress.Any, 0);
+            room.ReceiveFrom(new byte[2048], ref from);
+
+            var kcp = new KCP(7, (b, n) => room.SendTo(b, 0, n, SocketFlags.None, from));
+            kcp.Send(new byte[] { (byte)MSG.timestamp, 0, 0, 0, 0xff, 0xff, 0xff });
+            long now = Utils.GetTimestamp();
+            kcp.Send(Utils.ToProtocolBuffer(MSG.timestamp, new TimestampResponse { c2sTimestamp = now, s2cTimestamp = now }));
+            kcp.Update(Utils.GetTimestamp_uint());
+            Assert.True(SpinWait.SpinUntil(() => Utils.minRTTForServer < long.MaxValue, 2000));
+        }
+    }
+}
