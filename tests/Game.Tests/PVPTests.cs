@@ -25,6 +25,10 @@ namespace Game.Tests
 
         public PVPTests()
         {
+            // Each link's receive thread keeps its pool thread for good (the game has one link):
+            // let the pool grow at once.
+            ThreadPool.GetMinThreads(out int workers, out int io);
+            ThreadPool.SetMinThreads(Math.Max(workers, 32), io);
             string settings = Path.Combine(temp, "StreamingAssets");
             Directory.CreateDirectory(settings);
             File.WriteAllText(Path.Combine(settings, UpdateCfg.SETTINGS_FILE), "pvpHost=127.0.0.1\r\npvpPort=" + room.Port + "\r\n");
@@ -41,6 +45,7 @@ namespace Game.Tests
             base.Dispose();
             foreach (KcpSession peer in peers) peer.udpSocket.Close();
             room.Dispose();
+            Level.battle_mode = eBattleMode.BATTLE_NONE;
         }
 
         void OnLog(LogType type, string text) { lock (log) log.Add(text); }
@@ -104,10 +109,11 @@ namespace Game.Tests
             Assert.InRange(pvp.frame, (Utils.GetDateTimeForServer() - room.roomStart) / 50 - 1, (Utils.GetDateTimeForServer() - room.roomStart) / 50);
             lock (log) Assert.Contains("OnGetTimestamp", log);
 
-            // A joystick move goes out in the current frame and moves the hero on both sides; the
-            // other player's move moves its hero here.
+            // A joystick move goes out in the current frame (one in 50 ms) and moves the hero on both
+            // sides; the other player's move moves its hero here.
             Vector3 start = mine.cachedTransform.position;
             KcpClient.instance.systemMSG.FireEvent(SystemMSG.EventID.JoyStick_Net, new SystemMSG.Entity(new Vector3(1, 0, 0)));
+            KcpClient.instance.systemMSG.FireEvent(SystemMSG.EventID.JoyStick_Net, new SystemMSG.Entity(new Vector3(0, 0, 1)));
             Assert.True(Wait(() => PeerGot<PlayerMoveResponse>(MSG.playerMove).Count == 1 && mine.cachedTransform.position.x > start.x));
             UserMove move = PeerGot<PlayerMoveResponse>(MSG.playerMove)[0].dataList[0];
             Assert.InRange(move.frame, 1u, pvp.frame);
@@ -129,7 +135,14 @@ namespace Game.Tests
             Assert.Equal(100 - mine.attack, theirs.hp);
             Assert.Equal(mine.attack, mine.attRoleHPTotal);
 
+            // A property change goes to the room and is applied on its return.
+            var property = new HeroUpdatePropertyData { heroId = theirs.object_id, etype = (int)eRPVType.RPV_ATTACK, value = 5 };
+            KcpClient.instance.systemMSG.FireEvent(SystemMSG.EventID.SendUpdateProperty, new SystemMSG.Entity(property));
+            Assert.True(Wait(() => theirs.propertys[(int)eRPVType.RPV_ATTACK] == 5));
+            Assert.Single(PeerGot<UpdatePropertyResponse>(MSG.updateProprety));
+
             // The other player leaves: once the room's sends to it go unanswered, its hero hides here.
+            peers.Remove(peer);
             peer.udpSocket.Close();
             KcpClient.instance.systemMSG.FireEvent(SystemMSG.EventID.JoyStick_Net, new SystemMSG.Entity(Vector3.zero));
             Assert.True(Wait(() => !theirs.gameObject.activeSelf));
@@ -147,6 +160,22 @@ namespace Game.Tests
             new RoomStartTimestampResponseHandle().Execute(Utils.ToProtocolBuffer(MSG.roomStartTimestamp, response).Skip(4).ToArray());
             Assert.InRange(Utils.difftimeForServer, 99990, 100000);
             Assert.InRange(pvp.roomManager.curFrame, 9u, 11u);
+        }
+
+        [Fact]
+        public void TheTargetListReachesTheTopBarAndASetTargetTheTargetMap()
+        {
+            new GameObject("KcpClient").AddComponent<KcpClient>();
+            PVPRoleManager roles = RealtimePVP.Instance.roleManager;
+            Role a = new GameObject("a").AddComponent<Role>(), b = new GameObject("b").AddComponent<Role>();
+            roles.AddRole(1, 11, a);
+            roles.AddRole(2, 22, b);
+            var list = new TargetListResponse();
+            list.targetList.AddRange(new[] { 22, 33 });
+            new TargetListResponseHandle().Execute(Utils.ToProtocolBuffer(MSG.nearbyTargetList, list).Skip(4).ToArray());
+            Assert.Equal(new[] { 22, 33 }, (List<int>)RealtimePVP_Battle_Top.Intance.TargetListEntiry.data);
+            new SetTargetResponseHandle().Execute(Utils.ToProtocolBuffer(MSG.setTarget, new SetTargetResponse { selfHeroId = 11, targetHeroId = 22 }).Skip(4).ToArray());
+            Assert.Same(b, roles.GetTarget(11));
         }
 
         // A message that does not parse is logged, and the link goes on.
