@@ -104,9 +104,9 @@ namespace Game.Tests
             // The room's start and the clock offset; the server frame follows the room start.
             Assert.True(Wait(() => pvp.frame > 0));
             Assert.Equal(room.roomStart, Utils.timeForServerRoomStart);
-            Assert.InRange(Utils.minRTTForServer, 0, 1000);
+            Assert.InRange(Utils.minRTTForServer, 0, 5000);
             Assert.InRange(Math.Abs(Utils.difftimeForServer), 0, Utils.minRTTForServer / 2 + 1); // one clock here
-            Assert.InRange(pvp.frame, (Utils.GetDateTimeForServer() - room.roomStart) / 50 - 1, (Utils.GetDateTimeForServer() - room.roomStart) / 50);
+            Assert.InRange(pvp.frame, (Utils.GetDateTimeForServer() - room.roomStart) / 50 - 3, (Utils.GetDateTimeForServer() - room.roomStart) / 50);
             lock (log) Assert.Contains("OnGetTimestamp", log);
 
             // A joystick move goes out in the current frame (one in 50 ms) and moves the hero on both

@@ -18,7 +18,7 @@ namespace VeldaVel.AutoUpdate
 		public string AccountHost = string.Empty;
 		// The real-time PVP room (KCP over UDP).
 		public string pvpHost = "127.0.0.1";
-		public ushort pvpPort;
+		public ushort pvpPort = 12777;
 		public string updateRoot = string.Empty;
 		public string resRoot = string.Empty;
 		public string resRoot_NotPlatformName = string.Empty;
@@ -50,7 +50,7 @@ namespace VeldaVel.AutoUpdate
 			resRoot = resRoot_NotPlatformName + GetPlatformName() + "/";
 			AccountHost = ini.GetString("AccountHost", updateRoot);
 			pvpHost = ini.GetString("pvpHost", pvpHost);
-			pvpPort = ushort.Parse(ini.GetString("pvpPort", "12777"));
+			pvpPort = ushort.Parse(ini.GetString("pvpPort", pvpPort.ToString()));
 			strApkVersion = Application.version;
 			apkLocalVersion.LoadFromString(strApkVersion);
 			InitTargetPath();
