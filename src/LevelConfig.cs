@@ -1,8 +1,16 @@
+using System.Collections.Generic;
 using UnityEngine;
 
-// The roles that a level puts in: Level.CreateHero takes a hero's item.
+// The setup of a battle level: its waves of monsters; Level.CreateHero takes a hero's item.
 public class LevelConfig
 {
+    public List<WaveSetConfig> waves = new List<WaveSetConfig>();
+
+    public WaveSetConfig GetWaveByIndex(int index)
+    {
+        return index >= 0 && index < waves.Count ? waves[index] : null;
+    }
+
     public class HeroItem
     {
         // Where the hero stands, which way it faces (degrees about y) and its walking speed.

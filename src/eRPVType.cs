@@ -1,8 +1,19 @@
-// A role's property: its index in Role.propertys, which the PVP room sends with each hero.
+// A role's fight properties (Role.GetProperty): LF is its life; _LF its full life.
 public enum eRPVType
 {
-    RPV_MAXHP,
-    RPV_ATTACK,
-    RPV_DEFENSE,
-    RPV_SPEED,
+    LF,
+    PG,
+    PF,
+    MG,
+    MF,
+    SM,
+    SJ,
+    SB,
+    MZ,
+    BJ,
+    KB,
+    _LF,
+    _GV,
+    _MF,
+    _PF,
 }

@@ -5,7 +5,7 @@ namespace protocol
   {
     private int _heroId;
     private int _etype;
-    private float _value;
+    private int _value;
     private int _eChangeReason;
     private global::ProtoBuf.IExtension extensionObject;
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"heroId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
@@ -20,8 +20,8 @@ namespace protocol
       get { return _etype; }
       set { _etype = value; }
     }
-    [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"value", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
-    public float value
+    [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"value", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int value
     {
       get { return _value; }
       set { _value = value; }

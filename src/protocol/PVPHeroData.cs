@@ -8,7 +8,7 @@ namespace protocol
     private PVPHeroPos _heroPos;
     private float _heroHp;
     private int _fashionID;
-    private readonly global::System.Collections.Generic.List<float> _propertyValues = new global::System.Collections.Generic.List<float>();
+    private readonly global::System.Collections.Generic.List<int> _propertyValues = new global::System.Collections.Generic.List<int>();
     private readonly global::System.Collections.Generic.List<PVPHeroSkill> _heroSkill = new global::System.Collections.Generic.List<PVPHeroSkill>();
     private global::ProtoBuf.IExtension extensionObject;
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"objectID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
@@ -41,8 +41,8 @@ namespace protocol
       get { return _fashionID; }
       set { _fashionID = value; }
     }
-    [global::ProtoBuf.ProtoMember(6, Name=@"propertyValues", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
-    public global::System.Collections.Generic.List<float> propertyValues
+    [global::ProtoBuf.ProtoMember(6, Name=@"propertyValues", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public global::System.Collections.Generic.List<int> propertyValues
     {
       get { return _propertyValues; }
     }

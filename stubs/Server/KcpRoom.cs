@@ -189,7 +189,7 @@ namespace Server
                 heroPos = new PVPHeroPos { pos = new PVector3 { x = 4 * n }, speed = 3.5f },
                 heroHp = 100,
             };
-            hero.propertyValues.AddRange(new float[Enum.GetValues(typeof(eRPVType)).Length]);
+            hero.propertyValues.AddRange(new int[Enum.GetValues(typeof(eRPVType)).Length]);
             data.heros.Add(hero);
             return data;
         }

@@ -136,9 +136,9 @@ namespace Game.Tests
             Assert.Equal(mine.attack, mine.attRoleHPTotal);
 
             // A property change goes to the room and is applied on its return.
-            var property = new HeroUpdatePropertyData { heroId = theirs.object_id, etype = (int)eRPVType.RPV_ATTACK, value = 5 };
+            var property = new HeroUpdatePropertyData { heroId = theirs.object_id, etype = (int)eRPVType.PG, value = 5 };
             KcpClient.instance.systemMSG.FireEvent(SystemMSG.EventID.SendUpdateProperty, new SystemMSG.Entity(property));
-            Assert.True(Wait(() => theirs.propertys[(int)eRPVType.RPV_ATTACK] == 5));
+            Assert.True(Wait(() => theirs.propertys[(int)eRPVType.PG] == 5));
             Assert.Single(PeerGot<UpdatePropertyResponse>(MSG.updateProprety));
 
             // The other player leaves: once the room's sends to it go unanswered, its hero hides here.
