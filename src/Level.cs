@@ -162,15 +162,17 @@ public class Level : Agent
         return EBTStatus.BT_SUCCESS;
     }
 
-    // The joystick (UIStick.Intance) comes with the UI issue, which completes this.
+    // The joystick.
     public EBTStatus InstallStick()
     {
+        UIStick.Intance.Init();
         return EBTStatus.BT_SUCCESS;
     }
 
-    // Pushes the joystick forward (UIStick.PushJoyStick, which comes with the UI issue).
+    // Pushes the joystick forward.
     public EBTStatus PushJoyStickFoward(float vertical, float horizontal)
     {
+        UIStick.PushJoyStick(vertical, horizontal);
         return EBTStatus.BT_SUCCESS;
     }
 

@@ -8,9 +8,9 @@ using protocol;
 // tree named in treePath (set by the spawner) every frame while it lives. It walks with its
 // RoleMeshAgent, along its waypoints or toward a role, and attacks the enemies (roles of another
 // force) within its cast distance. RoleManager holds the live roles. In a real-time PVP battle the
-// room runs the heroes: their joystick moves, attacks and hits go to the room, and every side
+// room runs the heroes: their joystick moves, skills and hits go to the room, and every side
 // (the sender's too) plays what the room sends back.
-public class Role : Agent
+public partial class Role : Agent
 {
     // The group of the local player.
     public static int local_group;
@@ -35,6 +35,8 @@ public class Role : Agent
     // The tower the defense monster walks to.
     public Role temp_tower;
     public Transform cachedTransform;
+    // The last role that attacked it.
+    public Role attToMeRole;
     // The role's model, and the states that the guide's and skills' conditions read and set: the
     // tree runs only while ai_enable.
     public GameObject bodyObj;
@@ -47,8 +49,6 @@ public class Role : Agent
     public int level = 1;
     // The fight properties by eRPVType (LF is hp; _LF, the full hp, is the hp it is born with).
     public int[] propertys = new int[System.Enum.GetValues(typeof(eRPVType)).Length];
-    // The last role that attacked it.
-    public Role attToMeRole;
     public AIStatus aiStatus;
     // A PVP hero's player and its skills.
     public string HeroName;
@@ -124,6 +124,7 @@ public class Role : Agent
     void Start()
     {
         _bornPosition = cachedTransform.position;
+        LoadSkillSet();
         if (!string.IsNullOrEmpty(treePath))
         {
             LoadTree(treePath);
@@ -204,10 +205,31 @@ public class Role : Agent
         return found;
     }
 
-    // Roles carry no skill set yet, so none is picked and AttackTarget hits with the plain attack.
+    // Picks the skill to cast next: a ready skill of the skill bar (not running, its CD over, its
+    // condition met) rather than the attack; the role casts it within that skill's distance.
+    // FAILURE without a skill set or a ready skill.
     public EBTStatus SelectSkill()
     {
-        return EBTStatus.BT_FAILURE;
+        Skill selected = null;
+        if (skillset != null)
+        {
+            skillset.Foreach((set, skill) =>
+            {
+                if (skill.key > KeyMap.CC_SkillStart && skill.key < KeyMap.CC_SkillEnd && skill.status == ACS.AC.RunStatus.UNINITED
+                    && skill.IsCDEnd(this) && skill.CheckCondition(set))
+                {
+                    selected = skill;
+                }
+                return selected == null || selected.key == KeyMap.CC_Attack;
+            });
+        }
+        _selectedKey = selected != null ? selected.key : KeyMap.CC_Attack;
+        if (selected == null)
+        {
+            return EBTStatus.BT_FAILURE;
+        }
+        castDistance = selected.castDistance;
+        return EBTStatus.BT_SUCCESS;
     }
 
     // Sets target to an enemy within range: the preferred one, else the current one unless the
@@ -228,39 +250,34 @@ public class Role : Agent
         return found != null ? EBTStatus.BT_SUCCESS : EBTStatus.BT_FAILURE;
     }
 
-    // Hits the target once every attackInterval seconds. In real-time PVP a local hero's attack
-    // goes to the room, which has it run on every side.
+    // Casts the selected skill at the target, at most once every attackInterval seconds.
     public EBTStatus AttackTarget()
     {
         if (!IsActiveRole(target))
         {
             return EBTStatus.BT_FAILURE;
         }
-        if (Time.time >= _nextAttackTime)
+        if (Time.time >= _nextAttackTime && CastSelected())
         {
             _nextAttackTime = Time.time + attackInterval;
-            if (Level.battle_mode != eBattleMode.BATTLE_REALTIMEPVP)
-            {
-                Execute(KeyMap.CC_Attack, null);
-            }
-            else if (is_in_local_group)
-            {
-                PlaySkillData data = new PlaySkillData { heroID = object_id, targetID = target.object_id, keyMap = (int)KeyMap.CC_Attack };
-                KcpClient.instance.systemMSG.FireEvent(SystemMSG.EventID.SkillBegin_Net, new SystemMSG.Entity(data));
-            }
         }
         return EBTStatus.BT_SUCCESS;
     }
 
-    // Runs the skill of the key on the target. Roles carry no skill set yet, so every key is the
-    // plain attack.
-    public bool Execute(KeyMap key, Dictionary<string, object> param)
+    // In real-time PVP a local hero's skill begins at the room, which has it cast on every side
+    // (PlaySkillResponseHandle); a role of another player casts only what the room sends.
+    private bool CastSelected()
     {
-        if (!IsActiveRole(target))
+        if (Level.battle_mode != eBattleMode.BATTLE_REALTIMEPVP)
+        {
+            return Execute(_selectedKey, null);
+        }
+        if (!is_in_local_group)
         {
             return false;
         }
-        target.Hurt(this, attack);
+        PlaySkillData data = new PlaySkillData { heroID = object_id, targetID = target.object_id, keyMap = (int)_selectedKey };
+        KcpClient.instance.systemMSG.FireEvent(SystemMSG.EventID.SkillBegin_Net, new SystemMSG.Entity(data));
         return true;
     }
 
@@ -386,6 +403,10 @@ public class Role : Agent
             _dead = true;
             hp = 0;
             _agent.Stop();
+            if (skillset != null)
+            {
+                skillset.Run(KeyMap.CC_Die, null);
+            }
             EventManager.FireEvent(ClientEvent.Create(EventID.RoleDie, this));
         }
         if (destroy)

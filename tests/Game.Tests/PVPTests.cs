@@ -112,13 +112,13 @@ namespace Game.Tests
             // A joystick move goes out in the current frame (one in 50 ms) and moves the hero on both
             // sides; the other player's move moves its hero here.
             Vector3 start = mine.cachedTransform.position;
-            KcpClient.instance.systemMSG.FireEvent(SystemMSG.EventID.JoyStick_Net, new SystemMSG.Entity(new Vector3(1, 0, 0)));
-            KcpClient.instance.systemMSG.FireEvent(SystemMSG.EventID.JoyStick_Net, new SystemMSG.Entity(new Vector3(0, 0, 1)));
-            Assert.True(Wait(() => PeerGot<PlayerMoveResponse>(MSG.playerMove).Count == 1 && mine.cachedTransform.position.x > start.x));
+            UIStick.PushJoyStick(-1, 1);
+            UIStick.PushJoyStick(-1, 1);
+            Assert.True(Wait(() => PeerGot<PlayerMoveResponse>(MSG.playerMove).Count == 1 && mine.cachedTransform.position.z > start.z));
             UserMove move = PeerGot<PlayerMoveResponse>(MSG.playerMove)[0].dataList[0];
             Assert.InRange(move.frame, 1u, pvp.frame);
             Assert.Equal(mine.object_id, move.RoleMove.Single().id);
-            Assert.Equal(1f, move.RoleMove[0].direction.x);
+            Assert.Equal(1f, move.RoleMove[0].direction.z);
             var request = new PlayerMoveRequest { data = new UserMove() };
             request.data.RoleMove.Add(new RoleMove { id = theirs.object_id, position = theirs.cachedTransform.position.ToPVector3(), direction = new Vector3(0, 0, 1).ToPVector3() });
             peer.Send(MSG.playerMove, request);
@@ -144,7 +144,7 @@ namespace Game.Tests
             // The other player leaves: once the room's sends to it go unanswered, its hero hides here.
             peers.Remove(peer);
             peer.udpSocket.Close();
-            KcpClient.instance.systemMSG.FireEvent(SystemMSG.EventID.JoyStick_Net, new SystemMSG.Entity(Vector3.zero));
+            UIStick.PushJoyStick(0, 0);
             Assert.True(Wait(() => !theirs.gameObject.activeSelf));
             Assert.True(mine.gameObject.activeSelf);
         }
