@@ -99,7 +99,7 @@ namespace Game.Tests
             link.endTransform = new GameObject("end").transform;
             link.endTransform.position = new Vector3(40, 0, 0);
             link.endTransform.localEulerAngles = new Vector3(0, 90, 0);
-            Transform camera = Luncher.sceneCameraTransform = new GameObject("camera").transform;
+            Transform camera = Luncher.sceneCameraTransform;
 
             Portal portal = Portal.Create(level.GetPortalHolder());
             portal.link = Portal.FindOffMeshLink(level, "gate", true);

@@ -29,7 +29,6 @@ namespace Game.Tests
             SkillSetSource.LoadSkills("global");
             SkillAttributes.Clear();
             SkillActionEngine.Clear();
-            Luncher.sceneCameraTransform = new GameObject("camera").transform;
             Level.battle_mode = eBattleMode.BATTLE_NORMAL;
             Level.ignoreSkillCD = false;
         }
@@ -102,13 +101,14 @@ namespace Game.Tests
         [Fact]
         public void ASkillClonedFromTheGlobalSetKeepsItsSoundAndCondition()
         {
+            string data = Application.dataPath;
+            Write(temp + "/Resources/Sound/stagger.wav", "");
             Application.dataPath = temp;
-            Directory.CreateDirectory(Path.Combine(temp, "Resources", "Sound"));
-            File.WriteAllBytes(Path.Combine(temp, "Resources", "Sound", "stagger.wav"), new byte[0]);
             Role hero = Spawn(eGameForce.PLAYER_FORCE, 0, "hero");
             PlayerLoop.RunFrame(0.02f);
 
-            Assert.True(hero.Execute(KeyMap.CC_BeatBack, null));
+            try { Assert.True(hero.Execute(KeyMap.CC_BeatBack, null)); }
+            finally { Application.dataPath = data; }
             Skill clone = hero.skillset.GetSkillByKeyMap(KeyMap.CC_BeatBack);
             Assert.NotSame(SkillSetSource.global_skillset.GetSkillByKeyMap(KeyMap.CC_BeatBack), clone);
             Assert.Contains(GameObject.Find("AudioManager").GetComponents<AudioSource>(), a => a.clip != null && a.clip.name == "stagger");
