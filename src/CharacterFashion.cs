@@ -54,7 +54,7 @@ class CharacterFashion
         if (bodyObj == null)
         {
             int module_id = 0;
-            TypeRoleShow typeRoleShow = TypeRoleShowMgr.It.GetItem(modelid_weapon);
+            TypeRoleShow typeRoleShow = TypeRoleShowMgr.It.GetItem(typeid);
             if (typeRoleShow != null)
             {
                 module_id = typeRoleShow.module_id;
@@ -115,7 +115,7 @@ class CharacterFashion
         {
             return;
         }
-        mBonesDict[trans.name] = trans;
+        dict[trans.name] = trans;
         IEnumerator ie = trans.GetEnumerator();
         while (ie.MoveNext())
         {

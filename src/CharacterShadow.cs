@@ -122,7 +122,7 @@ internal class CharacterShadow :  MonoBehaviour
         ReBuild();
 	}
 	
-	private void Destroy ()
+	private void OnDestroy ()
 	{			
 		EventManager.UnRegisterEvent(EventID.MonsterGotoBattle, this.onGotoBattle);
         EventManager.UnRegisterEvent(EventID.RoleCreate, this.onRoleCreate);
@@ -399,7 +399,8 @@ internal class CharacterShadow :  MonoBehaviour
 
     private void addCharacter(Role ch)
     {
-        if (ch == null)
+        // before the atlas has loaded there are no sprites: the load's ReBuild adds the role then
+        if (ch == null || m_shadow1 == null)
         {
             return;
         }

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.IO;
+using System.Reflection;
 using SLua;
 using UnityEngine;
 using Xunit;
@@ -173,6 +174,100 @@ namespace Game.Tests
 
             lua.doString("audio:setEffFlag(true) audio:setBgFlag(true)");
             Assert.True(RunUntil(() => bg.isPlaying, 20));
+        }
+            [Fact]
+        public void ABarrierIsAWallOfSevenUnitSegmentsCentredOnIt()
+        {
+            Barrier barrier = Barrier.Create(null);
+            barrier.width = 15;
+            PlayerLoop.RunFrame(0.02f);
+
+            Transform body = barrier.cachedTransform.Find("body");
+            var xs = new List<float>();
+            foreach (Transform segment in body)
+            {
+                xs.Add(segment.localPosition.x);
+                Assert.Equal(0.75f, segment.localPosition.z);
+                Assert.Equal(11, segment.gameObject.layer);
+            }
+            Assert.Equal(new[] { -7f, 0f, 7f }, xs);
+            Assert.Equal(new Vector3(21, 3, 1.5f), barrier.size);
+        }
+
+        [Fact]
+        public void AFashionBodyGetsItsWeaponUnderItsPartsAndIsHandedBack()
+        {
+            Application.dataPath = temp;
+            Directory.CreateDirectory(Path.Combine(temp, "Resources", "Anim"));
+            File.WriteAllText(Path.Combine(temp, "Resources", "Anim", "hero1.prefab"), ".: Animation\nBip01/hand\n");
+            File.WriteAllText(Path.Combine(temp, "Resources", "Anim", "sword1.prefab"), "blade\n");
+            TypeRoleShowMgr.It.LuaValue[101] = new TypeRoleShow { id = 101, module_id = 7 };
+            TypeModelMgr.It.LuaValue[7] = new TypeModel { id = 7, model_path = "hero1" };
+            TypeFashionShowMgr.It.LuaValue[55] = new TypeFashionShow { id = 55, weapon = "sword1" };
+            PlayerLoop.RunFrame(0.02f);
+
+            GameObject body = null;
+            CharacterFashion.getFashionBody(101, null, obj => body = obj, 55);
+            Assert.True(RunUntil(() => body != null, 10));
+            Transform parts = body.transform.Find(CharacterFashion.mPartsSig);
+            Assert.Equal(10, body.layer);
+            Assert.Equal(10, parts.Find("sword1(Clone)/blade").gameObject.layer);
+
+            var bones = new Dictionary<string, Transform>();
+            typeof(CharacterFashion).GetMethod("FillBonesDict", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { body.transform, bones });
+            Assert.Same(body.transform.Find("Bip01/hand"), bones["hand"]);
+
+            CharacterFashion.clearFashion(body);
+            Assert.Null(body.transform.Find(CharacterFashion.mPartsSig));
+        }
+
+        static int ShadowCount(CharacterShadow shadow)
+        {
+            var roles = (BetterList<Role>)typeof(CharacterShadow).GetField("m_CharacterIndexs", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(shadow);
+            return roles.size;
+        }
+
+        [Fact]
+        public void ShadowsAreQuadsUnderTheVisibleRolesAndAHiddenOneIsDropped()
+        {
+            // The atlas's texture and sprites are art, which its view does not hold.
+            var atlas = ((GameObject)Resources.Load("UI/Shadow/shadow")).GetComponent<UIAtlas>();
+            atlas.texture = new Texture2D(64, 32);
+            atlas.spriteMaterial = new Material(Shader.Find("Unlit/Transparent Colored"));
+            atlas.spriteList = new List<UISpriteData> { new UISpriteData { name = "shadow1", width = 32, height = 32 }, new UISpriteData { name = "shadow2", x = 32, width = 32, height = 32 } };
+            var roles = new List<Role>();
+            for (int i = 0; i < 4; i++)
+            {
+                Role role = Spawn("role" + i, 0, new Vector3(i * 10, 0, 0));
+                role.type = i == 0 ? eRoleType.TYPE_HERO : eRoleType.TYPE_MONSTER;
+                role.bodyObj = new GameObject("body");
+                role.bodyObj.transform.SetParent(role.transform, false);
+                role.bodyObj.SetActive(i < 3);
+                roles.Add(role);
+            }
+            // The medium quality leaves out the main role only; the shadows are set up before the sprites load.
+            GTQuality.singleton().set(GTQuality.Type.Medium);
+            CharacterShadow shadow = CharacterShadow.Intance;
+
+            Mesh mesh = shadow.GetComponent<MeshFilter>().sharedMesh;
+            Assert.True(RunUntil(() => mesh.vertices.Length == 12, 10));
+            Assert.Equal(18, mesh.triangles.Length);
+            Assert.Equal(new Vector3(-0.65f, 0, -0.65f), mesh.vertices[0]);
+            Assert.Equal(new Vector3(20.5f, 0, 0.5f), mesh.vertices[10]);
+            Assert.Equal(new Vector2(0.5f, 1f), mesh.uv[4]);
+
+            roles[1].bodyObj.SetActive(false);
+            EventManager.FireEvent(ClientEvent.Create(EventID.BodyHide, roles[1]));
+            PlayerLoop.RunFrame(0.02f);
+            Assert.Equal(8, mesh.vertices.Length);
+            Assert.Equal(new Vector3(20.5f, 0, 0.5f), mesh.vertices[6]);
+
+            Object.Destroy(shadow.gameObject);
+            PlayerLoop.RunFrame(0.02f);
+            roles[3].bodyObj.SetActive(true);
+            EventManager.FireEvent(ClientEvent.Create(EventID.RoleCreate, roles[3]));
+            Assert.Equal(2, ShadowCount(shadow));
+            GTQuality.singleton().set(GTQuality.Type.Low);
         }
     }
 }
