@@ -20,6 +20,9 @@ public class Level : Agent
     // The role types that the battle leaves out.
     public static readonly List<eRoleType> ignoreTypes = new List<eRoleType>();
 
+    // The scene camera's offset from the main role.
+    public static Vector3 CameraOffset;
+
     public string treePath;
     // The waves of the level's monsters (the guide's conditions read their states).
     public LevelConfig levelConfig;
@@ -79,6 +82,15 @@ public class Level : Agent
     }
 
     void Update() { Tick(); }
+
+    // Destroys the children of the transform.
+    public static void ClearTransform(Transform parent)
+    {
+        foreach (Transform child in parent)
+        {
+            Destroy(child.gameObject);
+        }
+    }
 
     void OnDestroy() { if (scene == this) scene = null; }
 

@@ -45,6 +45,8 @@ public partial class Role : Agent
     public bool isInvincibility;
     public bool isEndure;
     public bool isboss;
+    // The radius of its body on the ground (its shadow).
+    public float radius = 0.5f;
     public bool isUserMoving;
     public int level = 1;
     // The fight properties by eRPVType (LF is hp; _LF, the full hp, is the hp it is born with).
@@ -94,6 +96,18 @@ public partial class Role : Agent
     public bool is_in_local_group
     {
         get { return group == local_group; }
+    }
+
+    // Seen when its model shows.
+    public bool isVisible
+    {
+        get { return bodyObj != null && bodyObj.activeSelf; }
+    }
+
+    // Where it stands now (a move or a jump puts it there at once).
+    public Vector3 lastPosition
+    {
+        get { return cachedTransform.position; }
     }
 
     public WayPoints waypoints

@@ -101,13 +101,17 @@ namespace Game.Tests
         [Fact]
         public void ASkillClonedFromTheGlobalSetKeepsItsSoundAndCondition()
         {
+            string data = Application.dataPath;
+            Write(temp + "/Resources/Sound/stagger.wav", "");
+            Application.dataPath = temp;
             Role hero = Spawn(eGameForce.PLAYER_FORCE, 0, "hero");
             PlayerLoop.RunFrame(0.02f);
 
-            Assert.True(hero.Execute(KeyMap.CC_BeatBack, null));
+            try { Assert.True(hero.Execute(KeyMap.CC_BeatBack, null)); }
+            finally { Application.dataPath = data; }
             Skill clone = hero.skillset.GetSkillByKeyMap(KeyMap.CC_BeatBack);
             Assert.NotSame(SkillSetSource.global_skillset.GetSkillByKeyMap(KeyMap.CC_BeatBack), clone);
-            Assert.Equal("Sound/stagger", AudioManager.singleton().lastEff);
+            Assert.Contains(GameObject.Find("AudioManager").GetComponents<AudioSource>(), a => a.clip != null && a.clip.name == "stagger");
             Assert.True(clone.listen);
         }
 
