@@ -1,8 +1,7 @@
 using System.Collections.Generic;
 using UnityEngine;
 
-// The setup of a battle level: its waves of monsters; and a hero to place, as the spawners hand it
-// to Level.CreateHero.
+// The setup of a battle level: its waves of monsters; Level.CreateHero takes a hero's item.
 public class LevelConfig
 {
     public List<WaveSetConfig> waves = new List<WaveSetConfig>();
@@ -14,6 +13,7 @@ public class LevelConfig
 
     public class HeroItem
     {
+        // Where the hero stands, which way it faces (degrees about y) and its walking speed.
         public class HeroPos
         {
             public Vector3 pos;
@@ -25,7 +25,7 @@ public class LevelConfig
         public int object_id;
         public int typeid;
         public HeroPos heroPos;
-        public int heroHp;
+        public float heroHp;
         public int fashionID;
         public string heroName;
         public int vipLevel;

@@ -1,6 +1,7 @@
 // Stand-in for the game's servers: a console program that starts, on 127.0.0.1 with the ports of
 // server.ini (beside this file), the static files of the hot update (the folder www/), the HTTP game
-// API (its AES key shared with the client's settings) and the TCP battle room.
+// API (its AES key shared with the client's settings), the TCP battle room and the real-time PVP room
+// (KCP over UDP).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -20,6 +21,8 @@ namespace Server
             Console.WriteLine("battle room at 127.0.0.1:" + room.Port);
             var api = GameApi.Start(int.Parse(settings["apiPort"]), settings["aesKey"], room.Port);
             Console.WriteLine("game API at " + StaticFiles.Url(api));
+            var pvp = new KcpRoom(int.Parse(settings["pvpPort"]), long.Parse(settings["pvpTimeout"]) * 1000);
+            Console.WriteLine("real-time PVP room at udp://127.0.0.1:" + pvp.Port);
             files.WaitForShutdown();
             return 0;
         }

@@ -236,6 +236,7 @@ namespace Game.Tests
             {
                 Debug.onLog -= onLog;
                 files.StopAsync().Wait();
+                typeof(Clocker).GetField("mInstance", Static).SetValue(null, null); // its clock goes with the scene
             }
         }
 
