@@ -34,7 +34,7 @@ public class UIWidget : UIRect
     }
 }
 
-public class UISprite : UIWidget
+public class UISprite : UIBasicSprite
 {
     public string spriteName;
 }
@@ -47,7 +47,7 @@ public class UILabel : UIWidget
     public Overflow overflowMethod = Overflow.ShrinkContent;
 }
 
-public class UITexture : UIWidget
+public class UITexture : UIBasicSprite
 {
     public Texture mainTexture;
 
