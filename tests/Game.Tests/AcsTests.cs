@@ -1,4 +1,6 @@
+using System;
 using System.Globalization;
+using System.IO;
 using ACS;
 using Antlr4.Runtime;
 using UnityEngine;
@@ -88,7 +90,10 @@ namespace Game.Tests
             var level = new GameObject("level").AddComponent<Level>();
             level.treePath = "level/level_normal";
             new GameObject("ui").AddComponent<UIRoot>();
-            AudioManager.singleton().lastEff = null;
+            Application.dataPath = temp;
+            Directory.CreateDirectory(Path.Combine(temp, "Resources", "Sound"));
+            File.WriteAllBytes(Path.Combine(temp, "Resources", "Sound", "guide.wav"), new byte[0]);
+            AudioManager.singleton().setEffFlag(true);
             var main = new GameObject("main").AddComponent<Role>();
             main.ismain = true;
             try
@@ -102,7 +107,7 @@ namespace Game.Tests
                 main.hp = 10;
                 Assert.False(RunUntil(() => block.status != AC.RunStatus.RUNNING, 5));
                 level.isLoadEnd = true;
-                Assert.True(RunUntil(() => AudioManager.singleton().lastEff == "Sound/guide", 5));
+                Assert.True(RunUntil(() => Array.Exists(GameObject.Find("AudioManager")?.GetComponents<AudioSource>() ?? new AudioSource[0], s => s.clip != null && s.clip.name == "guide"), 5));
                 Assert.False(RunUntil(() => controls.Count > 0, 5));
                 Assert.False(block._cansave);
 
