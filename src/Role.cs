@@ -1,10 +1,15 @@
+using System.Collections.Generic;
 using UnityEngine;
 using behaviac;
+using Network;
+using protocol;
 
 // A fighter on the battle field (hero, tower, monster, NPC): a behaviour tree agent that runs the
 // tree named in treePath (set by the spawner) every frame while it lives. It walks with its
 // RoleMeshAgent, along its waypoints or toward a role, and attacks the enemies (roles of another
-// force) within its cast distance. RoleManager holds the live roles.
+// force) within its cast distance. RoleManager holds the live roles. In a real-time PVP battle the
+// room runs the heroes: their joystick moves, skills and hits go to the room, and every side
+// (the sender's too) plays what the room sends back.
 public partial class Role : Agent
 {
     // The group of the local player.
@@ -46,6 +51,21 @@ public partial class Role : Agent
     public int level = 1;
     // The fight properties by eRPVType (LF is hp; _LF, the full hp, is the hp it is born with).
     public int[] propertys = new int[System.Enum.GetValues(typeof(eRPVType)).Length];
+    public AIStatus aiStatus;
+    // A PVP hero's player and its skills.
+    public string HeroName;
+    public int VipLevel;
+    public List<HeroSkillEntiry> customSkills = new List<HeroSkillEntiry>();
+    // The joystick's direction while the player moves it (isUserMoving).
+    public Vector3 JoyStickMove;
+
+    // A skill set of a hero: its file and the skills with their keys.
+    public class HeroSkillEntiry
+    {
+        public string heroxml;
+        public int[] skillid;
+        public KeyMap[] keyMaps;
+    }
 
     private WayPoints _waypoints;
     private RoleMeshAgent _agent;
@@ -130,6 +150,10 @@ public partial class Role : Agent
     {
         if (!_dead && ai_enable)
         {
+            if (isUserMoving)
+            {
+                cachedTransform.position += JoyStickMove.normalized * _agent.speed * Time.deltaTime;
+            }
             Tick();
         }
     }
@@ -247,22 +271,88 @@ public partial class Role : Agent
         {
             return EBTStatus.BT_FAILURE;
         }
-        if (Time.time >= _nextAttackTime && Execute(_selectedKey, null))
+        if (Time.time >= _nextAttackTime && CastSelected())
         {
             _nextAttackTime = Time.time + attackInterval;
         }
         return EBTStatus.BT_SUCCESS;
     }
 
+    // In real-time PVP a local hero's skill begins at the room, which has it cast on every side
+    // (PlaySkillResponseHandle); a role of another player casts only what the room sends.
+    private bool CastSelected()
+    {
+        if (Level.battle_mode != eBattleMode.BATTLE_REALTIMEPVP)
+        {
+            return Execute(_selectedKey, null);
+        }
+        if (!is_in_local_group)
+        {
+            return false;
+        }
+        PlaySkillData data = new PlaySkillData { heroID = object_id, targetID = target.object_id, keyMap = (int)_selectedKey };
+        KcpClient.instance.systemMSG.FireEvent(SystemMSG.EventID.SkillBegin_Net, new SystemMSG.Entity(data));
+        return true;
+    }
+
+    // In real-time PVP the attacker's side sends the hit to the room, and every side takes it
+    // when the room sends it back (BeAttackImpl).
     private void Hurt(Role attacker, float damage)
     {
-        float taken = Mathf.Min(damage, hp);
+        attToMeRole = attacker;
+        if (Level.battle_mode != eBattleMode.BATTLE_REALTIMEPVP)
+        {
+            BeAttackImpl(damage, AttackStatus.NORMAL);
+        }
+        else if (attacker.is_in_local_group)
+        {
+            HeroUpdateHpData data = new HeroUpdateHpData { heroId = object_id, value = damage, attackStatues = (int)AttackStatus.NORMAL };
+            KcpClient.instance.systemMSG.FireEvent(SystemMSG.EventID.SendUpdateHP, new SystemMSG.Entity(data));
+        }
+    }
+
+    // Takes the hp of a hit, which counts for attToMeRole.
+    public void BeAttackImpl(float value, AttackStatus status)
+    {
+        float taken = Mathf.Min(value, hp);
         hp -= taken;
-        attacker.attRoleHPTotal += taken;
+        if (attToMeRole != null)
+        {
+            attToMeRole.attRoleHPTotal += taken;
+        }
         if (hp <= 0)
         {
             Kill(false);
         }
+    }
+
+    public void AddProperty(eRPVType type, int value, eChangeReason reason)
+    {
+        propertys[(int)type] += value;
+    }
+
+    public void SetTarget(Role role)
+    {
+        target = role;
+    }
+
+    public void SetAIStatus(AIStatus status)
+    {
+        aiStatus = status;
+    }
+
+    // The joystick's direction; the role walks that way at its speed until it is zero.
+    public void OnJoyStick(Vector3 direction)
+    {
+        JoyStickMove = direction;
+        isUserMoving = direction != Vector3.zero;
+    }
+
+    // Shows (true) or hides (false) the role, as its player comes back to or leaves the room.
+    public void Hide_body(bool show)
+    {
+        gameObject.SetActive(show);
+        EventManager.FireEvent(ClientEvent.Create(show ? EventID.BodyShow : EventID.BodyHide, this));
     }
 
     // The nearest active tower of another force, or null.
