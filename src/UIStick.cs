@@ -197,7 +197,7 @@ public class UIStick : UIEventListener
         {
             if (press_is_down || !m_stick_enabled)
             {
-                isPress = true;
+                isPress = press_is_down;
                 return;
             }
             isPress = false;
@@ -240,7 +240,7 @@ public class UIStick : UIEventListener
     /// </summary>
     public Vector3 Pos
     {
-        get { return m_stick != null ? m_stick.transform.position : Vector3.zero; }
+        get { return m_stick != null ? Luncher.uiCamera.cachedCamera.WorldToScreenPoint(m_stick.transform.position) : Vector3.zero; }
         set
         {
             _lastTouchPosition = value;
