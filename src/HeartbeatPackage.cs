@@ -1,6 +1,4 @@
 using UnityEngine;
-using SimpleJson;
-using UnityEngine.Events;
 using protocol;
 
 

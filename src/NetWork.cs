@@ -1,5 +1,4 @@
 using UnityEngine;
-using SimpleJson;
 
 public class NetWork : INetWork
 {
