@@ -11,6 +11,7 @@ public class UILoadMask : UIFullScreenMask {
     private void Init()
     {
         juhua = new GameObject("juhua");
+        juhua.SetActive(false);
         juhua.transform.parent = base.transform;
 
         UITexture tex = juhua.AddComponent<UITexture>();
