@@ -255,7 +255,7 @@ namespace Game.Tests
             LoadedLevel();
             Lua("Enter", "127.0.0.1", room.Port, 7);
             Assert.True(Until(() => PacketHandler.enter_info != null));
-            Assert.Contains("event 2 {\"ip\":\"127.0.0.1\",\"port\":" + room.Port + "}", Log());
+            Assert.True(Until(() => Log().Contains("event 2 {\"ip\":\"127.0.0.1\",\"port\":" + room.Port + "}")));
             Assert.Equal(7, PacketHandler.enter_info.PlayerID);
             Assert.Equal(1, PacketHandler.hostForce);
             Assert.Equal(new[] { 1, 2, 3, 4 }, PacketHandler.skill_id);
