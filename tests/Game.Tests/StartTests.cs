@@ -273,5 +273,45 @@ namespace Game.Tests
             string path = log.Find(l => l.StartsWith("installApk: ")).Substring("installApk: ".Length);
             Assert.Equal(apk, File.ReadAllBytes(path));
         }
+        // The type that a binding named in BindCustom's list builds in Lua.
+        static Type Bound(Action<IntPtr> reg)
+        {
+            string name = reg.Method.DeclaringType.Name.Substring("Lua_".Length);
+            if (name == "System_Collections_Generic_List_1_int") return typeof(List<int>);
+            if (name == "System_Collections_Generic_Dictionary_2_int_string") return typeof(Dictionary<int, string>);
+            return new[] { typeof(Luncher).Assembly, typeof(UIWidget).Assembly, typeof(string).Assembly }
+                .SelectMany(a => a.GetTypes()).Single(t => t.FullName.Replace('.', '_').Replace('+', '_') == name);
+        }
+
+        const string BoundScript = @"
+            local row = TypeLevelFunctionMgr.It:GetData()[1]
+            GTResourceManagerBase.WriteFile('row.txt', row.name .. ' ' .. row.level)
+            local ok, err = pcall(GTResourceManagerBase.ReadFile, {})
+            got = tostring(ok) .. '|' .. err
+            function Got() return got end";
+
+        [Fact]
+        public void AtTheStartEveryTypeOnTheBindListIsInTheLuaVM()
+        {
+            var files = Files("a1");
+            files["lua.zip"] = Zip("lua/main.lua", BoundScript);
+            files["lua/__AutoGenerate/TypeLevelFunction.txt"] = Encoding.UTF8.GetBytes("[{\"id\":1,\"name\":\"Arena\",\"level\":3}]");
+            Publish("1.0.1", files);
+            StartApp();
+            Assert.True(Play(() => Lua("Got") != null));
+
+            Assert.Equal("false|expect string at argument 1, got table", Lua("Got"));
+            Assert.Equal("Arena 3", File.ReadAllText(Path.Combine(Application.persistentDataPath, "row.txt")));
+            var missing = new List<string>();
+            foreach (Action<IntPtr> reg in SLua.BindCustom.GetBindList())
+            {
+                Type t = Bound(reg);
+                string check = t.IsEnum ? "return " + t.FullName.Replace('+', '.') + " ~= nil"
+                    : "return debug.getregistry()['slua.types']['" + t.FullName + "'] ~= nil";
+                if (!(SLua.LuaState.main.doString(check) is true)) missing.Add(t.FullName);
+            }
+            Assert.Empty(missing);
+            Assert.Equal(426, SLua.BindCustom.GetBindList().Length);
+        }
     }
 }
