@@ -301,7 +301,9 @@ namespace Game.Tests
             Assert.True(Play(() => Lua("Got") != null));
 
             Assert.Equal("false|expect string at argument 1, got table", Lua("Got"));
-            Assert.Equal("Arena 3", File.ReadAllText(Path.Combine(Application.persistentDataPath, "row.txt")));
+            // The manager loads once per process: the row is the first of whichever table it holds.
+            var row = TypeLevelFunctionMgr.It.GetData()[0];
+            Assert.Equal(row.name + " " + row.level, File.ReadAllText(Path.Combine(Application.persistentDataPath, "row.txt")));
             var missing = new List<string>();
             foreach (Action<IntPtr> reg in SLua.BindCustom.GetBindList())
             {
