@@ -1,23 +1,25 @@
+using System.Collections;
 using UnityEngine;
 
-// An effect on a slider (Lua: UESliderEffect.Get(slider)): the value tweens to a target over a time and
-// then calls back; the part that was lost can show as a fading bar (its art draws nothing here).
+// Effects on a slider (an HP or experience bar): a trailing part that shows the value just lost and
+// fades out, and a tween of the value (through full and again from empty when it passes a level)
+// that calls back when it ends.
 public class UESliderEffect : MonoBehaviour
 {
-	UISlider slider;
-	float from, to, duration, elapsed;
-	bool playing;
-	NoneParamCallBack onFinished;
-	// The fading part: the value it shows from and the time it takes.
-	float fadeValue, fadeTime;
-	bool fading;
+	private UISlider mSlider;
+	private Coroutine mFade;
+	private Coroutine mTween;
+
+	// The value up to which the fading part reaches, and its alpha (0 when hidden).
+	public float fadeValue;
+	public float fadeAlpha;
 
 	public static UESliderEffect Get(UISlider slider)
 	{
 		UESliderEffect effect = slider.GetComponent<UESliderEffect>();
 		if (effect == null)
 			effect = slider.gameObject.AddComponent<UESliderEffect>();
-		effect.slider = slider;
+		effect.mSlider = slider;
 		return effect;
 	}
 
@@ -26,48 +28,67 @@ public class UESliderEffect : MonoBehaviour
 		ShowFadeOut(value, 0.5f);
 	}
 
-	public void ShowFadeOut(float value, float time)
+	public void ShowFadeOut(float value, float duration)
 	{
+		HideFadeOut();
 		fadeValue = value;
-		fadeTime = time;
-		fading = true;
+		fadeAlpha = 1f;
+		mFade = StartCoroutine(Fade(duration));
 	}
 
 	public void HideFadeOut()
 	{
-		fading = false;
+		if (mFade != null)
+			StopCoroutine(mFade);
+		mFade = null;
+		fadeAlpha = 0f;
 	}
 
-	public void PlayTween(float value, bool fadeOut, NoneParamCallBack finished)
+	public void PlayTween(float value, bool levelUp, NoneParamCallBack callback)
 	{
-		PlayTween(value, fadeOut, finished, 0.3f);
+		PlayTween(value, levelUp, callback, 0.5f);
 	}
 
-	// Tweens the slider to the value in the time; with fadeOut the part lost shows fading meanwhile.
-	public void PlayTween(float value, bool fadeOut, NoneParamCallBack finished, float time)
+	public void PlayTween(float value, bool levelUp, NoneParamCallBack callback, float duration)
 	{
-		from = slider.value;
-		to = value;
-		duration = time;
-		elapsed = 0f;
-		onFinished = finished;
-		playing = true;
-		if (fadeOut && value < from)
-			ShowFadeOut(from, time);
+		if (mTween != null)
+			StopCoroutine(mTween);
+		mTween = StartCoroutine(Tween(value, levelUp, callback, duration));
 	}
 
-	void Update()
+	IEnumerator Fade(float duration)
 	{
-		if (!playing)
-			return;
-		elapsed += Time.deltaTime;
-		float t = duration > 0f ? Mathf.Clamp01(elapsed / duration) : 1f;
-		slider.value = Mathf.Lerp(from, to, t);
-		if (t < 1f)
-			return;
-		playing = false;
-		HideFadeOut();
-		if (onFinished != null)
-			onFinished();
+		for (float t = 0f; t < duration; t += Time.deltaTime)
+		{
+			fadeAlpha = 1f - t / duration;
+			yield return null;
+		}
+		fadeAlpha = 0f;
+		mFade = null;
+	}
+
+	IEnumerator Tween(float value, bool levelUp, NoneParamCallBack callback, float duration)
+	{
+		if (levelUp)
+		{
+			yield return StartCoroutine(Move(1f, duration * 0.5f));
+			mSlider.value = 0f;
+			duration *= 0.5f;
+		}
+		yield return StartCoroutine(Move(value, duration));
+		mTween = null;
+		if (callback != null)
+			callback();
+	}
+
+	IEnumerator Move(float to, float duration)
+	{
+		float from = mSlider.value;
+		for (float t = 0f; t < duration; t += Time.deltaTime)
+		{
+			mSlider.value = Mathf.Lerp(from, to, t / duration);
+			yield return null;
+		}
+		mSlider.value = to;
 	}
 }
