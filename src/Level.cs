@@ -78,9 +78,16 @@ public class Level : Agent
         StartCoroutine(HeroCreated(role, onCreated));
     }
 
-    void Start()
+    // The battle's statics start anew with each level.
+    void Awake()
     {
         scene = this;
+        battle_mode = eBattleMode.BATTLE_NONE;
+        ignoreSkillCD = false;
+    }
+
+    void Start()
+    {
         autoSkills = manualSkills = 0;
         ignoreTypes.Clear();
         LoadTree(treePath);

@@ -163,6 +163,7 @@ public class PacketHandler
         // Every role passed here is marked remote. Rotation and hero type are set only when
         // heroPos exists.
         role.remote = true;
+        role.propertys[(int)eRPVType._LF] = (int)role.hp;
         if(item.heroPos != null)
         {
             Vector3 _euler = Vector3.zero;

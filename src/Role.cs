@@ -146,6 +146,7 @@ public partial class Role : Agent
             LoadTree(treePath);
         }
         EventManager.FireEvent(ClientEvent.Create(EventID.RoleCreate, this));
+        EventManager.RegisterEvent(EventID.JoyStick, OnJoyStickEvent);
     }
 
     void Update()
@@ -163,6 +164,7 @@ public partial class Role : Agent
     void OnDestroy()
     {
         RoleManager.Remove(this);
+        EventManager.UnRegisterEvent(EventID.JoyStick, OnJoyStickEvent);
         EventManager.FireEvent(ClientEvent.Create(EventID.RoleDestroy, this));
     }
 
@@ -201,7 +203,7 @@ public partial class Role : Agent
 
     private bool IsEnemyInRange(Role role, float range)
     {
-        return IsActiveRole(role) && role.force != force && DistanceTo(role) <= range;
+        return IsActiveRole(role) && role.force != force && !Level.ignoreTypes.Contains(role.type) && DistanceTo(role) <= range;
     }
 
     private Role Nearest(RoleManager.RoleCondition condition)
@@ -222,7 +224,8 @@ public partial class Role : Agent
     }
 
     // Picks the skill to cast next: a ready skill of the skill bar (not running, its CD over, its
-    // condition met) rather than the attack; the role casts it within that skill's distance.
+    // condition met; in auto mode, of a slot opened for auto) rather than the attack; the role casts
+    // it within that skill's distance.
     // FAILURE without a skill set or a ready skill.
     public EBTStatus SelectSkill()
     {
@@ -232,7 +235,8 @@ public partial class Role : Agent
             skillset.Foreach((set, skill) =>
             {
                 if (skill.key > KeyMap.CC_SkillStart && skill.key < KeyMap.CC_SkillEnd && skill.status == ACS.AC.RunStatus.UNINITED
-                    && skill.IsCDEnd(this) && skill.CheckCondition(set))
+                    && skill.IsCDEnd(this) && skill.CheckCondition(set)
+                    && (!Level.runAsAutoMode || skill.key == KeyMap.CC_Attack || (Level.autoSkills & 1 << (skill.key - KeyMap.CC_Attack)) != 0))
                 {
                     selected = skill;
                 }
@@ -248,9 +252,9 @@ public partial class Role : Agent
         return EBTStatus.BT_SUCCESS;
     }
 
-    // Sets target to an enemy within range: the preferred one, else the current one unless the
-    // nearest is asked for, else the nearest. FAILURE, with no target, when there is none; a role
-    // that loses its target stops walking toward it.
+    // Sets target to an enemy within range, not of a type that the level ignores: the preferred one,
+    // else the current one unless the nearest is asked for, else the nearest. FAILURE, with no
+    // target, when there is none; a role that loses its target stops walking toward it.
     public EBTStatus SelectTarget(Role preferred, float range, bool nearest)
     {
         Role found = IsEnemyInRange(preferred, range) ? preferred : !nearest && IsEnemyInRange(target, range) ? target : null;
@@ -350,6 +354,12 @@ public partial class Role : Agent
         isUserMoving = direction != Vector3.zero;
     }
 
+    // Outside real-time PVP the main role follows the joystick (UIStick).
+    private void OnJoyStickEvent(ClientEvent e)
+    {
+        if (ismain) OnJoyStick(e.GetVector3(NameID.widget));
+    }
+
     // Shows (true) or hides (false) the role, as its player comes back to or leaves the room.
     public void Hide_body(bool show)
     {
@@ -357,10 +367,10 @@ public partial class Role : Agent
         EventManager.FireEvent(ClientEvent.Create(show ? EventID.BodyShow : EventID.BodyHide, this));
     }
 
-    // The nearest active tower of another force, or null.
+    // The nearest active tower of another force, or null (also when the level ignores towers).
     public Role FindTower()
     {
-        return Nearest((d, role) => role.type == eRoleType.TYPE_TOWER && IsActiveRole(role) && role.force != force);
+        return Nearest((d, role) => role.type == eRoleType.TYPE_TOWER && !Level.ignoreTypes.Contains(role.type) && IsActiveRole(role) && role.force != force);
     }
 
     // Walks toward the role until it is within cast distance: RUNNING while it walks, SUCCESS

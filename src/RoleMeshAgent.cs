@@ -6,7 +6,8 @@ using UnityEngine;
 public class RoleMeshAgent : MonoBehaviour
 {
     public float speed = 3.5f;
-    private Vector3 _destination;
+    // None yet: far from every point, so that any first destination is taken.
+    private Vector3 _destination = new Vector3(float.PositiveInfinity, 0, 0);
     private bool _moving;
 
     public Vector3 destination

@@ -109,13 +109,14 @@ namespace ACS
             OnEnter();
         }
 
-        // Stops a running action and its current child; the action can be started again.
+        // Stops a running action and its current child, which exit as paused (not as a normal end);
+        // the action can be started again.
         public virtual void stop()
         {
             if (status == RunStatus.RUNNING)
             {
                 if (mCurrent != null) mCurrent.Value.stop();
-                OnExit(status);
+                OnExit(RunStatus.PAUSE);
             }
             mCurrent = null;
             status = RunStatus.UNINITED;

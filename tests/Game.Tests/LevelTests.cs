@@ -10,7 +10,6 @@ namespace Game.Tests
         public void NormalLevelSetsUpWaitsForTheSceneInstallsTheHudAndWaitsForTheBattleEnd()
         {
             int loadEnds = 0;
-            EventManager.UnRegisterAll(EventID.SceneLoadEnd);
             EventManager.RegisterEvent(EventID.SceneLoadEnd, e => loadEnds++);
             var level = new GameObject("level").AddComponent<Level>();
             level.treePath = "level/level_normal";
@@ -51,6 +50,82 @@ namespace Game.Tests
             Assert.True(RunUntil(() => GameObject.Find("DailyCopyEffect22") != null, 5, 0.1f));
             Assert.False(RunUntil(() => GameObject.Find("UIBattleSkill") != null, 8, 0.1f));
             Assert.True(RunUntil(() => GameObject.Find("UIBattleSkill") != null, 5, 0.1f));
+        }
+
+        static Level LoadedLevel(string path)
+        {
+            var level = new GameObject("level").AddComponent<Level>();
+            level.treePath = path;
+            PlayerLoop.RunFrame(0.02f);
+            level.isLoadEnd = true;
+            return level;
+        }
+
+        static Role Spawn(eGameForce force, eRoleType type, float x, string tree = null)
+        {
+            var role = new GameObject(type.ToString()).AddComponent<Role>();
+            role.force = force;
+            role.type = type;
+            role.treePath = tree;
+            role.transform.position = new Vector3(x, 0, 0);
+            return role;
+        }
+
+        [Fact]
+        public void GroupLifeCountsTheHpTheHeroesWereCreatedWith()
+        {
+            Role.local_group = 0;
+            PacketHandler.clearTempData();
+            PacketHandler.m_creat_role_temp.Add(new LevelConfig.HeroItem { object_id = 1, heroHp = 400 });
+            PacketHandler.m_creat_role_temp.Add(new LevelConfig.HeroItem { object_id = 2, heroHp = 200 });
+            Level level = LoadedLevel("level/level_normal");
+            Assert.True(RunUntil(() => PacketHandler.m_role_dict.Count == 2, 5));
+
+            PacketHandler.m_role_dict[1].BeAttackImpl(100, AttackStatus.NORMAL);
+            Assert.Equal(500f / 600, level.GroupLifePercent(), 3);
+            PacketHandler.clearTempData();
+        }
+
+        [Fact]
+        public void TheMainHeroFollowsTheStickThatTheParkourTreePushes()
+        {
+            Role hero = Spawn(eGameForce.PLAYER_FORCE, eRoleType.TYPE_HERO, 0);
+            hero.ismain = true;
+            LoadedLevel("level/level_parkour");
+            for (int i = 0; i < 5; i++) PlayerLoop.RunFrame(0.1f);
+            Assert.True(hero.transform.position.z < -1, hero.transform.position.ToString());
+        }
+
+        // The last level was a real-time PVP one that ignored the skill CDs.
+        [Fact]
+        public void ALevelLoadedInItsFirstFrameForgetsTheLastLevelAndCreatesTheQueuedHeroes()
+        {
+            Level.battle_mode = eBattleMode.BATTLE_REALTIMEPVP;
+            Level.ignoreSkillCD = true;
+            PacketHandler.clearTempData();
+            PacketHandler.m_creat_role_temp.Add(new LevelConfig.HeroItem { object_id = 1, heroHp = 100 });
+            var level = new GameObject("level").AddComponent<Level>();
+            level.treePath = "level/level_normal";
+            level.isLoadEnd = true;
+
+            Assert.Null(GameObject.Find("KcpClient"));
+            Assert.False(Level.ignoreSkillCD);
+            Assert.True(RunUntil(() => PacketHandler.m_role_dict.Count == 1, 5));
+            PacketHandler.clearTempData();
+        }
+
+        [Fact]
+        public void RolesLeaveOutTheTypesThatTheLevelIgnores()
+        {
+            LoadedLevel("level/level_knight");
+            Role monster = Spawn(eGameForce.MONSTER_FORCE, eRoleType.TYPE_MONSTER, 0, "role/defense/monster_ai");
+            Role tower = Spawn(eGameForce.PLAYER_FORCE, eRoleType.TYPE_TOWER, 1);
+
+            for (int i = 0; i < 15; i++) PlayerLoop.RunFrame(0.1f);
+            Assert.Equal(100, tower.hp);
+            Assert.Null(monster.target);
+            Assert.Null(monster.temp_tower);
+            Level.ignoreTypes.Clear();
         }
 
         [Theory]

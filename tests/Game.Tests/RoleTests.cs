@@ -88,6 +88,16 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void AFirstWaypointAtTheOriginIsWalkedTo()
+        {
+            Role gold = Spawn(eGameForce.MONSTER_FORCE, eRoleType.TYPE_MONSTER, At(3), "role/gold/monster_ai");
+            gold.waypoints = Path(WayPointType.Once, At(0), At(2));
+
+            Assert.True(RunUntil(() => gold == null, 100, 0.1f));
+            Assert.Equal(new[] { At(0), At(2) }, stops);
+        }
+
+        [Fact]
         public void RepeatedWaypointsWrapAround()
         {
             Role gold = Spawn(eGameForce.MONSTER_FORCE, eRoleType.TYPE_MONSTER, At(0), "role/gold/monster_ai");

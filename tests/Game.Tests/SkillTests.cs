@@ -17,6 +17,9 @@ namespace Game.Tests
         const string Hero = "<skills runSpeed=\"4\"><Skill key=\"CC_Attack\" id=\"1\"><AC/></Skill><Skill key=\"CC_Unknown\" id=\"7\"><AC/></Skill>" +
             "<Skill key=\"CC_Skill1\" id=\"2\"><AC/></Skill><Skill key=\"CC_Skill1\" id=\"2\" CastDistance=\"4\" condition=\"_OWNER_.hp &lt; rage_hp\">" +
             "<AC condition=\"_OWNER_.hp &lt; rage_hp\"/><AC/></Skill></skills>";
+        // A skill that runs until it is cut off, a death, and a skill of slot 4.
+        const string Mortal = "<skills><Skill key=\"CC_Skill1\" id=\"2\"><AC condition=\"_OWNER_.hp &lt; 0\"/></Skill>" +
+            "<Skill key=\"CC_Die\" id=\"1\"><AC/></Skill><Skill key=\"CC_Skill4\" id=\"1\"><AC/></Skill></skills>";
 
         public SkillTests()
         {
@@ -25,6 +28,7 @@ namespace Game.Tests
             Write(root + "lua/__AutoGenerate/TypeSkillAttribute.txt", Attributes);
             Write(root + "res/skill.ccqq/global.xml", Global);
             Write(root + "res/skill.ccqq/hero.xml", Hero);
+            Write(root + "res/skill.ccqq/mortal.xml", Mortal);
             SkillSetSource.XmlDocumentCache.Clear();
             SkillSetSource.LoadSkills("global");
             SkillAttributes.Clear();
@@ -36,6 +40,7 @@ namespace Game.Tests
         public override void Dispose()
         {
             Level.battle_mode = eBattleMode.BATTLE_NONE;
+            Level.runAsAutoMode = false;
             SkillActionEngine.Clear();
             base.Dispose();
         }
@@ -129,6 +134,38 @@ namespace Game.Tests
             Skill rage = monster.skillset.GetSkillByKeyMap(KeyMap.CC_Skill1);
             Assert.True(RunUntil(() => rage.runtimes == 1, 30, 0.1f));
             Assert.Equal(4f, monster.castDistance);
+        }
+
+        [Fact]
+        public void ASkillCutOffByDeathDoesNotHit()
+        {
+            Role hero = Spawn(eGameForce.PLAYER_FORCE, 0, "mortal");
+            Role enemy = Spawn(eGameForce.MONSTER_FORCE, 1);
+            hero.target = enemy;
+            PlayerLoop.RunFrame(0.02f);
+            Assert.True(hero.Execute(KeyMap.CC_Skill1, null));
+            PlayerLoop.RunFrame(0.02f);
+
+            hero.Kill(false);
+            Assert.Equal(1, hero.skillset.GetSkillByKeyMap(KeyMap.CC_Die).runtimes);
+            for (int i = 0; i < 3; i++) PlayerLoop.RunFrame(0.02f);
+            Assert.Equal(100, enemy.hp);
+        }
+
+        // The PVP level plays by itself with the skills of slots 1 to 3.
+        [Fact]
+        public void InAutoModeTheAiCastsOnlyTheSkillsOfTheAutoSlots()
+        {
+            var level = new GameObject("level").AddComponent<Level>();
+            level.treePath = "level/level_pvp";
+            level.isLoadEnd = true;
+            Role hero = Spawn(eGameForce.PLAYER_FORCE, 0, "mortal", "role/defense/monster_ai");
+            Spawn(eGameForce.MONSTER_FORCE, 1);
+
+            for (int i = 0; i < 25; i++) PlayerLoop.RunFrame(0.1f);
+            Assert.True(Level.runAsAutoMode);
+            Assert.Equal(1, hero.skillset.GetSkillByKeyMap(KeyMap.CC_Skill1).runtimes);
+            Assert.Equal(0, hero.skillset.GetSkillByKeyMap(KeyMap.CC_Skill4).runtimes);
         }
 
         [Fact]
