@@ -29,10 +29,10 @@ public class RealtimePVP : MonoBehaviour
 
     private static RealtimePVP realtimePVP;
     /// <summary>
-    /// Conversation id passed to Connect; the debug text field edits it, and Connect also uses it
-    /// as the local group.
+    /// Conversation id passed to Connect, from the client settings (pvpConv); the debug text field
+    /// edits it, and Connect also uses it as the local group.
     /// </summary>
-    public uint conv = 90000;
+    public uint conv = UpdateCfg.It.pvpConv;
     private Vector3 lastSendDir = Vector3.zero;//上次发送的方向
     /// <summary>
     /// Set by Connect and passed to GenerateRoleMove as the group whose roles are moved.

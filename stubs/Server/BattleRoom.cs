@@ -1,10 +1,10 @@
 // Stand-in for the game's TCP battle room, on 127.0.0.1: frames as the client's PacketWriter writes
 // them, read and written with the client's own codec classes and message table
 // (ScriptState.MessageID; a message's wire id is its value). One room: entering acknowledges the
-// player (his camp, four skill ids, no towers) and tells the others of his one hero; start and
-// finish of a crystal carry are acknowledged as done; a leave, or a dropped connection, tells the
-// others that his hero is gone; anything else (moves, skills, chat, JSON messages) is relayed to
-// the others as it came. No game rules beyond that.
+// player (his camp, four skill ids, no towers), tells the others of his one hero and him of
+// theirs; start and finish of a crystal carry are acknowledged as done; a leave, or a dropped
+// connection, tells the others that his hero is gone; anything else (moves, skills, chat, JSON
+// messages) is relayed to the others as it came. No game rules beyond that.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -162,7 +162,11 @@ namespace Server
             lock (players) players.Add(player);
             player.Send(ID.MSG_ENTER_ROOM_ACK, new MSG_EnterRoom_Ack { PlayerID = playerID, BatCamp = camp, SkillIDs = new[] { 1, 2, 3, 4 } }.Write);
             var nty = new MSG_EnterRoom_Notify { BatObjs_Cnt = 1, BatObjs = new[] { player.obj } };
-            foreach (Player other in Others(player)) other.Send(ID.MSG_ENTER_ROOM_NTY, nty.Write);
+            foreach (Player other in Others(player))
+            {
+                other.Send(ID.MSG_ENTER_ROOM_NTY, nty.Write);
+                player.Send(ID.MSG_ENTER_ROOM_NTY, new MSG_EnterRoom_Notify { BatObjs_Cnt = 1, BatObjs = new[] { other.obj } }.Write);
+            }
         }
 
         void Leave(Player player)

@@ -1,9 +1,11 @@
-// Stand-in for the game's HTTP API: every POST to host + key is decrypted (AES as the client's
-// RSANet does it, with the shared key) and answered 200 with a JSON reply that echoes the key and
-// the request and names the battle room's address, encrypted when the request was. No game rules.
+// Stand-in for the game's HTTP API: every POST to host + key is freed of the client's digest step
+// (its XOR code a setting) and decrypted (AES as the client's RSANet does it, with the shared key)
+// and answered 200 with a JSON reply that echoes the key and the request and names the battle
+// room's address, encrypted when the request was. No game rules.
 using System;
 using System.IO;
 using System.IO.Compression;
+using System.Linq;
 using System.Net;
 using System.Security.Cryptography;
 using System.Text;
@@ -19,8 +21,9 @@ namespace Server
 {
     public static class GameApi
     {
-        // Starts answering at the port (0: a free one); roomPort is the battle room's.
-        public static WebApplication Start(int port, string key, int roomPort)
+        // Starts answering at the port (0: a free one); xorCode is the client's NetPacket.SetXorCode;
+        // roomPort is the battle room's.
+        public static WebApplication Start(int port, string key, int xorCode, int roomPort)
         {
             byte[] aesKey = Encoding.UTF8.GetBytes(key);
             var builder = WebApplication.CreateSlimBuilder();
@@ -31,7 +34,9 @@ namespace Server
             {
                 Stream body = context.Request.Body;
                 if (context.Request.Headers.ContentEncoding == "gzip") body = new GZipStream(body, CompressionMode.Decompress);
-                string text = await new StreamReader(body, Encoding.UTF8).ReadToEndAsync();
+                var bytes = new MemoryStream();
+                await body.CopyToAsync(bytes);
+                string text = Encoding.UTF8.GetString(Undigest(xorCode, bytes.ToArray()));
                 string plain = Decrypt(aesKey, text);
                 JsonNode request;
                 try { request = JsonNode.Parse(plain ?? text); }
@@ -48,6 +53,15 @@ namespace Server
             });
             app.StartAsync().GetAwaiter().GetResult();
             return app;
+        }
+
+        // Undoes the client's digest step (NetPacket.EncyptMsg): every byte XORed with the code's bytes,
+        // high first, in turn, over the data and its MD5. Data whose MD5 does not follow is as it came.
+        static byte[] Undigest(int code, byte[] bytes)
+        {
+            byte[] plain = bytes.Select((b, i) => (byte)(b ^ (code >> (24 - i % 4 * 8)))).ToArray();
+            int size = plain.Length - 16;
+            return size >= 0 && MD5.HashData(plain.AsSpan(0, size)).AsSpan().SequenceEqual(plain.AsSpan(size)) ? plain[..size] : bytes;
         }
 
         // Base64 of the IV and the AES-CBC cipher text; null when the text is not of this key.

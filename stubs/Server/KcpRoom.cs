@@ -1,10 +1,13 @@
-// Stand-in for the game's real-time PVP room: KCP over UDP on 127.0.0.1, one KCP per (endpoint,
-// conv) that answers in the same conv, each message a 4-byte little-endian id (protocol.MSG) and
-// a protobuf body, as the client frames them. It gives each player one hero; when a player has
+// Stand-in for the game's real-time PVP room: KCP over UDP on 127.0.0.1, one KCP per conv (a player;
+// one who comes back from another endpoint takes the place of its old link) that answers in the
+// same conv, each message a 4-byte little-endian id (protocol.MSG) and a protobuf body, as the
+// client frames them. It gives each player one hero; when a player has
 // loaded the level it pushes createRole for every player in the room, to it and of it to the
-// others. Moves, skills, HP and property changes go back to every player, the sender too; the
-// timestamp, room-start and net-delay requests are answered from its clock; a player whose link
-// has gone unanswered for the timeout has left, and is hidden for the others. No game rules.
+// others. Moves, skills, HP and property changes go back to every player, the sender too, and the
+// heroes' positions, HP and properties follow them; after a move each player gets the other
+// players' heroes, nearest first, and the first as its target; the timestamp, room-start and
+// net-delay requests are answered from its clock; a player whose link has gone unanswered for the
+// timeout has left, and is hidden for the others. No game rules.
 using System;
 using System.Buffers.Binary;
 using System.Collections.Generic;
@@ -36,8 +39,8 @@ namespace Server
         readonly Thread thread;
         readonly long timeout;
         public readonly long roomStart;
-        // By endpoint and conv.
-        readonly Dictionary<string, Player> players = new Dictionary<string, Player>();
+        // By conv: a player who comes back from another endpoint takes the place of its old link.
+        readonly Dictionary<uint, Player> players = new Dictionary<uint, Player>();
         // By conv: a player who comes back keeps its heroes.
         readonly Dictionary<uint, PVPPlayerData> playerData = new Dictionary<uint, PVPPlayerData>();
         int nextObjectId = 1;
@@ -92,13 +95,12 @@ namespace Server
         void Input(EndPoint from, byte[] data)
         {
             uint conv = BinaryPrimitives.ReadUInt32LittleEndian(data);
-            string key = from + "/" + conv;
-            if (!players.TryGetValue(key, out Player p))
+            if (!players.TryGetValue(conv, out Player p) || !p.endPoint.Equals(from))
             {
                 p = new Player { endPoint = from, conv = conv };
                 Player q = p;
                 p.kcp = new KCP(conv, (b, n) => Output(q, b, n));
-                players[key] = p;
+                players[conv] = p;
             }
             p.unansweredSince = -1;
             p.kcp.Input(data);
@@ -141,7 +143,11 @@ namespace Server
                 case MSG.playerMove:
                     var move = new PlayerMoveResponse();
                     move.dataList.Add(Utils.ToProtocolEntiry<PlayerMoveRequest>(body).data);
+                    // A stop's direction is where the hero stops, as the clients take it.
+                    foreach (RoleMove m in move.dataList[0].RoleMove)
+                        if (Hero(m.id) is PVPHeroData moved) moved.heroPos.pos = m.isEndMove ? m.direction : m.position;
                     ToAll(MSG.playerMove, move);
+                    Targets();
                     break;
                 case MSG.playSkill:
                     var skill = new PlaySkillResponse { frame = (uint)((Now() - roomStart) / Utils.frameTimestep) };
@@ -151,11 +157,15 @@ namespace Server
                 case MSG.updateHP:
                     var hp = new UpdateHPResponse();
                     hp.heroUpdateHpDatas.AddRange(Utils.ToProtocolEntiry<UpdateHPRequest>(body).heroUpdateHpDatas);
+                    foreach (HeroUpdateHpData h in hp.heroUpdateHpDatas)
+                        if (Hero(h.heroId) is PVPHeroData hit) hit.heroHp = Math.Max(0, hit.heroHp - h.value);
                     ToAll(MSG.updateHP, hp);
                     break;
                 case MSG.updateProprety:
                     var property = new UpdatePropertyResponse();
                     property.heroUpdatePropertyDatas.AddRange(Utils.ToProtocolEntiry<UpdatePropertyRequest>(body).heroUpdatePropertyDatas);
+                    foreach (HeroUpdatePropertyData c in property.heroUpdatePropertyDatas)
+                        if (Hero(c.heroId) is PVPHeroData changed) changed.propertyValues[c.etype] += c.value;
                     ToAll(MSG.updateProprety, property);
                     break;
             }
@@ -176,6 +186,30 @@ namespace Server
                 Send(p, MSG.createRole, new CreateRoleResponse { playerData = other.data });
                 Send(other, MSG.createRole, new CreateRoleResponse { playerData = data });
             }
+        }
+
+        PVPHeroData Hero(int objectID)
+        {
+            return playerData.Values.SelectMany(d => d.heros).FirstOrDefault(h => h.objectID == objectID);
+        }
+
+        // Tells each player the other players' heroes, nearest to its hero first, and the first as its target.
+        void Targets()
+        {
+            foreach (Player p in players.Values.Where(o => o.data != null))
+            {
+                PVPHeroData self = p.data.heros[0];
+                var list = new TargetListResponse();
+                list.targetList.AddRange(players.Values.Where(o => o.data != null && o.conv != p.conv).SelectMany(o => o.data.heros)
+                    .OrderBy(h => SqrDistance(h.heroPos.pos, self.heroPos.pos)).Select(h => h.objectID));
+                Send(p, MSG.nearbyTargetList, list);
+                if (list.targetList.Count > 0) Send(p, MSG.setTarget, new SetTargetResponse { selfHeroId = self.objectID, targetHeroId = list.targetList[0] });
+            }
+        }
+
+        static float SqrDistance(PVector3 a, PVector3 b)
+        {
+            return (a.x - b.x) * (a.x - b.x) + (a.y - b.y) * (a.y - b.y) + (a.z - b.z) * (a.z - b.z);
         }
 
         // The n-th player: camps take turns, heroes stand 4 apart; each property of eRPVType starts at 0.

@@ -19,7 +19,7 @@ namespace Server
             Console.WriteLine("static files of " + settings["www"] + " at " + StaticFiles.Url(files));
             var room = BattleRoom.Start(int.Parse(settings["roomPort"]));
             Console.WriteLine("battle room at 127.0.0.1:" + room.Port);
-            var api = GameApi.Start(int.Parse(settings["apiPort"]), settings["aesKey"], room.Port);
+            var api = GameApi.Start(int.Parse(settings["apiPort"]), settings["aesKey"], int.Parse(settings["xorCode"]), room.Port);
             Console.WriteLine("game API at " + StaticFiles.Url(api));
             var pvp = new KcpRoom(int.Parse(settings["pvpPort"]), long.Parse(settings["pvpTimeout"]) * 1000);
             Console.WriteLine("real-time PVP room at udp://127.0.0.1:" + pvp.Port);

@@ -22,6 +22,7 @@ namespace Game.Tests
     public class NetTests : EngineTest
     {
         const string Key = "Test5Key9Aes1616";
+        const int XorCode = 0x01020304;
         const BindingFlags Static = BindingFlags.NonPublic | BindingFlags.Static;
         readonly Server.BattleRoom room;
         readonly WebApplication api;
@@ -45,7 +46,7 @@ namespace Game.Tests
         public NetTests()
         {
             room = Server.BattleRoom.Start(0);
-            api = Server.GameApi.Start(0, Key, room.Port);
+            api = Server.GameApi.Start(0, Key, XorCode, room.Port);
             host = Server.StaticFiles.Url(api);
             string settings = Path.Combine(temp, "StreamingAssets");
             Directory.CreateDirectory(settings);
@@ -121,7 +122,8 @@ namespace Game.Tests
                 write(w);
                 tcp.GetStream().Write(w.EndWrite(), 0, w.GetDataLen());
             }
-            public void Enter(long player) { Send(ID.MSG_ENTER_ROOM_REQ, new MSG_EnterRoom_Req { PlayerID = player }.Write); }
+            // Enters and waits for the acknowledgement.
+            public void Enter(long player) { Send(ID.MSG_ENTER_ROOM_REQ, new MSG_EnterRoom_Req { PlayerID = player }.Write); tcp.GetStream().ReadByte(); }
             public void Leave(long player) { Send(ID.MSG_LEAVE_ROOM_REQ, new MSG_LeaveRoom_Req { PlayerID = player }.Write); }
             public void Json(ID id, string json) { Send(id, w => w.WriteBytes(Encoding.UTF8.GetBytes(json))); }
             public void Move(int objectID, float x, float z)
@@ -213,6 +215,16 @@ namespace Game.Tests
             finally { capture.StopAsync().Wait(); }
         }
 
+        [Fact]
+        public void AListedKeyWithTheDigestStepGetsItsReply()
+        {
+            NetPacket.SetXorCode(XorCode);
+            NetPacket.AddDescrptUrlList("digest");
+            Lua("Post", host, "digest", 1);
+            Assert.True(Until(() => Log().Contains("pack digest")));
+            Assert.StartsWith("pack digest {\"key\":\"digest\",\"request\":{\"name\":\"xiaoming\"}", Log());
+        }
+
         // From the start: the main script that the update server serves posts to the game API and
         // enters the battle room that the reply names.
         [Fact]
@@ -280,6 +292,17 @@ namespace Game.Tests
 
             room.DropAll();
             Assert.True(Until(() => Count("event 2 ") == 2, 0.1f, 300), "reconnected after the drop");
+        }
+
+        [Fact]
+        public void ALateEntrantGetsTheHeroesPresent()
+        {
+            LoadedLevel();
+            using var peer = new Peer(room.Port);
+            peer.Enter(8);
+            Lua("Enter", "127.0.0.1", room.Port, 7);
+            Assert.True(Until(() => PacketHandler.m_role_dict.Count == 1));
+            Assert.Equal((1 << 16) + 1, PacketHandler.m_role_dict.Values.Single().object_id);
         }
 
         [Fact]

@@ -31,7 +31,7 @@ namespace Game.Tests
             ThreadPool.SetMinThreads(Math.Max(workers, 32), io);
             string settings = Path.Combine(temp, "StreamingAssets");
             Directory.CreateDirectory(settings);
-            File.WriteAllText(Path.Combine(settings, UpdateCfg.SETTINGS_FILE), "pvpHost=127.0.0.1\r\npvpPort=" + room.Port + "\r\n");
+            File.WriteAllText(Path.Combine(settings, UpdateCfg.SETTINGS_FILE), "pvpHost=127.0.0.1\r\npvpPort=" + room.Port + "\r\npvpConv=90001\r\n");
             Application.streamingAssetsPath = settings;
             UpdateCfg.It.Init();
             Utils.minRTTForServer = Utils.timeForServerRoomStart = long.MaxValue;
@@ -60,9 +60,9 @@ namespace Game.Tests
             return peer;
         }
 
-        List<T> PeerGot<T>(MSG msg)
+        List<T> PeerGot<T>(MSG msg, ConcurrentQueue<byte[]> got = null)
         {
-            return peerGot.Where(m => BitConverter.ToUInt32(m, 0) == (uint)msg).Select(m => Utils.ToProtocolEntiry<T>(m.Skip(4).ToArray())).ToList();
+            return (got ?? peerGot).Where(m => BitConverter.ToUInt32(m, 0) == (uint)msg).Select(m => Utils.ToProtocolEntiry<T>(m.Skip(4).ToArray())).ToList();
         }
 
         // Runs frames in real time, updating the peers, until the condition holds.
@@ -78,16 +78,23 @@ namespace Game.Tests
             return done();
         }
 
-        [Fact]
-        public void TwoPlayersGetBothHeroesMoveFightShareTheClockAndSeeALeaverHide()
+        // Loads the realtime-PVP level, which joins the room.
+        RealtimePVP Join()
         {
-            KcpSession peer = Peer(room.Port, 2, peerGot.Enqueue);
             var level = new GameObject("level").AddComponent<Level>();
             level.treePath = "level/level_realtimepvp";
             Assert.True(Wait(() => Level.battle_mode == eBattleMode.BATTLE_REALTIMEPVP));
-            peer.Send(MSG.loadedLevel, new LoadedLevelRequest());
             level.isLoadEnd = true;
-            RealtimePVP pvp = RealtimePVP.Instance;
+            return RealtimePVP.Instance;
+        }
+
+        // The other player is a client with the default conv.
+        [Fact]
+        public void TwoPlayersGetBothHeroesMoveFightShareTheClockAndSeeALeaverHide()
+        {
+            KcpSession peer = Peer(room.Port, 90000, peerGot.Enqueue);
+            peer.Send(MSG.loadedLevel, new LoadedLevelRequest());
+            RealtimePVP pvp = Join();
 
             // Both players' heroes on both sides.
             Dictionary<uint, int> heroOf = null;
@@ -96,7 +103,7 @@ namespace Game.Tests
                 heroOf = PeerGot<CreateRoleResponse>(MSG.createRole).ToDictionary(r => r.playerData.conv, r => r.playerData.heros[0].objectID);
                 return heroOf.Count == 2 && heroOf.Values.All(id => pvp.roleManager.GetRole(id) != null);
             }));
-            Role mine = pvp.roleManager.GetRole(heroOf[pvp.conv]), theirs = pvp.roleManager.GetRole(heroOf[2]);
+            Role mine = pvp.roleManager.GetRole(heroOf[90001]), theirs = pvp.roleManager.GetRole(heroOf[90000]);
             Assert.True(mine.is_in_local_group);
             Assert.False(theirs.is_in_local_group);
             Assert.NotEqual(mine.force, theirs.force);
@@ -147,6 +154,43 @@ namespace Game.Tests
             UIStick.PushJoyStick(0, 0);
             Assert.True(Wait(() => !theirs.gameObject.activeSelf));
             Assert.True(mine.gameObject.activeSelf);
+        }
+
+        // The room keeps one entry per conv and each hero as it is now, and names each hero's targets.
+        [Fact]
+        public void AReturningPlayerKeepsOneHeroALateJoinerSeesTheHeroesAsTheyAreAndTheRoomNamesTargets()
+        {
+            KcpSession peer = Peer(room.Port, 2, peerGot.Enqueue);
+            peer.Send(MSG.loadedLevel, new LoadedLevelRequest());
+            RealtimePVP pvp = Join();
+            Assert.True(Wait(() => PeerGot<CreateRoleResponse>(MSG.createRole).Count == 2 && pvp.roleManager.GetRole(1) != null && pvp.roleManager.GetRole(2) != null));
+            var heroOf = PeerGot<CreateRoleResponse>(MSG.createRole).ToDictionary(r => r.playerData.conv, r => r.playerData.heros[0].objectID);
+            Role mine = pvp.roleManager.GetRole(heroOf[90001]), theirs = pvp.roleManager.GetRole(heroOf[2]);
+
+            // A move: the room names my nearest other hero as my target.
+            UIStick.PushJoyStick(-1, 1);
+            Assert.True(Wait(() => pvp.roleManager.GetTarget(mine.object_id) == theirs));
+            Assert.Equal(new[] { theirs.object_id }, (List<int>)RealtimePVP_Battle_Top.Intance.TargetListEntiry.data);
+            UIStick.PushJoyStick(0, 0);
+            Assert.True(Wait(() => PeerGot<PlayerMoveResponse>(MSG.playerMove).Any(m => m.dataList[0].RoleMove[0].isEndMove)));
+            mine.SetTarget(theirs);
+            mine.AttackTarget();
+            Assert.True(Wait(() => theirs.hp < 100));
+
+            // The other player comes back on a new link; a third joins.
+            peers.Remove(peer);
+            peer.udpSocket.Close();
+            var again = new ConcurrentQueue<byte[]>();
+            Peer(room.Port, 2, again.Enqueue).Send(MSG.loadedLevel, new LoadedLevelRequest());
+            Assert.True(Wait(() => PeerGot<CreateRoleResponse>(MSG.createRole, again).Count == 2));
+            var late = new ConcurrentQueue<byte[]>();
+            Peer(room.Port, 3, late.Enqueue).Send(MSG.loadedLevel, new LoadedLevelRequest());
+            Assert.True(Wait(() => PeerGot<CreateRoleResponse>(MSG.createRole, late).Count >= 3));
+            var heroes = PeerGot<CreateRoleResponse>(MSG.createRole, late).ToLookup(r => r.playerData.conv, r => r.playerData.heros.Single());
+            Assert.Single(heroes[2]);
+            Assert.InRange(Vector3.Distance(mine.cachedTransform.position, heroes[90001].Single().heroPos.pos.ToVector3()), 0, 0.01f);
+            Assert.Equal(theirs.hp, heroes[2].Single().heroHp);
+            Assert.False(Wait(() => !theirs.gameObject.activeSelf), "the returning player stays");
         }
 
         // The room's start is on the server's clock, which may be far from ours.

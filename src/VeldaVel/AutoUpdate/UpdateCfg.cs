@@ -16,9 +16,10 @@ namespace VeldaVel.AutoUpdate
 		public static string tableKey = string.Empty;
 
 		public string AccountHost = string.Empty;
-		// The real-time PVP room (KCP over UDP).
+		// The real-time PVP room (KCP over UDP) and this player's conversation in it.
 		public string pvpHost = "127.0.0.1";
 		public ushort pvpPort = 12777;
+		public uint pvpConv = 90000;
 		public string updateRoot = string.Empty;
 		public string resRoot = string.Empty;
 		public string resRoot_NotPlatformName = string.Empty;
@@ -51,6 +52,7 @@ namespace VeldaVel.AutoUpdate
 			AccountHost = ini.GetString("AccountHost", updateRoot);
 			pvpHost = ini.GetString("pvpHost", pvpHost);
 			pvpPort = ushort.Parse(ini.GetString("pvpPort", pvpPort.ToString()));
+			pvpConv = uint.Parse(ini.GetString("pvpConv", pvpConv.ToString()));
 			strApkVersion = Application.version;
 			apkLocalVersion.LoadFromString(strApkVersion);
 			InitTargetPath();
