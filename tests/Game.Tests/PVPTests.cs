@@ -88,6 +88,18 @@ namespace Game.Tests
             return RealtimePVP.Instance;
         }
 
+        // Waits for both players' heroes on both sides; each player's hero by conv.
+        Dictionary<uint, int> BothHeroes(RealtimePVP pvp)
+        {
+            Dictionary<uint, int> heroOf = null;
+            Assert.True(Wait(() =>
+            {
+                heroOf = PeerGot<CreateRoleResponse>(MSG.createRole).ToDictionary(r => r.playerData.conv, r => r.playerData.heros[0].objectID);
+                return heroOf.Count == 2 && heroOf.Values.All(id => pvp.roleManager.GetRole(id) != null);
+            }));
+            return heroOf;
+        }
+
         // The other player is a client with the default conv.
         [Fact]
         public void TwoPlayersGetBothHeroesMoveFightShareTheClockAndSeeALeaverHide()
@@ -97,12 +109,7 @@ namespace Game.Tests
             RealtimePVP pvp = Join();
 
             // Both players' heroes on both sides.
-            Dictionary<uint, int> heroOf = null;
-            Assert.True(Wait(() =>
-            {
-                heroOf = PeerGot<CreateRoleResponse>(MSG.createRole).ToDictionary(r => r.playerData.conv, r => r.playerData.heros[0].objectID);
-                return heroOf.Count == 2 && heroOf.Values.All(id => pvp.roleManager.GetRole(id) != null);
-            }));
+            Dictionary<uint, int> heroOf = BothHeroes(pvp);
             Role mine = pvp.roleManager.GetRole(heroOf[90001]), theirs = pvp.roleManager.GetRole(heroOf[90000]);
             Assert.True(mine.is_in_local_group);
             Assert.False(theirs.is_in_local_group);
@@ -163,8 +170,7 @@ namespace Game.Tests
             KcpSession peer = Peer(room.Port, 2, peerGot.Enqueue);
             peer.Send(MSG.loadedLevel, new LoadedLevelRequest());
             RealtimePVP pvp = Join();
-            Assert.True(Wait(() => PeerGot<CreateRoleResponse>(MSG.createRole).Count == 2 && pvp.roleManager.GetRole(1) != null && pvp.roleManager.GetRole(2) != null));
-            var heroOf = PeerGot<CreateRoleResponse>(MSG.createRole).ToDictionary(r => r.playerData.conv, r => r.playerData.heros[0].objectID);
+            Dictionary<uint, int> heroOf = BothHeroes(pvp);
             Role mine = pvp.roleManager.GetRole(heroOf[90001]), theirs = pvp.roleManager.GetRole(heroOf[2]);
 
             // A move: the room names my nearest other hero as my target.
