@@ -1,7 +1,7 @@
 // Stand-in for the game's servers: a console program that starts, on 127.0.0.1 with the ports of
 // server.ini (beside this file), the static files of the hot update (the folder www/), the HTTP game
-// API (its AES key shared with the client's settings), the TCP battle room and the real-time PVP room
-// (KCP over UDP).
+// API (its AES key shared with the client's settings, and the XOR code of the client's digest step),
+// the TCP battle room and the real-time PVP room (KCP over UDP).
 using System;
 using System.Collections.Generic;
 using System.IO;
