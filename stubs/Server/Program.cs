@@ -1,7 +1,7 @@
 // Stand-in for the game's servers: a console program that starts, on 127.0.0.1 with the ports of
 // server.ini (beside this file), the static files of the hot update (the folder www/), the HTTP game
-// API (its AES key shared with the client's settings), the TCP battle room and the real-time PVP room
-// (KCP over UDP).
+// API (its AES key shared with the client's settings, and the XOR code of the client's digest step),
+// the TCP battle room and the real-time PVP room (KCP over UDP).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -19,7 +19,7 @@ namespace Server
             Console.WriteLine("static files of " + settings["www"] + " at " + StaticFiles.Url(files));
             var room = BattleRoom.Start(int.Parse(settings["roomPort"]));
             Console.WriteLine("battle room at 127.0.0.1:" + room.Port);
-            var api = GameApi.Start(int.Parse(settings["apiPort"]), settings["aesKey"], room.Port);
+            var api = GameApi.Start(int.Parse(settings["apiPort"]), settings["aesKey"], int.Parse(settings["xorCode"]), room.Port);
             Console.WriteLine("game API at " + StaticFiles.Url(api));
             var pvp = new KcpRoom(int.Parse(settings["pvpPort"]), long.Parse(settings["pvpTimeout"]) * 1000);
             Console.WriteLine("real-time PVP room at udp://127.0.0.1:" + pvp.Port);
