@@ -1,11 +1,20 @@
 using System.Collections;
 using System.IO;
 using VeldaVel.Res;
+using VeldaVel.Struct;
 
 // Loads views and assets in the background: one path a frame, then the callback with them all.
 public class GTResourceManager : GTResourceManagerBase
 {
     public delegate void LoadCallback(LoadTask task);
+
+    // Keeps what a bundle load hands over.
+    class BundleNotify : ResNotify
+    {
+        public bool done;
+        public UnityEngine.Object obj;
+        public override void OnResNotify(UnityEngine.Object objLoaded) { obj = objLoaded; done = true; }
+    }
 
     public class LoadTask
     {
@@ -14,7 +23,7 @@ public class GTResourceManager : GTResourceManagerBase
         public object param;
     }
 
-    // The paths are under a Resources folder, with or without their extension.
+    // The paths are under a Resources folder (or bundle paths), with or without their extension.
     public static void LoadAsync(string[] paths, LoadCallback callback, object param, bool instantiate)
     {
         CoroutineDriver.It.StartCoroutine(Load(paths, callback, param, instantiate));
@@ -28,9 +37,20 @@ public class GTResourceManager : GTResourceManagerBase
         for (int i = 0; i < paths.Length; i++)
         {
             yield return null;
-            if (paths[i] != null)
+            string path = paths[i] != null ? Path.ChangeExtension(paths[i], null) : null;
+            string bundle = path != null ? ResUtil.MakePath(path) : null;
+            // A bundle of the path (downloaded, or in the streaming assets per ABWhere; a folder in
+            // the engine's stand-in) holds the asset: it loads after the bundle's dependencies.
+            if (bundle != null && (File.Exists(bundle) || Directory.Exists(bundle)))
             {
-                task.objs[i] = ResourcesLoader.Load<UnityEngine.Object>(Path.ChangeExtension(paths[i], null), instantiate);
+                BundleNotify notify = new BundleNotify();
+                SAssetBundleMgr.It.LoadRes(Singleton<ResCategoryMgr>.It.other, path, notify, typeof(UnityEngine.Object));
+                while (!notify.done) yield return null;
+                task.objs[i] = instantiate && notify.obj != null ? UnityEngine.Object.Instantiate(notify.obj) : notify.obj;
+            }
+            else if (path != null)
+            {
+                task.objs[i] = ResourcesLoader.Load<UnityEngine.Object>(path, instantiate);
             }
         }
         if (callback != null)

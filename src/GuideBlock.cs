@@ -13,7 +13,8 @@ public class GuideBlock : AC
     public static GuideBlock Run(string xml)
     {
         XmlDocument document = new XmlDocument();
-        document.LoadXml(xml);
+        try { document.LoadXml(xml); }
+        catch (XmlException e) { UnityEngine.Debug.LogErrorFormat("guide block does not load: {0}", e.Message); return null; }
         GuideBlock block = new GuideBlock();
         if (!block.Load(document.DocumentElement)) return null;
         block.data = GuideData.Default;

@@ -9,4 +9,10 @@ public class GuideManager
     {
         EventManager.FireEvent(ClientEvent.Create(EventID.GuideEventOccur).Set(NameID.name, name).Set(NameID.widget, widget));
     }
+
+    // Starts the guide of the XML text (GuideBlock); false when it does not load.
+    public static bool RunGuide(string xml)
+    {
+        return GuideBlock.Run(xml) != null;
+    }
 }

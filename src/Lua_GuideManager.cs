@@ -30,9 +30,24 @@ public class Lua_GuideManager : LuaObject {
 		return error(l,e);
 		}
 	}
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static public int RunGuide_s(IntPtr l){
+		try{
+			string a1;
+			checkType(l,1,out a1);
+			var ret=GuideManager.RunGuide(a1);
+			pushValue(l,true);
+			pushValue(l,ret);
+			return 2;
+		}
+		catch(System.Exception e){
+		return error(l,e);
+		}
+	}
 	static public void reg(IntPtr l) {
 		getTypeTable(l,"GuideManager");
 		addMember(l,WidgetPrepared_s);
+		addMember(l,RunGuide_s);
 		createTypeMetatable(l,constructor, typeof(GuideManager));
 	}
 }

@@ -56,6 +56,7 @@ public class UILoadMask : UIFullScreenMask {
     public void UnLock()
     {
         Destroy(base.gameObject);
+        mInstance = null;
     }
 
     private void Update()

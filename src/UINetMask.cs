@@ -44,6 +44,7 @@ public class UINetMask : UIFullScreenMask
     {
         depth = 0;
         GameObject.Destroy(base.gameObject);
+        mInstance = null;
     }
 
     void Update()

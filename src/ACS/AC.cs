@@ -51,8 +51,7 @@ namespace ACS
         {
             if (k.Equals("condition", StringComparison.OrdinalIgnoreCase))
             {
-                bool valid;
-                mParseTree = ParseTree(v, out valid);
+                mParseTree = ConditionTree(v);
                 return true;
             }
             return false;
@@ -158,6 +157,14 @@ namespace ACS
             valid = parser.NumberOfSyntaxErrors == 0 && parser.CurrentToken.Type == TokenConstants.Eof;
             if (!valid) Debug.LogErrorFormat("syntax error in condition: {0}", text);
             return tree;
+        }
+
+        // The parse tree of a step's condition; one that is never met when the text does not parse.
+        protected static IParseTree ConditionTree(string text)
+        {
+            bool valid;
+            IParseTree tree = ParseTree(text, out valid);
+            return valid ? tree : ParseTree("false", out valid);
         }
 
         // The value of an expression text (a number, a vector, a string, ...); null when it has none

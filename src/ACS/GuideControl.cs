@@ -50,11 +50,7 @@ namespace ACS
         {
             if (k.Equals("condition", StringComparison.OrdinalIgnoreCase))
             {
-                AntlrInputStream inputStream = new AntlrInputStream(v);
-                ConditionsLexer conditionsLexer = new ConditionsLexer(inputStream);
-                CommonTokenStream commonTokenStream = new CommonTokenStream(conditionsLexer);
-                ConditionsParser conditionsParser = new ConditionsParser(commonTokenStream);
-                mParseTree = conditionsParser.expression();
+                mParseTree = ConditionTree(v);
             }
             else
             {

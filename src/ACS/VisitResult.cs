@@ -45,6 +45,8 @@ namespace ACS
         public void SetValue(Vector3 value) { Set(ValueType.Vector3); mVector = value; }
         public void SetValue(string value) { Set(ValueType.String); mString = value; }
         public void SetValue(object value) { Set(ValueType.Object); mObject = value; }
+        // An engine object stays an object (not its implicit bool).
+        public void SetValue(Object value) { SetValue((object)value); }
 
         private void Set(ValueType t)
         {

@@ -52,11 +52,7 @@ namespace ACS
         {
 			if (k.Equals("condition", StringComparison.OrdinalIgnoreCase))
 			{
-				AntlrInputStream input = new AntlrInputStream(v);
-				ConditionsLexer lexer = new ConditionsLexer(input);
-				CommonTokenStream spTokens = new CommonTokenStream(lexer);
-				ConditionsParser parser = new ConditionsParser(spTokens);
-				this.mParseTree = parser.expression();
+				this.mParseTree = ConditionTree(v);
 				return true;
 			}
 			return base.AttributeParser(k, v);

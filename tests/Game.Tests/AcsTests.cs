@@ -47,6 +47,16 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void ObjectsStayObjects()
+        {
+            var main = new GameObject("main").AddComponent<Role>();
+            main.ismain = true;
+            main.hp = 30;
+            Assert.Equal(30f, Eval("GetMain().hp"));
+            Assert.Same(main, Eval("GetMain()"));
+        }
+
+        [Fact]
         public void AMalformedTextIsReportedAsAnError()
         {
             string error = null;
@@ -81,6 +91,50 @@ namespace Game.Tests
 
     public class GuideTests : EngineTest
     {
+        [Fact]
+        public void ABadConditionIsNotMetAndOtherGuidesGoOn()
+        {
+            var level = new GameObject("level").AddComponent<Level>();
+            level.treePath = "level/level_normal";
+            string error = null;
+            System.Action<LogType, string> onLog = (type, text) => { if (type == LogType.Error || type == LogType.Exception) error += text + "\n"; };
+            Debug.onLog += onLog;
+            GuideBlock bad = null;
+            try
+            {
+                Assert.Null(GuideBlock.Run("<GuideBlock><Wait"));
+                bad = GuideBlock.Run("<GuideBlock><Wait condition=\"(1 + \"/></GuideBlock>");
+                GuideBlock good = GuideBlock.Run("<GuideBlock><Wait condition=\"_LEVEL_LOAD_END_\"/><SaveGuideStatus/></GuideBlock>");
+                RunUntil(() => false, 3);
+                level.isLoadEnd = true;
+                GuideManager.WidgetPrepared("UIStick", null);
+                Assert.True(RunUntil(() => good.status == AC.RunStatus.DONE, 5));
+                Assert.Equal(AC.RunStatus.RUNNING, bad.status);
+                Assert.Contains("syntax error in condition: (1 + ", error);
+                Assert.DoesNotContain("NullReferenceException", error);
+            }
+            finally
+            {
+                Debug.onLog -= onLog;
+                SkillActionEngine.StopAction(bad);
+                Level.battle_mode = eBattleMode.BATTLE_NONE;
+            }
+        }
+
+        [Fact]
+        public void LuaStartsAGuide()
+        {
+            GuideBlock._currentBlock = null;
+            new GameObject("level").AddComponent<Level>().treePath = "level/level_normal";
+            try
+            {
+                using (SLua.LuaState lua = new SLua.LuaSvr().luaState)
+                    Assert.Equal(true, lua.doString("return GuideManager.RunGuide('<GuideBlock><SaveGuideStatus/></GuideBlock>')"));
+                Assert.True(RunUntil(() => GuideBlock._currentBlock != null && GuideBlock._currentBlock._cansave, 5));
+            }
+            finally { Level.battle_mode = eBattleMode.BATTLE_NONE; }
+        }
+
         [Fact]
         public void ABlockWaitsGatesPlaysSavesAndEnds()
         {

@@ -231,6 +231,24 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void LoadAsyncTakesAViewFromItsDownloadedBundleAfterItsDependency()
+        {
+            MakeBundle("UI/Box", "Box.prefab");
+            MakeBundle("ui/boxart", "art.txt");
+            string df = Path.Combine(temp, "depend.json");
+            File.WriteAllText(df, "{\"UI/Box\": {\"deps\": [\"ui/boxart\"]}}");
+            Singleton<SAssetBundleMgr>.It.LoadDependFile(df);
+            GTResourceManager.LoadTask done = null;
+            GTResourceManager.LoadAsync(new[] { "UI/Box.prefab" }, t => done = t, null, true);
+            bool depSeen = false;
+            RunUntil(() => (depSeen |= Known("ui/boxart")) && done != null, 10);
+
+            Assert.True(depSeen);
+            var view = Assert.IsType<GameObject>(Assert.Single(done.objs));
+            Assert.NotNull(view.transform.Find("child"));
+        }
+
+        [Fact]
         public void LoadAsyncCallsBackWithEveryObjectInOrder()
         {
             MakeResources();

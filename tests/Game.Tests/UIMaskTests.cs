@@ -34,6 +34,20 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void AMaskLockedInTheFrameOfItsUnlockShows()
+        {
+            UILoadMask.instance.Lock(100);
+            UINetMask.instance.Lock(100);
+            UILoadMask.instance.UnLock();
+            UINetMask.instance.UnLock();
+            UILoadMask.instance.Lock(100);
+            UINetMask.instance.Lock(100);
+            PlayerLoop.RunFrame(0.05f);
+            Assert.True(UILoadMask.instance.gameObject.activeInHierarchy);
+            Assert.True(UINetMask.instance.gameObject.activeInHierarchy);
+        }
+
+        [Fact]
         public void TheNetMaskDropsItsDepthAfterThreeSeconds()
         {
             UINetMask mask = UINetMask.instance;
