@@ -37,20 +37,19 @@ public class GTResourceManager : GTResourceManagerBase
         for (int i = 0; i < paths.Length; i++)
         {
             yield return null;
-            string path = paths[i] != null ? Path.ChangeExtension(paths[i], null) : null;
-            string bundle = path != null ? ResUtil.MakePath(path) : null;
-            // A bundle of the path (downloaded, or in the streaming assets per ABWhere; a folder in
-            // the engine's stand-in) holds the asset: it loads after the bundle's dependencies.
-            if (bundle != null && (File.Exists(bundle) || Directory.Exists(bundle)))
+            if (paths[i] != null)
             {
-                BundleNotify notify = new BundleNotify();
-                SAssetBundleMgr.It.LoadRes(Singleton<ResCategoryMgr>.It.other, path, notify, typeof(UnityEngine.Object));
-                while (!notify.done) yield return null;
-                task.objs[i] = instantiate && notify.obj != null ? UnityEngine.Object.Instantiate(notify.obj) : notify.obj;
-            }
-            else if (path != null)
-            {
-                task.objs[i] = ResourcesLoader.Load<UnityEngine.Object>(path, instantiate);
+                string path = Path.ChangeExtension(paths[i], null), bundle = ResUtil.MakePath(path);
+                // A bundle of the path (downloaded, or in the streaming assets per ABWhere; a folder
+                // in the engine's stand-in) holds the asset: it loads after the bundle's dependencies.
+                if (File.Exists(bundle) || Directory.Exists(bundle))
+                {
+                    BundleNotify notify = new BundleNotify();
+                    SAssetBundleMgr.It.LoadRes(Singleton<ResCategoryMgr>.It.other, path, notify, typeof(UnityEngine.Object));
+                    while (!notify.done) yield return null;
+                    task.objs[i] = instantiate && notify.obj != null ? UnityEngine.Object.Instantiate(notify.obj) : notify.obj;
+                }
+                else task.objs[i] = ResourcesLoader.Load<UnityEngine.Object>(path, instantiate);
             }
         }
         if (callback != null)
