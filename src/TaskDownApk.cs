@@ -16,6 +16,7 @@ public class TaskDownApk
         if (www.error != null)
         {
             Debug.Log(www.error);
+            CyriZoApp.It.SetDownTable(); // the resource check still runs
             yield break; // terminate the task
         }
         float remoteVersion = float.Parse(System.Text.Encoding.Default.GetString(www.bytes), System.Globalization.CultureInfo.InvariantCulture);

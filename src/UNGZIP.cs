@@ -219,7 +219,7 @@ public class UNGZIP : MonoBehaviour {
         threads = new Thread[processorCount];
         for (int i = 0; i < processorCount && i < allFileCount; i++ )
         {
-            threads[i] = new System.Threading.Thread(UpZipSSSS);
+            threads[i] = new System.Threading.Thread(() => { try { UpZipSSSS(); } catch (Exception ex) { lock (this) { errorInfo = ex.Message; isError = true; } } });
             threads[i].Start();
         
         }

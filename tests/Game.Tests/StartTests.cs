@@ -37,6 +37,7 @@ namespace Game.Tests
         {
             Debug.onLog -= OnLog;
             server.StopAsync().Wait();
+            ForgetABWhere();
             base.Dispose();
         }
 
@@ -66,14 +67,14 @@ namespace Game.Tests
         }
 
         // Serves a resource version and its file list; a file's listed hash may be overridden.
-        void Publish(string version, Dictionary<string, byte[]> files, string badHashOf = null)
+        void Publish(string version, Dictionary<string, byte[]> files, params string[] badHashOf)
         {
             Put("Android/version.ini", Encoding.UTF8.GetBytes("version=" + version + "\r\n"));
             var list = new StringBuilder();
             foreach (var f in files)
             {
                 Put("Android/" + f.Key, f.Value);
-                list.Append(f.Key == badHashOf ? Md5(new byte[1]) : Md5(f.Value)).Append(',').Append(f.Key).Append("\r\n");
+                list.Append(badHashOf.Contains(f.Key) ? Md5(new byte[1]) : Md5(f.Value)).Append(',').Append(f.Key).Append("\r\n");
             }
             Put("Android/files.ini", Encoding.UTF8.GetBytes(list.ToString()));
         }
@@ -251,6 +252,106 @@ namespace Game.Tests
             Assert.True(Play(() => Launched(CyriZoApp.It)));
             Assert.Contains("dataversion=1.0.1", File.ReadAllText(Path.Combine(Target, "localpatch.ini")));
             Assert.Equal(2, Downloads());
+        }
+
+        string Local(string name) { return File.ReadAllText(Path.Combine(Target, name)); }
+
+        [Fact]
+        public void ARejectedFileLeavesTheGoodCopyAndIsFetchedAgainOnTheNextStart()
+        {
+            Publish("1.0.1", Files("a1"));
+            StartApp();
+            Assert.True(Play(() => Launched(CyriZoApp.It)));
+
+            Publish("1.0.2", Files("a2"), "cfg/a.txt");
+            StartWithListener();
+            Assert.True(Play(() => Updater.It.GetState() == enumState.State_Failed));
+            Assert.Equal("a1", Local("cfg/a.txt"));
+
+            Publish("1.0.2", Files("a2"));
+            log.Clear();
+            StartApp();
+            Assert.True(Play(() => Launched(CyriZoApp.It)));
+            Assert.Equal(1, Downloads());
+            Assert.Equal("a2", Local("cfg/a.txt"));
+        }
+
+        [Fact]
+        public void AResumedUpdateFetchesAFileThatChangedSinceItStopped()
+        {
+            Publish("1.0.1", Files("a1"), "cfg/a.txt");
+            StartWithListener();
+            Assert.True(Play(() => Updater.It.GetState() == enumState.State_Failed));
+
+            var files = Files("a1");
+            files["lua.zip"] = Zip("lua/main.lua", "print('v2')");
+            Publish("1.0.2", files);
+            StartApp();
+            Assert.True(Play(() => Launched(CyriZoApp.It)));
+            Assert.Equal("print('v2')", Local("lua/main.lua"));
+        }
+
+        // The bundle list is read once a process: a test that ships bundles reads it again.
+        static void ForgetABWhere()
+        {
+            typeof(ABWhere).GetField("_inStreaming", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(ABWhere.It, null);
+        }
+
+        [Fact]
+        public void ABundleThatThePackageShipsIsUpdatedWhenTheListChangesIt()
+        {
+            const string bundle = "assetbundles/ui/main.assetbundle";
+            File.WriteAllText(Path.Combine(Application.streamingAssetsPath, ABWhere.FILE), "assetbundles/ui/main\r\n");
+            Directory.CreateDirectory(Path.Combine(Application.streamingAssetsPath, "assetbundles/ui"));
+            File.WriteAllText(Path.Combine(Application.streamingAssetsPath, bundle), "shipped");
+            ForgetABWhere();
+            var files = Files("a1");
+            files[bundle] = Encoding.UTF8.GetBytes("updated");
+            Publish("1.0.1", files);
+            StartApp();
+
+            Assert.True(Play(() => Launched(CyriZoApp.It)));
+            Assert.Equal("updated", Local(bundle));
+        }
+
+        [Fact]
+        public void TwoFilesThatKeepFailingEndTheUpdateInFailed()
+        {
+            var files = Files("a1");
+            files["cfg/b.txt"] = Encoding.UTF8.GetBytes("b");
+            Publish("1.0.1", files, "cfg/a.txt", "cfg/b.txt");
+            var listener = StartWithListener();
+
+            Assert.True(Play(() => Updater.It.GetState() == enumState.State_Failed));
+            Assert.True(listener.failed);
+        }
+
+        [Fact]
+        public void WithTheServerDownTheUpdateFailsAndTheListenerIsTold()
+        {
+            server.StopAsync().Wait();
+            var listener = StartWithListener();
+
+            Assert.True(Play(() => listener.failed));
+            Assert.Equal(enumState.State_Failed, Updater.It.GetState());
+            Assert.False(Launched(CyriZoApp.It));
+        }
+
+        [Fact]
+        public void AFileDroppedFromTheListIsDeleted()
+        {
+            var files = Files("a1");
+            files["cfg/b.txt"] = Encoding.UTF8.GetBytes("b");
+            Publish("1.0.1", files);
+            StartApp();
+            Assert.True(Play(() => Launched(CyriZoApp.It)));
+            Assert.True(File.Exists(Path.Combine(Target, "cfg/b.txt")));
+
+            Publish("1.0.2", Files("a1"));
+            StartApp();
+            Assert.True(Play(() => Launched(CyriZoApp.It)));
+            Assert.False(File.Exists(Path.Combine(Target, "cfg/b.txt")));
+            Assert.True(File.Exists(Path.Combine(Target, "cfg/a.txt")));
         }
 
         [Fact]

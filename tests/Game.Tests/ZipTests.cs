@@ -83,6 +83,26 @@ namespace Game.Tests
             Assert.Null(GameObject.Find("UNGZIP"));
         }
 
+        // A stream that can't seek makes the writer put each entry's sizes after its data.
+        class OneWay : MemoryStream { public override bool CanSeek { get { return false; } } }
+
+        [Fact]
+        public void AZipWithSizesAfterTheDataEndsThroughTheCallback()
+        {
+            var ms = new OneWay();
+            using (var zip = new ZipOutputStream(ms) { IsStreamOwner = false })
+            {
+                zip.PutNextEntry(new ZipEntry("a.txt"));
+                zip.Write(Encoding.UTF8.GetBytes("streamed"), 0, 8);
+            }
+            string path = Path.Combine(temp, "streamed.zip");
+            File.WriteAllBytes(path, ms.ToArray());
+            var calls = Unzip(path, Path.Combine(temp, "out") + "/");
+
+            Assert.True(calls.Count > 0 && (calls[calls.Count - 1].progress == 10000 || calls.Exists(c => !string.IsNullOrEmpty(c.error))));
+            Assert.Null(GameObject.Find("UNGZIP"));
+        }
+
         [Fact]
         public void UnGZipDecompressGivesBackTheData()
         {

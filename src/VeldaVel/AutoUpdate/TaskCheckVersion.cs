@@ -70,7 +70,6 @@ namespace VeldaVel.AutoUpdate
 
             if (bVersionMismatch)
             {
-                Updater.It.SaveLocalPatchIni();
                 Updater.It.BeginReadPatchIni();
                 setOver();
                 yield break; // terminate the task
@@ -285,7 +284,7 @@ namespace VeldaVel.AutoUpdate
                 yield break;
             }
 
-            if (!SaveToFile(www) || !CheckFileMD5())
+            if (!CheckFileMD5(www.bytes) || !SaveToFile(www))
             {
                 setOver();
                 Debug.Log("SaveToFile ok" + _info.fileName);
@@ -332,19 +331,9 @@ namespace VeldaVel.AutoUpdate
 
         }
 
-        private bool CheckFileMD5()
+        private bool CheckFileMD5(byte[] bytes)
         {
-            string saveFile = System.IO.Path.Combine(UpdateCfg.It.GetTargetPath(), _info.fileName);
-            saveFile = UpdaterUtil.GetTargetFinalFileName(saveFile);
-            if (_info.hash != UpdaterUtil.FileMD5(saveFile))
-            {
-                return false;
-            }
-            else
-            {
-                return true;
-            }
-
+            return _info.hash == Convert.ToHexString(System.Security.Cryptography.MD5.HashData(bytes)).ToLowerInvariant();
         }
     }
 }

@@ -50,13 +50,14 @@ namespace VeldaVel.AutoUpdate
 				info.fileName = parts[1].Trim();
 
 				Updater.It.RemoveFromDeleteList(info.fileName);
-				if (Updater.It.IsDownloadedBefore(info.fileName))
+				if (Updater.It.IsDownloadedBefore(info.fileName, info.hash))
 				{
 					continue;	// already in downloading.ini from an update that stopped midway
 				}
 
 				string localHash = Updater.It.GetLocalFileHash(info.fileName);
-				if (localHash == info.hash || (localHash.Length == 0 && Updater.It.IsABAndInStreaming(info.fileName)))
+				if (localHash == info.hash || (localHash.Length == 0 && Updater.It.IsABAndInStreaming(info.fileName)
+					&& UpdaterUtil.FileMD5(Application.streamingAssetsPath + "/" + info.fileName) == info.hash))
 				{
 					Updater.It.SaveDownloaded(info, false);
 				}

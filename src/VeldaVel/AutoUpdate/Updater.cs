@@ -375,6 +375,8 @@ namespace VeldaVel.AutoUpdate
 		public void OnUpdateOver(bool isAllOver = false) {
 			SetState (enumState.State_UpdateOver);
 			SaveNewLocalini ();
+			SaveLocalPatchIni ();
+			DeleteOldFiles ();
 			
 
 			if (_listener != null) {
@@ -505,7 +507,7 @@ namespace VeldaVel.AutoUpdate
 				return ;
 			}
 			
-			while( _downloadingMgr.GetIdleNum() > 0 && IsMoreToDownload() ) {
+			while( !IsReachMaxErrorTimes() && _downloadingMgr.GetIdleNum() > 0 && IsMoreToDownload() ) {
 				Debug.Log (_downloadingMgr.GetIdleNum () + " =====");
 				DownloadNext();
 			}
@@ -636,11 +638,8 @@ namespace VeldaVel.AutoUpdate
 		if (components.Length != 2 || components[0].Trim().Length == 0)
 			return;
 		
-		if(_localFileHash.ContainsKey(components[1]) == false)
-		{
-			_localFileHash.Add(components[1], components[0]);
-			_filesToDelete.Add(components[1]);
-		}
+		_localFileHash[components[1]] = components[0];	//	a later line wins
+		_filesToDelete.Add(components[1]);
 		
 	}
 	
@@ -792,18 +791,17 @@ namespace VeldaVel.AutoUpdate
 			return ;
 		}
 
-		if(_downloaded.ContainsKey(components[1]) == false) {
-			_downloaded.Add(components[1], components[0]);	//	Have Downloaded
-		}
+		_downloaded[components[1]] = components[0];	//	Have Downloaded; a later line wins
 	}
 
 	void OnDownloadingFileLineLoading() {
 		_downloaded.Clear();
 	}
 	
-	public bool IsDownloadedBefore(string file)
+	public bool IsDownloadedBefore(string file, string hash)
 	{
-		return _downloaded.ContainsKey(file);	//	Have Downloaded
+		string downloaded;
+		return _downloaded.TryGetValue(file, out downloaded) && downloaded == hash;	//	Have Downloaded
 	}
 	#endregion //local handles
 
