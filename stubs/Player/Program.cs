@@ -38,7 +38,8 @@ namespace Player
             Application.persistentDataPath = Path.GetFullPath(persistent ?? Path.Combine(Application.dataPath, "..", ".persistent"));
         }
 
-        // Runs frames at the target frame rate until the game quits or the count is reached.
+        // Runs frames at the target frame rate until the game quits or the count is reached, then ends
+        // the game as the engine does: OnApplicationQuit on every component, then every object destroyed.
         public static void Run(int frames)
         {
             for (int n = 0; (frames < 0 || n < frames) && !PlayerLoop.quitRequested; n++)
@@ -48,6 +49,8 @@ namespace Player
                 int wait = 1000 / Math.Max(1, Application.targetFrameRate) - (int)(Environment.TickCount64 - start);
                 if (wait > 0) Thread.Sleep(wait);
             }
+            PlayerLoop.Quit();
+            PlayerLoop.Reset();
         }
 
         static string FindSrc()

@@ -19,17 +19,30 @@ namespace SLua
         // Every callback handed to native code stays referenced here (one instance per method).
         static readonly Dictionary<Delegate, LuaCSFunction> kept = new Dictionary<Delegate, LuaCSFunction>();
         internal static readonly LuaCSFunction collect = gc;
+        internal static readonly LuaCSFunction yield = startYield;
+        static MonoBehaviour yieldHost;
+        static readonly System.Runtime.CompilerServices.ConditionalWeakTable<object, object> ids = new System.Runtime.CompilerServices.ConditionalWeakTable<object, object>();
+        static long nextId;
 
         internal const string Boot = @"
-local reg, gcfn, log = ...
+local reg, gcfn, log, startYield = ...
 local rawget, rawset, error, tostring, setmetatable = rawget, rawset, error, tostring, setmetatable
 local types = {}
 reg['slua.types'] = types
+reg['slua.objects'] = setmetatable({}, {__mode = 'v'})
 local function check(ok, ...)
     if ok then return ... end
     error((...), 2)
 end
 reg['slua.wrap'] = function(f) return function(...) return check(f(...)) end end
+startYield = reg['slua.wrap'](startYield)
+-- Waits in a Lua coroutine for the value, run as an engine coroutine (a C# IEnumerator, a yield instruction).
+Yield = function(x)
+    local co, main = coroutine.running()
+    if main then error('Yield must be called in a coroutine', 2) end
+    startYield(x, function() local ok, e = coroutine.resume(co) if not ok then error(e, 0) end end)
+    return coroutine.yield()
+end
 reg['slua.traceback'] = function(e) return debug.traceback(tostring(e), 2) end
 local function path(name, v)
     local t = _G
@@ -122,6 +135,28 @@ end
                 Marshal.WriteIntPtr(ud, IntPtr.Zero);
             }
             return 0;
+        }
+
+        // Runs the value as an engine coroutine on the runtime's own object, then calls the function.
+        static int startYield(IntPtr l)
+        {
+            try
+            {
+                object y = checkVar(l, 1);
+                var resume = new LuaFunction(l, 2);
+                if (yieldHost == null) yieldHost = new GameObject("LuaCoroutine").AddComponent<MonoBehaviour>();
+                yieldHost.StartCoroutine(waitFor(y, resume));
+                pushValue(l, true);
+                return 1;
+            }
+            catch (Exception e) { return error(l, e); }
+        }
+
+        static System.Collections.IEnumerator waitFor(object y, LuaFunction resume)
+        {
+            yield return y;
+            resume.call();
+            resume.Dispose();
         }
 
         // Leaves the type's class table, static metatable and instance metatable on the stack.
@@ -244,9 +279,14 @@ end
             LuaDLL.lua_rawset(l, -3);
         }
 
-        // A userdata holding a handle to the object, with the metatable of its nearest registered type.
+        // A userdata holding a handle to the object, with the metatable of its nearest registered type;
+        // one per live object (slua.objects holds them weakly by the object's id).
         static void pushObject(IntPtr l, object o)
         {
+            long id = (long)ids.GetValue(o, _ => System.Threading.Interlocked.Increment(ref nextId));
+            LuaDLL.lua_getfield(l, LuaDLL.LUA_REGISTRYINDEX, "slua.objects");
+            if (LuaDLL.lua_rawgeti(l, -1, id) == LuaDLL.LUA_TUSERDATA) { LuaDLL.lua_remove(l, -2); return; }
+            LuaDLL.lua_pop(l, 1);
             IntPtr ud = LuaDLL.lua_newuserdatauv(l, (UIntPtr)IntPtr.Size, 0);
             Marshal.WriteIntPtr(ud, GCHandle.ToIntPtr(GCHandle.Alloc(o)));
             LuaDLL.lua_getfield(l, LuaDLL.LUA_REGISTRYINDEX, "slua.types");
@@ -264,6 +304,9 @@ end
             }
             LuaDLL.lua_remove(l, -2);
             LuaDLL.lua_setmetatable(l, -2);
+            LuaDLL.lua_pushvalue(l, -1);
+            LuaDLL.lua_rawseti(l, -3, id);
+            LuaDLL.lua_remove(l, -2);
         }
 
         // The C# object held by the userdata at the index, or null.

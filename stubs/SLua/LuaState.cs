@@ -38,7 +38,8 @@ namespace SLua
             LuaDLL.lua_pushvalue(L, LuaDLL.LUA_REGISTRYINDEX);
             LuaDLL.lua_pushcclosure(L, LuaObject.collect, 0);
             LuaDLL.lua_pushcclosure(L, printFunction, 0);
-            LuaDLL.lua_call(L, 3, 0);
+            LuaDLL.lua_pushcclosure(L, LuaObject.yield, 0);
+            LuaDLL.lua_call(L, 4, 0);
             LuaDelegation.clear();
             main = this;
         }

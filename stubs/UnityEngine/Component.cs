@@ -160,5 +160,13 @@ namespace UnityEngine
         public bool IsInvoking(string methodName) { return invokes.Exists(i => i.method == methodName); }
 
         internal override void Disabled() { StopAllCoroutines(); }
+        // A clone runs its own coroutines and invokes, none of the original's.
+        internal override Component CloneComponent()
+        {
+            var m = (MonoBehaviour)base.CloneComponent();
+            m.coroutines = new List<Coroutine>();
+            m.invokes = new List<PlayerLoop.Invocation>();
+            return m;
+        }
     }
 }

@@ -76,6 +76,13 @@ namespace UnityEngine
             return c;
         }
 
+        // The component type of that name (short or full) from any loaded assembly; null when none.
+        public Component AddComponent(string className)
+        {
+            Type type = AssetFiles.ComponentType(className);
+            return type == null ? null : AddComponent(type);
+        }
+
         public T GetComponent<T>() { return (T)(object)GetComponent(typeof(T)); }
         public Component GetComponent(Type type)
         {

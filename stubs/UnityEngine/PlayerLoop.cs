@@ -70,8 +70,8 @@ namespace UnityEngine
             }
         }
 
-        // Ends the game: OnApplicationQuit on every live component, then every object is destroyed.
-        internal static void Quit()
+        // Ends the game: OnApplicationQuit on every live component (the host then destroys every object).
+        public static void Quit()
         {
             if (quitRequested) return;
             quitRequested = true;

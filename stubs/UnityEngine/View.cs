@@ -94,7 +94,7 @@ namespace UnityEngine
             return root;
         }
 
-        static Type ComponentType(string name)
+        internal static Type ComponentType(string name)
         {
             if (componentTypes.TryGetValue(name, out Type found)) return found;
             foreach (var asm in AppDomain.CurrentDomain.GetAssemblies())

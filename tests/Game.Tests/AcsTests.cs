@@ -69,6 +69,19 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void LuaReadsAHeroRowAndSetsTheMainInfoThatGaiaEffectsFollow()
+        {
+            string file = Path.Combine(VeldaVel.AutoUpdate.UpdateCfg.It.resLuaPath, "__AutoGenerate", "TypeHero.txt");
+            Directory.CreateDirectory(Path.GetDirectoryName(file));
+            File.WriteAllText(file, "[{\"id\":1001,\"name\":\"archer\"}]");
+            using var lua = new SLua.LuaSvr().luaState;
+
+            Assert.Equal("archer", lua.doString("ScriptStaticToSLua.maininfo.typeId = 3 return TypeHeroMgr.It:GetItem(1001).name"));
+            Assert.Equal("Effect/tianjiangzhengyi_2", Eval("GetGaiaSkillEffect(2)"));
+            ScriptStaticToSLua.maininfo.typeId = 0;
+        }
+
+        [Fact]
         public void NumbersParseInAnyCultureAndABatchTakesAtMostItsChoices()
         {
             CultureInfo culture = CultureInfo.CurrentCulture;

@@ -175,6 +175,20 @@ namespace Game.Tests
             lua.doString("audio:setEffFlag(true) audio:setBgFlag(true)");
             Assert.True(RunUntil(() => bg.isPlaying, 20));
         }
+        [Fact]
+        public void ALuaCoroutineYieldsOnA3DEffectUntilItHasPlayed()
+        {
+            Application.dataPath = temp;
+            Directory.CreateDirectory(Path.Combine(temp, "Resources", "Sound"));
+            File.WriteAllBytes(Path.Combine(temp, "Resources", "Sound", "bell.wav"), new byte[0]);
+            using var lua = new LuaSvr().luaState;
+            lua.doString(@"
+                bell = UnityEngine.GameObject('bell')
+                coroutine.wrap(function() Yield(AudioManager.singleton():play3DEff('Sound/bell', bell)) rung = true end)()");
+
+            Assert.True(RunUntil(() => lua.doString("return rung") is true, 5));
+            Assert.Equal("bell", GameObject.Find("bell").GetComponent<AudioSource>().clip.name);
+        }
             [Fact]
         public void ABarrierIsAWallOfSevenUnitSegmentsCentredOnIt()
         {

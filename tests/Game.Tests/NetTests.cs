@@ -283,6 +283,17 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void AtItsFrameCountThePlayerEndsTheGameAndTheRoomLinkCloses()
+        {
+            Lua("Enter", "127.0.0.1", room.Port, 7);
+            Assert.True(Until(() => PacketHandler.enter_info != null));
+            TcpSocketClient link = NetPacket.Instance.mSocketThread;
+
+            Player.Program.Run(2);
+            Assert.True(SpinWait.SpinUntil(() => !link.isConnect, 3000));
+        }
+
+        [Fact]
         public void FramesSplitOverSeveralReadsAreReassembledAndJsonGoesOutAsOne()
         {
             var server = new TcpListener(IPAddress.Loopback, 0);

@@ -77,6 +77,15 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void ARowPushedTwiceIsOneLuaValue()
+        {
+            Write("TypeMail", "[{\"type\":7,\"txt\":\"hello\",\"icon\":\"m1\"}]");
+            using var lua = new LuaSvr().luaState;
+
+            Assert.Equal(true, lua.doString("local t = {[TypeMailMgr.It:GetItemAt(7)] = 1} return TypeMailMgr.It:GetItemAt(7) == TypeMailMgr.It:GetItemAt(7) and t[TypeMailMgr.It:GetItemAt(7)] == 1"));
+        }
+
+        [Fact]
         public void ARecordBuiltInLuaKeepsItsFields()
         {
             using var lua = new LuaSvr().luaState;

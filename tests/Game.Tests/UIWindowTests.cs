@@ -47,5 +47,38 @@ namespace Game.Tests
             Assert.Null(box.Find("hello"));
             Assert.Null(UIShowMessage.Intance.msginfo);
         }
+
+        [Fact]
+        public void TwoToastsAtOnceBothGoAfterTwoSeconds()
+        {
+            UIShowMessage.Intance.ShowMessage("first");
+            UIShowMessage.Intance.ShowMessage("second");
+            Transform box = UIShowMessage.Intance.transform;
+
+            RunUntil(() => false, 45, 0.05f);
+            Assert.Null(box.Find("first"));
+            Assert.Null(box.Find("second"));
+        }
+
+        [Fact]
+        public void LuaReachesTheComponentsOfAWindowAndAddsOneByName()
+        {
+            Application.dataPath = temp;
+            Directory.CreateDirectory(Path.Combine(temp, "Resources", "UI"));
+            File.WriteAllText(Path.Combine(temp, "Resources", "UI", "board.prefab"), ".: UIPanel\nitem/follow: UIBoard\n");
+            using var lua = new SLua.LuaSvr().luaState;
+            lua.doString(@"
+                local window = UIWindow.Load('UI/board', 'boards')
+                local item = window.gameObject.transform:Find('item/follow')
+                item.gameObject:GetComponent('UIBoard').offsetPosition = {x = 1, y = 2, z = 3}
+                hero = UnityEngine.GameObject('hero')
+                hero:AddComponent('HeroProperty').typeid = 7
+                item.gameObject:SetActive(false)");
+
+            Transform follow = GameObject.Find("boards").transform.Find("item/follow");
+            Assert.Equal(new Vector3(1, 2, 3), follow.GetComponent<UIBoard>().offsetPosition);
+            Assert.False(follow.gameObject.activeSelf);
+            Assert.Equal(7, GameObject.Find("hero").GetComponent<HeroProperty>().typeid);
+        }
     }
 }
