@@ -50,6 +50,47 @@ namespace Game.Tests
 
         void OnLog(LogType type, string text) { lock (log) log.Add(text); }
 
+        // Two links over a relay that drops a quarter of the datagrams and delays (so reorders) the rest.
+        [Fact]
+        public void LongMessagesArriveWholeAndInOrderOverALossyLink()
+        {
+            var random = new System.Random(12);
+            using var ra = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp);
+            using var rb = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp);
+            ra.Bind(new IPEndPoint(IPAddress.Loopback, 0));
+            rb.Bind(new IPEndPoint(IPAddress.Loopback, 0));
+            var received = new List<byte[]>();
+            UdpSocket a = new UdpSocket(), b = new UdpSocket();
+            a.Connect("127.0.0.1", (ushort)((IPEndPoint)ra.LocalEndPoint).Port, 7, 0);
+            b.Connect("127.0.0.1", (ushort)((IPEndPoint)rb.LocalEndPoint).Port, 7, 0);
+            b.SetCallBack(received.Add);
+            a.SetCallBack(m => { });
+            var inFlight = new List<(uint at, UdpSocket to, byte[] data)>();
+            var sent = Enumerable.Range(0, 12).Select(_ => { var m = new byte[random.Next(1, 6000)]; random.NextBytes(m); return m; }).ToList();
+            foreach (byte[] m in sent) a.Send(m);
+
+            var buffer = new byte[2048];
+            for (uint now = 0; now < 30000 && received.Count < sent.Count; now += 10)
+            {
+                a.update(now);
+                b.update(now);
+                foreach (var (relay, to) in new[] { (ra, b), (rb, a) })
+                    while (relay.Available > 0)
+                    {
+                        int size = relay.Receive(buffer);
+                        if (random.NextDouble() >= 0.25) inFlight.Add((now + (uint)random.Next(5, 80), to, buffer.Take(size).ToArray()));
+                    }
+                foreach (var d in inFlight.Where(d => d.at <= now).OrderBy(_ => random.Next()).ToList())
+                {
+                    inFlight.Remove(d);
+                    d.to.Input(d.data);
+                }
+            }
+            a.Close();
+            b.Close();
+            Assert.Equal(sent, received);
+        }
+
         KcpSession Peer(int port, uint conv, Action<byte[]> handler)
         {
             var peer = new KcpSession();

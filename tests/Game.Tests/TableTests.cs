@@ -86,6 +86,24 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void MisusedBindingsRaiseLuaErrorsAndAnUncaughtOneIsLoggedWithItsTraceback()
+        {
+            using var lua = new LuaSvr().luaState;
+            string error = null;
+            System.Action<LogType, string> listen = (type, text) => { if (type == LogType.Error) error = text; };
+            Debug.onLog += listen;
+            try
+            {
+                Assert.Equal("no settable member missing in TypeMail|expect self, got number (call methods with ':')|Object reference not set to an instance of an object.", lua.doString(@"
+                    local function fails(f, ...) local ok, e = pcall(f, ...) return e:gsub('^.-:%d+: ', '') end
+                    return fails(function() TypeMail().missing = 1 end) .. '|' .. fails(TypeMailMgr.It.GetItemAt, 7) .. '|' .. fails(TypeMailMgr.It.MakeKey, TypeMailMgr.It)"));
+                lua.doString("TypeMailMgr.It:MakeKey(nil)");
+            }
+            finally { Debug.onLog -= listen; }
+            Assert.Contains("stack traceback", error);
+        }
+
+        [Fact]
         public void ARecordBuiltInLuaKeepsItsFields()
         {
             using var lua = new LuaSvr().luaState;

@@ -75,6 +75,23 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void LuaAddsAnItemContentHandlerBesideTheTablesOwnAndRemovesIt()
+        {
+            using (LuaState lua = new LuaSvr().luaState)
+            {
+                lua.doString("rows = {} function row(i, go) rows[#rows + 1] = i end function hook(t, op) t.itemContent = {op, row} end");
+                lua.getFunction("hook").call(table, "+=");
+                table.setDataNumber(2);
+                PlayerLoop.RunFrame(0.02f);
+                lua.getFunction("hook").call(table, "-=");
+                table.setDataNumber(3);
+                PlayerLoop.RunFrame(0.02f);
+                Assert.Equal("0,1", lua.doString("return table.concat(rows, ',')"));
+                Assert.Equal(new[] { 0, 1, 0, 1, 2 }, filled);
+            }
+        }
+
+        [Fact]
         public void ASizeChangeMovesTheRowsFromItsIndexDownAndBackOnTheSecondCall()
         {
             table.setDataNumber(100);
