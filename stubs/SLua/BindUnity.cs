@@ -33,7 +33,7 @@ namespace SLua
         [MonoPInvokeCallback(typeof(LuaCSFunction))]
         static public int constructor(IntPtr l)
         {
-            try { string a1; checkType(l, 2, out a1); return result(l, a1 == null ? new GameObject() : new GameObject(a1)); }
+            try { string a1; checkType(l, 2, out a1); return result(l, new GameObject(a1)); }
             catch (Exception e) { return error(l, e); }
         }
         [MonoPInvokeCallback(typeof(LuaCSFunction))]
