@@ -34,8 +34,9 @@ public class Level : Agent
     public int copy_type;
     public bool isBattleEnd;
     bool loadEnd;
+    readonly Dictionary<int, UIProgressBar> hpBars = new Dictionary<int, UIProgressBar>();
 
-    // Fires SceneLoadEnd when the load ends; the guide's environment changes either way.
+    // Starts the shadows and fires SceneLoadEnd when the load ends; the guide's environment changes either way.
     public bool isLoadEnd
     {
         get { return loadEnd; }
@@ -44,6 +45,7 @@ public class Level : Agent
             if (loadEnd == value) return;
             loadEnd = value;
             if (value && battle_mode == eBattleMode.BATTLE_REALTIMEPVP) JoinRealtimePVP();
+            if (value) CharacterShadow.Intance.Init();
             if (value) EventManager.FireEvent(ClientEvent.Create(EventID.SceneLoadEnd));
             EventManager.FireEvent(ClientEvent.Create(EventID.GuideEventOccur));
         }
@@ -59,8 +61,9 @@ public class Level : Agent
         pvp.Connect(pvp.conv);
     }
 
-    // Puts a hero of the item into the battle for the group and hands it to onCreated once it has
-    // started, as a model loaded in the background would.
+    // Puts a hero of the item into the battle for the group, loads its body (its model and the
+    // weapon of its fashion, CharacterFashion) under it, and hands it to onCreated once the body is
+    // in and the role has started.
     public void CreateHero(LevelConfig.HeroItem item, int group, Action<Role> onCreated)
     {
         Role role = new GameObject("hero" + item.object_id).AddComponent<Role>();
@@ -75,7 +78,16 @@ public class Level : Agent
             role.cachedTransform.localEulerAngles = new Vector3(0, item.heroPos.rotation, 0);
             role.GetComponent<RoleMeshAgent>().speed = item.heroPos.speed;
         }
-        StartCoroutine(HeroCreated(role, onCreated));
+        CharacterFashion.getFashionBody(item.typeid, null, body =>
+        {
+            if (body != null && role != null)
+            {
+                body.transform.SetParent(role.cachedTransform, false);
+                role.bodyObj = body;
+                AnimationEvents.Get(body);
+            }
+            StartCoroutine(HeroCreated(role, onCreated));
+        }, item.fashionID);
     }
 
     void Start()
@@ -127,8 +139,14 @@ public class Level : Agent
     // The life left to the local group's roles, from 0 to 1.
     public float GroupLifePercent()
     {
+        return GroupLifePercent(Role.local_group);
+    }
+
+    // The life left to the group's roles, from 0 to 1.
+    public static float GroupLifePercent(int group)
+    {
         float life = 0, full = 0;
-        RoleManager.Foreach(RoleManager.Dispatcher.SetCondition((d, role) => role.is_in_local_group).SetHandler(role =>
+        RoleManager.Foreach(RoleManager.Dispatcher.SetCondition((d, role) => role.group == group).SetHandler(role =>
         {
             life += role.GetProperty(eRPVType.LF);
             full += role.GetProperty(eRPVType._LF);
@@ -178,14 +196,27 @@ public class Level : Agent
         return EBTStatus.BT_SUCCESS;
     }
 
-    // The HP bars of the roles' groups; the roles fill them.
+    // The HP bars of the groups, a bar "hp<group>" each, which follow the group's life left.
     public EBTStatus InstallBTHP(int group0, int group1, int group2)
     {
-        new GameObject("BTHP");
+        Transform bars = new GameObject("BTHP").transform;
+        foreach (int group in new[] { group0, group1, group2 })
+        {
+            if (bars.Find("hp" + group) != null) continue;
+            UIProgressBar bar = new GameObject("hp" + group).AddComponent<UIProgressBar>();
+            bar.transform.SetParent(bars, false);
+            hpBars[group] = bar;
+        }
         return EBTStatus.BT_SUCCESS;
     }
 
-    // The battle's labels (damage and names); the roles fill them.
+    void LateUpdate()
+    {
+        foreach (KeyValuePair<int, UIProgressBar> bar in hpBars)
+            if (bar.Value != null) bar.Value.value = GroupLifePercent(bar.Key);
+    }
+
+    // The battle's labels: nothing in the code says what they show, so they stand as an empty object.
     public EBTStatus InstallBTLabel()
     {
         new GameObject("BTLabel");

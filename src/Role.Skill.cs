@@ -43,6 +43,13 @@ public partial class Role
         return true;
     }
 
+    // Casts the skill of the key at the target as AttackTarget does (a press on the skill bar).
+    public void CastSkill(KeyMap key)
+    {
+        _selectedKey = key;
+        AttackTarget();
+    }
+
     public void CheckTargetsBeforeExecute(Skill skill)
     {
         targets = IsActiveRole(target) ? new Role[] { target } : new Role[0];

@@ -1,6 +1,8 @@
 using UnityEngine;
 
-// The battle's skill bar: a button for each skill slot opened to the player.
+// The battle's skill bar, under the UI root: a button for each skill slot opened to the player. A
+// press on the button of slot i casts the main role's skill of the key CC_SkillStart + i (slot 1 is
+// the attack) as its AI would (Role.CastSkill), unless disable_click is set.
 public class UIBattleSkill : MonoBehaviour
 {
     private static UIBattleSkill _mInstance = null;
@@ -18,18 +20,32 @@ public class UIBattleSkill : MonoBehaviour
     {
         get
         {
-            if (_mInstance == null) _mInstance = new GameObject("UIBattleSkill").AddComponent<UIBattleSkill>();
+            if (_mInstance == null)
+            {
+                _mInstance = new GameObject("UIBattleSkill").AddComponent<UIBattleSkill>();
+                Luncher.AddToUIRoot(_mInstance.transform);
+            }
             return _mInstance;
         }
     }
 
-    // Adds the button "skill<i>" for each slot i whose bit is set.
+    // Adds the button "skill<i>" for each slot i whose bit is set: a box 100 UI units wide, in a row
+    // at the bottom right of the screen.
     public void Fill(int slots)
     {
         for (int i = 0; i < 32; i++)
         {
-            if ((slots & (1 << i)) != 0 && transform.Find("skill" + i) == null)
-                new GameObject("skill" + i).transform.SetParent(transform, false);
+            if ((slots & (1 << i)) == 0 || transform.Find("skill" + i) != null) continue;
+            GameObject button = new GameObject("skill" + i);
+            button.transform.SetParent(transform, false);
+            button.transform.localPosition = new Vector3(30 + 110 * i, -300, 0);
+            button.AddComponent<BoxCollider>().size = new Vector3(100, 100, 0);
+            KeyMap key = KeyMap.CC_SkillStart + i;
+            UIEventListener.Get(button).onPress = (go, down) =>
+            {
+                Role main = Role.GetMain();
+                if (down && !disable_click && main != null) main.CastSkill(key);
+            };
         }
         auto_mode = Level.runAsAutoMode;
     }

@@ -46,6 +46,8 @@ namespace Network
                             Level.scene.CreateHero(hi, (int)playerData.conv, delegate (Role role)
                             {
                                 role.hp = hi.heroHp;
+                                // The local player's first hero is the main role, which the skill bar casts for.
+                                role.ismain = role.is_in_local_group && Role.GetMain() == null;
                                 role.HeroName = hi.heroName;
                                 role.VipLevel = hi.vipLevel;
                                 role.propertys = heroDataItem.propertyValues.ToArray();

@@ -157,6 +157,7 @@ namespace Server
             player.obj = new MSG_BattleObj { BatCamp = camp, Name = "player" + playerID };
             for (int i = 0; i < 6; i++) player.obj.Heros[i] = new MSG_HeroObj();
             player.obj.Heros[0] = new MSG_HeroObj { HeroID = 1, ObjectID = player.objectID, CurHp = 100 };
+            player.obj.Heros[0].FashionID = 1;
             player.obj.Heros[0].Position[0] = n;
             player.obj.Heros[0].Position[4] = 3.5f;
             lock (players) players.Add(player);

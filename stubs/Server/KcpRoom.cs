@@ -186,6 +186,7 @@ namespace Server
             {
                 objectID = nextObjectId++,
                 typeID = HeroType,
+                fashionID = 1,
                 heroPos = new PVPHeroPos { pos = new PVector3 { x = 4 * n }, speed = 3.5f },
                 heroHp = 100,
             };

@@ -14,11 +14,18 @@
 //     .: UIPanel
 //     item: UILabel
 //
+// The last component of a line may be followed by its values: a JSON object whose members are set on
+// its public fields of the same names (and on the fields of nested objects), e.g.
+//
+//     .: UIAtlas {"texture": {"width": 64, "height": 32}}
+//
 // Any other file is a TextAsset (its bytes), except art (.png, .jpg, .tga), which is a blank
 // placeholder Texture2D, and sound (.wav, .ogg, .mp3), a blank placeholder AudioClip.
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Reflection;
+using System.Text.Json;
 
 namespace UnityEngine
 {
@@ -84,14 +91,30 @@ namespace UnityEngine
                         t = child;
                     }
                 if (colon < 0) continue;
-                foreach (string c in line.Substring(colon + 1).Split(','))
+                string components = line.Substring(colon + 1);
+                int values = components.IndexOf('{');
+                Component last = null;
+                foreach (string c in (values < 0 ? components : components.Substring(0, values)).Split(','))
                 {
                     Type type = ComponentType(c.Trim());
-                    if (type != null) t.gameObject.AddComponent(type);
+                    if (type != null) last = t.gameObject.AddComponent(type);
                     else if (c.Trim().Length > 0) Debug.LogWarning("View " + name + ": no component type " + c.Trim());
                 }
+                if (values >= 0 && last != null) SetValues(last, components.Substring(values));
             }
             return root;
+        }
+
+        static readonly JsonSerializerOptions valueOptions = new JsonSerializerOptions { IncludeFields = true };
+
+        static void SetValues(Component component, string json)
+        {
+            foreach (JsonProperty value in JsonDocument.Parse(json).RootElement.EnumerateObject())
+            {
+                FieldInfo field = component.GetType().GetField(value.Name);
+                if (field != null) field.SetValue(component, value.Value.Deserialize(field.FieldType, valueOptions));
+                else Debug.LogWarning("View " + component.gameObject.name + ": " + component.GetType().Name + " has no field " + value.Name);
+            }
         }
 
         static Type ComponentType(string name)

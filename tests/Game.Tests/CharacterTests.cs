@@ -221,6 +221,40 @@ namespace Game.Tests
             Assert.Null(body.transform.Find(CharacterFashion.mPartsSig));
         }
 
+        // The rows of a table that the update server ships.
+        static T[] Shipped<T>(string table)
+        {
+            string dir = System.AppContext.BaseDirectory;
+            while (!Directory.Exists(Path.Combine(dir, "stubs", "Server", "www"))) dir = Path.GetDirectoryName(dir);
+            return LitJson.JsonMapper.ToObject<T[]>(File.ReadAllText(Path.Combine(dir, "stubs", "Server", "www", "Android", "lua", "__AutoGenerate", table + ".txt")));
+        }
+
+        [Fact]
+        public void AHeroFromARoomItemGetsItsBodyAndWeaponUnderItsParts()
+        {
+            foreach (TypeRoleShow row in Shipped<TypeRoleShow>("TypeRoleShow")) TypeRoleShowMgr.It.LuaValue[row.id] = row;
+            foreach (TypeModel row in Shipped<TypeModel>("TypeModel")) TypeModelMgr.It.LuaValue[row.id] = row;
+            foreach (TypeFashionShow row in Shipped<TypeFashionShow>("TypeFashionShow")) TypeFashionShowMgr.It.LuaValue[row.id] = row;
+            new GameObject("level").AddComponent<Level>().treePath = "level/level_normal";
+            PlayerLoop.RunFrame(0.02f);
+            Role hero = null;
+            try
+            {
+                Level.scene.CreateHero(new LevelConfig.HeroItem { typeid = 1, fashionID = 1, object_id = 3 }, 0, role => hero = role);
+                Assert.True(RunUntil(() => hero != null, 10));
+            }
+            finally
+            {
+                TypeRoleShowMgr.It.LuaValue.Remove(1);
+                TypeModelMgr.It.LuaValue.Remove(1);
+                TypeFashionShowMgr.It.LuaValue.Remove(1);
+            }
+            Assert.True(hero.isVisible);
+            Assert.Same(hero.cachedTransform, hero.bodyObj.transform.parent);
+            Assert.NotNull(hero.bodyObj.transform.Find(CharacterFashion.mPartsSig + "/weapon_1(Clone)"));
+            Assert.NotNull(hero.bodyObj.GetComponent<AnimationEvents>());
+        }
+
         static int ShadowCount(CharacterShadow shadow)
         {
             var roles = (BetterList<Role>)typeof(CharacterShadow).GetField("m_CharacterIndexs", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(shadow);
@@ -230,11 +264,6 @@ namespace Game.Tests
         [Fact]
         public void ShadowsAreQuadsUnderTheVisibleRolesAndAHiddenOneIsDropped()
         {
-            // The atlas's texture and sprites are art, which its view does not hold.
-            var atlas = ((GameObject)Resources.Load("UI/Shadow/shadow")).GetComponent<UIAtlas>();
-            atlas.texture = new Texture2D(64, 32);
-            atlas.spriteMaterial = new Material(Shader.Find("Unlit/Transparent Colored"));
-            atlas.spriteList = new List<UISpriteData> { new UISpriteData { name = "shadow1", width = 32, height = 32 }, new UISpriteData { name = "shadow2", x = 32, width = 32, height = 32 } };
             var roles = new List<Role>();
             for (int i = 0; i < 4; i++)
             {
@@ -245,9 +274,13 @@ namespace Game.Tests
                 role.bodyObj.SetActive(i < 3);
                 roles.Add(role);
             }
-            // The medium quality leaves out the main role only; the shadows are set up before the sprites load.
+            // The medium quality leaves out the main role only; the level starts the shadows when its
+            // load ends, and they are set up before the shipped atlas's sprites load.
             GTQuality.singleton().set(GTQuality.Type.Medium);
-            CharacterShadow shadow = CharacterShadow.Intance;
+            var level = new GameObject("level").AddComponent<Level>();
+            level.enabled = false;
+            level.isLoadEnd = true;
+            CharacterShadow shadow = GameObject.Find("CharacterShadow").GetComponent<CharacterShadow>();
 
             Mesh mesh = shadow.GetComponent<MeshFilter>().sharedMesh;
             Assert.True(RunUntil(() => mesh.vertices.Length == 12, 10));

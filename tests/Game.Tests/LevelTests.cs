@@ -29,15 +29,63 @@ namespace Game.Tests
             Assert.Equal(1, loadEnds);
             for (int i = 0; i < 5; i++) PlayerLoop.RunFrame(0.02f);
             Assert.NotNull(GameObject.Find("Normal_UIBattle_top"));
-            Assert.NotNull(GameObject.Find("UIBattleSkill/skill1"));
-            Assert.NotNull(GameObject.Find("UIBattleSkill/skill3"));
-            Assert.Null(GameObject.Find("UIBattleSkill/skill2"));
+            Assert.NotNull(GameObject.Find("UIRoot/UIBattleSkill/skill1"));
+            Assert.NotNull(GameObject.Find("UIRoot/UIBattleSkill/skill3"));
+            Assert.Null(GameObject.Find("UIRoot/UIBattleSkill/skill2"));
             Assert.Equal(EBTStatus.BT_RUNNING, level.treeStatus);
             Assert.InRange(level.duration, 0.05f, 0.11f);
 
             level.isBattleEnd = true;
             PlayerLoop.RunFrame(0.02f);
             Assert.Equal(EBTStatus.BT_SUCCESS, level.treeStatus);
+        }
+
+        [Fact]
+        public void AnHpBarFollowsItsGroupsLifeAsARoleIsHit()
+        {
+            var level = new GameObject("level").AddComponent<Level>();
+            level.treePath = "level/level_normal";
+            Role hit = new GameObject("hit").AddComponent<Role>(), other = new GameObject("other").AddComponent<Role>(), enemy = new GameObject("enemy").AddComponent<Role>();
+            hit.group = other.group = 7;
+            enemy.group = 6;
+            Assert.True(RunUntil(() => GameObject.Find("BTHP/hp7") != null, 5));
+            UIProgressBar bar = GameObject.Find("BTHP/hp7").GetComponent<UIProgressBar>(), enemyBar = GameObject.Find("BTHP/hp6").GetComponent<UIProgressBar>();
+            PlayerLoop.RunFrame(0.02f);
+            Assert.Equal(1f, bar.value);
+
+            hit.BeAttackImpl(50, AttackStatus.NORMAL);
+            PlayerLoop.RunFrame(0.02f);
+            Assert.Equal(0.75f, bar.value);
+            Assert.Equal(1f, enemyBar.value);
+        }
+
+        // Presses the middle of the button through the UI camera, as a finger does.
+        static void Press(GameObject button)
+        {
+            Input.mousePosition = Luncher.uiCamera.cachedCamera.WorldToScreenPoint(button.transform.position);
+            Input.SetMouseButton(0, true);
+            PlayerLoop.RunFrame(0.02f);
+            Input.SetMouseButton(0, false);
+            PlayerLoop.RunFrame(0.02f);
+        }
+
+        [Fact]
+        public void APressOnASkillButtonCastsTheMainRolesSkillOfItsSlotUnlessClicksAreDisabled()
+        {
+            var level = new GameObject("level").AddComponent<Level>();
+            level.treePath = "level/level_normal";
+            level.isLoadEnd = true;
+            Role main = new GameObject("main").AddComponent<Role>(), enemy = new GameObject("enemy").AddComponent<Role>();
+            main.ismain = true;
+            main.attackInterval = 0;
+            main.SetTarget(enemy);
+            Assert.True(RunUntil(() => GameObject.Find("UIRoot/UIBattleSkill/skill1") != null, 5));
+            Press(GameObject.Find("UIRoot/UIBattleSkill/skill1"));
+            Assert.Equal(100 - main.attack, enemy.hp);
+
+            UIBattleSkill.Intance.disable_click = true;
+            Press(GameObject.Find("UIRoot/UIBattleSkill/skill1"));
+            Assert.Equal(100 - main.attack, enemy.hp);
         }
 
         // Daily copies show their effect for a second before the HUD comes.

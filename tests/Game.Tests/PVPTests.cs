@@ -124,9 +124,13 @@ namespace Game.Tests
             peer.Send(MSG.playerMove, request);
             Assert.True(Wait(() => theirs.cachedTransform.position.z > 0.1f));
 
-            // An attack of my hero runs on both sides, and its hit reaches both.
+            // An attack of my hero, pressed on the skill bar, runs on both sides, and its hit reaches both.
             mine.SetTarget(theirs);
-            mine.AttackTarget();
+            GameObject button = GameObject.Find("UIRoot/UIBattleSkill/skill1");
+            Input.mousePosition = Luncher.uiCamera.cachedCamera.WorldToScreenPoint(button.transform.position);
+            Input.SetMouseButton(0, true);
+            Wait(() => false, 1);
+            Input.SetMouseButton(0, false);
             Assert.True(Wait(() => PeerGot<UpdateHPResponse>(MSG.updateHP).Count == 1 && theirs.hp < 100));
             PlaySkillData skill = PeerGot<PlaySkillResponse>(MSG.playSkill).Single().playSkillDatas.Single();
             Assert.Equal((mine.object_id, theirs.object_id, (int)KeyMap.CC_Attack), (skill.heroID, skill.targetID, skill.keyMap));
@@ -138,7 +142,7 @@ namespace Game.Tests
             // A property change goes to the room and is applied on its return.
             var property = new HeroUpdatePropertyData { heroId = theirs.object_id, etype = (int)eRPVType.PG, value = 5 };
             KcpClient.instance.systemMSG.FireEvent(SystemMSG.EventID.SendUpdateProperty, new SystemMSG.Entity(property));
-            Assert.True(Wait(() => theirs.propertys[(int)eRPVType.PG] == 5));
+            Assert.True(Wait(() => theirs.propertys[(int)eRPVType.PG] == 5 && PeerGot<UpdatePropertyResponse>(MSG.updateProprety).Count > 0));
             Assert.Single(PeerGot<UpdatePropertyResponse>(MSG.updateProprety));
 
             // The other player leaves: once the room's sends to it go unanswered, its hero hides here.
