@@ -224,7 +224,7 @@ public partial class Role : Agent
     }
 
     // Picks the skill to cast next: a ready skill of the skill bar (not running, its CD over, its
-    // condition met; in auto mode, of a slot opened for auto) rather than the attack; the role casts
+    // condition met; in auto mode, of a slot opened for auto, slot i holding key CC_SkillStart + i) rather than the attack; the role casts
     // it within that skill's distance.
     // FAILURE without a skill set or a ready skill.
     public EBTStatus SelectSkill()
@@ -236,7 +236,7 @@ public partial class Role : Agent
             {
                 if (skill.key > KeyMap.CC_SkillStart && skill.key < KeyMap.CC_SkillEnd && skill.status == ACS.AC.RunStatus.UNINITED
                     && skill.IsCDEnd(this) && skill.CheckCondition(set)
-                    && (!Level.runAsAutoMode || skill.key == KeyMap.CC_Attack || (Level.autoSkills & 1 << (skill.key - KeyMap.CC_Attack)) != 0))
+                    && (!Level.runAsAutoMode || (Level.autoSkills & 1 << (skill.key - KeyMap.CC_SkillStart)) != 0))
                 {
                     selected = skill;
                 }

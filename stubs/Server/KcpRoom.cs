@@ -212,7 +212,7 @@ namespace Server
             return (a.x - b.x) * (a.x - b.x) + (a.y - b.y) * (a.y - b.y) + (a.z - b.z) * (a.z - b.z);
         }
 
-        // The n-th player: camps take turns, heroes stand 4 apart; each property of eRPVType starts at 0.
+        // The n-th player: camps take turns, heroes stand 4 apart; each property of eRPVType starts at 0 but the full HP.
         PVPPlayerData NewPlayer(uint conv, int n)
         {
             var data = new PVPPlayerData { conv = conv, camp = n % 2, name = "player" + conv };
@@ -225,6 +225,7 @@ namespace Server
                 heroHp = 100,
             };
             hero.propertyValues.AddRange(new int[Enum.GetValues(typeof(eRPVType)).Length]);
+            hero.propertyValues[(int)eRPVType._LF] = (int)hero.heroHp; // its full HP
             data.heros.Add(hero);
             return data;
         }

@@ -192,6 +192,7 @@ namespace Game.Tests
             HeroUpdateHpData hit = PeerGot<UpdateHPResponse>(MSG.updateHP)[0].heroUpdateHpDatas.Single();
             Assert.Equal((theirs.object_id, mine.attack), (hit.heroId, hit.value));
             Assert.Equal(100 - mine.attack, theirs.hp);
+            Assert.Equal((100 - mine.attack) / 100, Level.GroupLifePercent(theirs.group), 3);
             Assert.Equal(mine.attack, mine.attRoleHPTotal);
 
             // A property change goes to the room and is applied on its return.
