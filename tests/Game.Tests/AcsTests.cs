@@ -107,6 +107,7 @@ namespace Game.Tests
         [Fact]
         public void ABadConditionIsNotMetAndOtherGuidesGoOn()
         {
+            new GameObject("driver").AddComponent<VeldaVel.Res.CoroutineDriver>(); // the shadows load through it at the load's end
             var level = new GameObject("level").AddComponent<Level>();
             level.treePath = "level/level_normal";
             string error = null;
@@ -124,7 +125,7 @@ namespace Game.Tests
                 Assert.True(RunUntil(() => good.status == AC.RunStatus.DONE, 5));
                 Assert.Equal(AC.RunStatus.RUNNING, bad.status);
                 Assert.Contains("syntax error in condition: (1 + ", error);
-                Assert.DoesNotContain("NullReferenceException", error);
+                Assert.True(!error.Contains("NullReferenceException"), error);
             }
             finally
             {

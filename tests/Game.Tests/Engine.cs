@@ -15,6 +15,7 @@ namespace Game.Tests
         protected EngineTest()
         {
             PlayerLoop.Reset();
+            Level.ignoreTypes.Clear(); // a level clears it at its start; roles spawned with none read it too
             Directory.CreateDirectory(temp);
             Player.Program.SetFolders(FindSrc(), Path.Combine(temp, "persistent"));
         }

@@ -173,7 +173,6 @@ namespace Game.Tests
             Assert.Equal(100, tower.hp);
             Assert.Null(monster.target);
             Assert.Null(monster.temp_tower);
-            Level.ignoreTypes.Clear();
         }
 
         [Theory]
