@@ -201,15 +201,10 @@ namespace Server
                 PVPHeroData self = p.data.heros[0];
                 var list = new TargetListResponse();
                 list.targetList.AddRange(players.Values.Where(o => o.data != null && o.conv != p.conv).SelectMany(o => o.data.heros)
-                    .OrderBy(h => SqrDistance(h.heroPos.pos, self.heroPos.pos)).Select(h => h.objectID));
+                    .OrderBy(h => (h.heroPos.pos.ToVector3() - self.heroPos.pos.ToVector3()).sqrMagnitude).Select(h => h.objectID));
                 Send(p, MSG.nearbyTargetList, list);
                 if (list.targetList.Count > 0) Send(p, MSG.setTarget, new SetTargetResponse { selfHeroId = self.objectID, targetHeroId = list.targetList[0] });
             }
-        }
-
-        static float SqrDistance(PVector3 a, PVector3 b)
-        {
-            return (a.x - b.x) * (a.x - b.x) + (a.y - b.y) * (a.y - b.y) + (a.z - b.z) * (a.z - b.z);
         }
 
         // The n-th player: camps take turns, heroes stand 4 apart; each property of eRPVType starts at 0 but the full HP.
