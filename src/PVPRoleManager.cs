@@ -30,6 +30,7 @@ public class PVPRoleManager
     {
         protocol.SetTargetResponse  res = obj.data as protocol.SetTargetResponse;
         roleTarget[res.selfHeroId] = res.targetHeroId;
+        roleMap[res.selfHeroId].SetTarget(GetTarget(res.selfHeroId));
         Debug.LogFormat("设置{0}的目标为{1}", res.selfHeroId, res.targetHeroId);
     }
 

@@ -179,8 +179,8 @@ namespace Game.Tests
             peer.Send(MSG.playerMove, request);
             Assert.True(Wait(() => theirs.cachedTransform.position.z > 0.1f));
 
-            // An attack of my hero, pressed on the skill bar, runs on both sides, and its hit reaches both.
-            mine.SetTarget(theirs);
+            // An attack of my hero, pressed on the skill bar at the target that the room set after the move,
+            // runs on both sides, and its hit reaches both.
             GameObject button = GameObject.Find("UIRoot/UIBattleSkill/skill1");
             Input.mousePosition = Luncher.uiCamera.cachedCamera.WorldToScreenPoint(button.transform.position);
             Input.SetMouseButton(0, true);
