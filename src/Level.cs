@@ -96,6 +96,7 @@ public class Level : Agent
         scene = this;
         battle_mode = eBattleMode.BATTLE_NONE;
         ignoreSkillCD = false;
+        runAsAutoMode = false;
     }
 
     void Start()

@@ -224,8 +224,8 @@ public partial class Role : Agent
     }
 
     // Picks the skill to cast next: a ready skill of the skill bar (not running, its CD over, its
-    // condition met; in auto mode, of a slot opened for auto, slot i holding key CC_SkillStart + i) rather than the attack; the role casts
-    // it within that skill's distance.
+    // condition met; in auto mode, of a slot opened for auto, slot i holding key CC_SkillStart + i)
+    // rather than the attack; the role casts it within that skill's distance.
     // FAILURE without a skill set or a ready skill.
     public EBTStatus SelectSkill()
     {

@@ -15,11 +15,11 @@ namespace SLua
         public static Action<IntPtr>[] GetBindList()
         {
             return new Action<IntPtr>[] { Lua_UnityEngine_GameObject.reg, Lua_UnityEngine_Component.reg, Lua_UnityEngine_Transform.reg,
-                l => { getTypeTable(l, typeof(Behaviour), typeof(Component)); getTypeTable(l, typeof(MonoBehaviour), typeof(Behaviour)); } };
+                l => { regEmptyType(l, typeof(Behaviour), typeof(Component)); regEmptyType(l, typeof(MonoBehaviour), typeof(Behaviour)); } };
         }
 
         // A type with no members of its own.
-        static void getTypeTable(IntPtr l, Type t, Type parent)
+        static void regEmptyType(IntPtr l, Type t, Type parent)
         {
             LuaObject.getTypeTable(l, t.FullName);
             LuaObject.createTypeMetatable(l, null, t, parent);

@@ -7,7 +7,8 @@
 // heroes' positions, HP and properties follow them; after a move each player gets the other
 // players' heroes, nearest first, and the first as its target; the timestamp, room-start and
 // net-delay requests are answered from its clock; a player whose link has gone unanswered for the
-// timeout has left, and is hidden for the others. No game rules.
+// timeout has left, and is hidden for the others. Its one game rule is that order of the targets,
+// nearest first.
 using System;
 using System.Buffers.Binary;
 using System.Collections.Generic;

@@ -40,7 +40,6 @@ namespace Game.Tests
         public override void Dispose()
         {
             Level.battle_mode = eBattleMode.BATTLE_NONE;
-            Level.runAsAutoMode = false;
             SkillActionEngine.Clear();
             base.Dispose();
         }
@@ -152,9 +151,10 @@ namespace Game.Tests
             Assert.Equal(100, enemy.hp);
         }
 
-        // The PVP level plays by itself with the skills of slots 1 to 3.
+        // The PVP level plays by itself with the skills of slots 1 to 3; a normal level made after it
+        // plays outside auto mode.
         [Fact]
-        public void InAutoModeTheAiCastsOnlyTheSkillsOfTheAutoSlots()
+        public void InAutoModeTheAiCastsOnlyTheSkillsOfTheAutoSlotsAndTheNextLevelEndsIt()
         {
             var level = new GameObject("level").AddComponent<Level>();
             level.treePath = "level/level_pvp";
@@ -166,6 +166,24 @@ namespace Game.Tests
             Assert.True(Level.runAsAutoMode);
             Assert.Equal(1, hero.skillset.GetSkillByKeyMap(KeyMap.CC_Skill1).runtimes);
             Assert.Equal(0, hero.skillset.GetSkillByKeyMap(KeyMap.CC_Skill4).runtimes);
+
+            Object.Destroy(level.gameObject);
+            new GameObject("level").AddComponent<Level>().treePath = "level/level_normal";
+            for (int i = 0; i < 25; i++) PlayerLoop.RunFrame(0.1f);
+            Assert.False(Level.runAsAutoMode);
+            Assert.NotEqual(0, hero.skillset.GetSkillByKeyMap(KeyMap.CC_Skill4).runtimes);
+        }
+
+        // The trees open the buttons of slots 1 and 3, or 1 and 5.
+        [Fact]
+        public void TheShippedHeroHasASkillOnEachButtonThatTheTreesOpen()
+        {
+            string dir = System.AppContext.BaseDirectory;
+            while (!Directory.Exists(Path.Combine(dir, "stubs"))) dir = Path.GetDirectoryName(dir);
+            Write(UpdateCfg.It.GetTargetPath() + "res/skill.ccqq/hero_1.xml", File.ReadAllText(Path.Combine(dir, "stubs/Server/www/Android/res/skill.ccqq/hero_1.xml")));
+            Role hero = Spawn(eGameForce.PLAYER_FORCE, 0, "hero_1");
+            PlayerLoop.RunFrame(0.02f);
+            foreach (int slot in new[] { 1, 3, 5 }) Assert.NotNull(hero.skillset.GetSkillByKeyMap(KeyMap.CC_SkillStart + slot));
         }
 
         [Fact]

@@ -99,7 +99,7 @@ namespace Game.Tests
             File.WriteAllBytes(path, ms.ToArray());
             var calls = Unzip(path, Path.Combine(temp, "out") + "/");
 
-            Assert.True(calls.Count > 0 && (calls[calls.Count - 1].progress == 10000 || calls.Exists(c => !string.IsNullOrEmpty(c.error))));
+            Assert.Contains(calls, c => !string.IsNullOrEmpty(c.error));
             Assert.Null(GameObject.Find("UNGZIP"));
         }
 

@@ -333,7 +333,13 @@ namespace VeldaVel.AutoUpdate
 
         private bool CheckFileMD5(byte[] bytes)
         {
-            return _info.hash == Convert.ToHexString(System.Security.Cryptography.MD5.HashData(bytes)).ToLowerInvariant();
+            byte[] msgMd5Arr = new System.Security.Cryptography.MD5CryptoServiceProvider().ComputeHash(bytes);
+            System.Text.StringBuilder msgStr = new System.Text.StringBuilder();
+            for (int i = 0; i < msgMd5Arr.Length; i++)
+            {
+                msgStr.Append(msgMd5Arr[i].ToString("x2"));
+            }
+            return _info.hash == msgStr.ToString();
         }
     }
 }
