@@ -333,13 +333,7 @@ namespace VeldaVel.AutoUpdate
 
         private bool CheckFileMD5(byte[] bytes)
         {
-            byte[] msgMd5Arr = new System.Security.Cryptography.MD5CryptoServiceProvider().ComputeHash(bytes);
-            System.Text.StringBuilder msgStr = new System.Text.StringBuilder();
-            for (int i = 0; i < msgMd5Arr.Length; i++)
-            {
-                msgStr.Append(msgMd5Arr[i].ToString("x2"));
-            }
-            return _info.hash == msgStr.ToString();
+            return _info.hash == UpdaterUtil.BytesMD5(bytes);
         }
     }
 }

@@ -101,20 +101,33 @@ namespace VeldaVel.AutoUpdate
 
                 file.Close();
 
-                StringBuilder msgStr = new StringBuilder();
-                for (int i = 0; i < msgMd5Arr.Length; i++)
-                {
-                    // "x2" pads every byte to two lowercase digits, for example 10 becomes "0a",
-                    // which keeps the result exactly 32 characters long.
-                    msgStr.Append(msgMd5Arr[i].ToString("x2"));
-                }
-                return msgStr.ToString();
+                return MD5String(msgMd5Arr);
             }
             catch (Exception e)
             {
                 SystemUtil.LogHandledException(e);
             }
             return string.Empty;
+        }
+
+        /// <summary>
+        /// Returns the MD5 of the bytes as 32 lowercase hex characters.
+        /// </summary>
+        public static string BytesMD5(byte[] bytes)
+        {
+            return MD5String(new MD5CryptoServiceProvider().ComputeHash(bytes));
+        }
+
+        static string MD5String(byte[] msgMd5Arr)
+        {
+            StringBuilder msgStr = new StringBuilder();
+            for (int i = 0; i < msgMd5Arr.Length; i++)
+            {
+                // "x2" pads every byte to two lowercase digits, for example 10 becomes "0a",
+                // which keeps the result exactly 32 characters long.
+                msgStr.Append(msgMd5Arr[i].ToString("x2"));
+            }
+            return msgStr.ToString();
         }
 
         /// <summary>
