@@ -238,9 +238,7 @@ namespace Game.Tests
         // The rows of a table that the update server ships.
         static T[] Shipped<T>(string table)
         {
-            string dir = System.AppContext.BaseDirectory;
-            while (!Directory.Exists(Path.Combine(dir, "stubs", "Server", "www"))) dir = Path.GetDirectoryName(dir);
-            return LitJson.JsonMapper.ToObject<T[]>(File.ReadAllText(Path.Combine(dir, "stubs", "Server", "www", "Android", "lua", "__AutoGenerate", table + ".txt")));
+            return LitJson.JsonMapper.ToObject<T[]>(File.ReadAllText(Path.Combine(Www, "Android", "lua", "__AutoGenerate", table + ".txt")));
         }
 
         [Fact]

@@ -33,6 +33,29 @@ namespace Game.Tests
             throw new DirectoryNotFoundException("src");
         }
 
+        // The folder of the files that the update server stand-in serves.
+        protected static string Www { get { return Path.Combine(FindSrc(), "..", "stubs", "Server", "www"); } }
+
+        // A level of the tree whose load has ended after its first frame.
+        protected static Level LoadedLevel(string path)
+        {
+            var level = new GameObject("level").AddComponent<Level>();
+            level.treePath = path;
+            PlayerLoop.RunFrame(0.02f);
+            level.isLoadEnd = true;
+            return level;
+        }
+
+        // Presses the middle of the button through the UI camera, as a finger does.
+        protected static void Press(GameObject button)
+        {
+            Input.mousePosition = Luncher.uiCamera.cachedCamera.WorldToScreenPoint(button.transform.position);
+            Input.SetMouseButton(0, true);
+            PlayerLoop.RunFrame(0.02f);
+            Input.SetMouseButton(0, false);
+            PlayerLoop.RunFrame(0.02f);
+        }
+
         // Runs frames of the given length until the condition holds (at most the given count).
         protected static bool RunUntil(Func<bool> done, int maxFrames = 500, float dt = 0.02f)
         {

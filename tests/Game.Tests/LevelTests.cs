@@ -58,16 +58,6 @@ namespace Game.Tests
             Assert.Equal(1f, enemyBar.value);
         }
 
-        // Presses the middle of the button through the UI camera, as a finger does.
-        static void Press(GameObject button)
-        {
-            Input.mousePosition = Luncher.uiCamera.cachedCamera.WorldToScreenPoint(button.transform.position);
-            Input.SetMouseButton(0, true);
-            PlayerLoop.RunFrame(0.02f);
-            Input.SetMouseButton(0, false);
-            PlayerLoop.RunFrame(0.02f);
-        }
-
         [Fact]
         public void APressOnASkillButtonCastsTheMainRolesSkillOfItsSlotUnlessClicksAreDisabled()
         {
@@ -98,15 +88,6 @@ namespace Game.Tests
             Assert.True(RunUntil(() => GameObject.Find("DailyCopyEffect22") != null, 5, 0.1f));
             Assert.False(RunUntil(() => GameObject.Find("UIBattleSkill") != null, 8, 0.1f));
             Assert.True(RunUntil(() => GameObject.Find("UIBattleSkill") != null, 5, 0.1f));
-        }
-
-        static Level LoadedLevel(string path)
-        {
-            var level = new GameObject("level").AddComponent<Level>();
-            level.treePath = path;
-            PlayerLoop.RunFrame(0.02f);
-            level.isLoadEnd = true;
-            return level;
         }
 
         static Role Spawn(eGameForce force, eRoleType type, float x, string tree = null)

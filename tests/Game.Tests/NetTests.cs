@@ -230,9 +230,7 @@ namespace Game.Tests
         [Fact]
         public void TheServedMainScriptPostsToTheGameApiAndEntersTheRoomItNames()
         {
-            string www = AppContext.BaseDirectory;
-            while (!Directory.Exists(Path.Combine(www, "stubs", "Server", "www"))) www = Path.GetDirectoryName(www);
-            var files = Server.StaticFiles.Start(Path.Combine(www, "stubs", "Server", "www"), 0);
+            var files = Server.StaticFiles.Start(Www, 0);
             var log = new System.Collections.Generic.List<string>();
             Action<LogType, string> onLog = (type, text) => { lock (log) log.Add(text); };
             Debug.onLog += onLog;
@@ -252,19 +250,10 @@ namespace Game.Tests
             }
         }
 
-        static Level LoadedLevel()
-        {
-            Level level = new GameObject("level").AddComponent<Level>();
-            level.treePath = "level/level_normal";
-            PlayerLoop.RunFrame(0.02f);
-            level.isLoadEnd = true;
-            return level;
-        }
-
         [Fact]
         public void ABattleRoomSessionFromLua()
         {
-            LoadedLevel();
+            LoadedLevel("level/level_normal");
             Lua("Enter", "127.0.0.1", room.Port, 7);
             Assert.True(Until(() => PacketHandler.enter_info != null));
             Assert.True(Until(() => Log().Contains("event 2 {\"ip\":\"127.0.0.1\",\"port\":" + room.Port + "}")));
@@ -297,7 +286,7 @@ namespace Game.Tests
         [Fact]
         public void ALateEntrantGetsTheHeroesPresent()
         {
-            LoadedLevel();
+            LoadedLevel("level/level_normal");
             using var peer = new Peer(room.Port);
             peer.Enter(8);
             Lua("Enter", "127.0.0.1", room.Port, 7);
@@ -410,7 +399,7 @@ namespace Game.Tests
             EventManager.FireEvent(ClientEvent.Create(EventID.SceneLoadEnd));
             Assert.Equal(2, PacketHandler.m_creat_role_temp.Count);
 
-            LoadedLevel();
+            LoadedLevel("level/level_normal");
             Assert.True(Until(() => PacketHandler.m_role_dict.Count == 2));
             foreach (var pair in PacketHandler.m_role_dict)
             {

@@ -181,11 +181,7 @@ namespace Game.Tests
 
             // An attack of my hero, pressed on the skill bar at the target that the room set after the move,
             // runs on both sides, and its hit reaches both.
-            GameObject button = GameObject.Find("UIRoot/UIBattleSkill/skill1");
-            Input.mousePosition = Luncher.uiCamera.cachedCamera.WorldToScreenPoint(button.transform.position);
-            Input.SetMouseButton(0, true);
-            Wait(() => false, 1);
-            Input.SetMouseButton(0, false);
+            Press(GameObject.Find("UIRoot/UIBattleSkill/skill1"));
             Assert.True(Wait(() => PeerGot<UpdateHPResponse>(MSG.updateHP).Count == 1 && theirs.hp < 100));
             PlaySkillData skill = PeerGot<PlaySkillResponse>(MSG.playSkill).Single().playSkillDatas.Single();
             Assert.Equal((mine.object_id, theirs.object_id, (int)KeyMap.CC_Attack), (skill.heroID, skill.targetID, skill.keyMap));
@@ -225,7 +221,6 @@ namespace Game.Tests
             Assert.Equal(new[] { theirs.object_id }, (List<int>)RealtimePVP_Battle_Top.Intance.TargetListEntiry.data);
             UIStick.PushJoyStick(0, 0);
             Assert.True(Wait(() => PeerGot<PlayerMoveResponse>(MSG.playerMove).Any(m => m.dataList[0].RoleMove[0].isEndMove)));
-            mine.SetTarget(theirs);
             mine.AttackTarget();
             Assert.True(Wait(() => theirs.hp < 100));
 

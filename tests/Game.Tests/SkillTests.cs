@@ -178,9 +178,7 @@ namespace Game.Tests
         [Fact]
         public void TheShippedHeroHasASkillOnEachButtonThatTheTreesOpen()
         {
-            string dir = System.AppContext.BaseDirectory;
-            while (!Directory.Exists(Path.Combine(dir, "stubs"))) dir = Path.GetDirectoryName(dir);
-            Write(UpdateCfg.It.GetTargetPath() + "res/skill.ccqq/hero_1.xml", File.ReadAllText(Path.Combine(dir, "stubs/Server/www/Android/res/skill.ccqq/hero_1.xml")));
+            Write(UpdateCfg.It.GetTargetPath() + "res/skill.ccqq/hero_1.xml", File.ReadAllText(Path.Combine(Www, "Android/res/skill.ccqq/hero_1.xml")));
             Role hero = Spawn(eGameForce.PLAYER_FORCE, 0, "hero_1");
             PlayerLoop.RunFrame(0.02f);
             foreach (int slot in new[] { 1, 3, 5 }) Assert.NotNull(hero.skillset.GetSkillByKeyMap(KeyMap.CC_SkillStart + slot));
