@@ -144,9 +144,9 @@ public class Colors {
 		{
 			if(i < s_Colors.Length)
 			{	
-				s_StrColors[i] = string.Format("[{0}{1}{2}]", Convert.ToString((int)(s_Colors[i].r * 255f), 16).PadLeft(2, '0'),
-				                               Convert.ToString((int)(s_Colors[i].g * 255f), 16).PadLeft(2, '0'),
-				                               Convert.ToString((int)(s_Colors[i].b * 255f), 16).PadLeft(2, '0'));
+				s_StrColors[i] = string.Format("[{0}{1}{2}]", Convert.ToString(Mathf.RoundToInt(s_Colors[i].r * 255f), 16).PadLeft(2, '0'),
+				                               Convert.ToString(Mathf.RoundToInt(s_Colors[i].g * 255f), 16).PadLeft(2, '0'),
+				                               Convert.ToString(Mathf.RoundToInt(s_Colors[i].b * 255f), 16).PadLeft(2, '0'));
 				
 			}
 		}
