@@ -54,9 +54,11 @@ public class GTResourceManagerBase
                          if (!fi.Directory.Exists)
                             fi.Directory.Create();
 
-                         FileStream fs = fi.Create();
-                         entry.Extract(fs);
-                         fs.Close();
+                         using (FileStream fs = fi.Create())
+                         {
+                             entry.Extract(fs);
+                             fs.Close();
+                         }
                     }
                }
             }
@@ -117,8 +119,9 @@ public class GTResourceManagerBase
         {
             File.WriteAllText(GetExtPath() + "/" + fileName, data, Encoding.UTF8);
         }
-        catch (System.Exception )
+        catch (System.Exception e)
         {
+            GTDebug.LogError(GetExtPath() + "/" + fileName + " write failed: " + e.Message);
         }
     }
 }
