@@ -26,6 +26,7 @@ public class KDTree
     private AgentTreeNode[] agentTree_;
 
     private int max_leaf_size = 6;
+    private bool queryStopped_ = false;
     public KDTree(){}
 
     private Vector3 GetAgentPosition(int node)
@@ -74,12 +75,18 @@ public class KDTree
     {
         if (agent_size <= 0 )
         {
+            if (agentTree_ != null && agentTree_[0] != null)
+            {
+                agentTree_[0].begin = 0;
+                agentTree_[0].end = 0;
+            }
             return;
         }
         if (leaf_size < 2)
         {
             leaf_size = 2;    // Do not allow leaf sizes less than 2.
         }
+        this.max_leaf_size = leaf_size;
         this.resizeTree(agent_size * 2 - 1);
         
         this.buildAgentTreeRecursive(0, agent_size, 0);
@@ -182,10 +189,15 @@ public class KDTree
         {
             return;
         }
+        queryStopped_ = false;
         this.queryAgentTreeFan(center, rangeSq, 0, handler);
     }
     private void queryAgentTreeFan(Vector3 center, float rangeSq, int node, TestAgent handler)
     {
+        if (queryStopped_)
+        {
+            return;
+        }
         AgentTreeNode agnt0 = agentTree_[node];
         if (agnt0.end - agnt0.begin <= this.max_leaf_size)
         {
@@ -193,6 +205,7 @@ public class KDTree
             {
                 if (!handler(i))
                 {
+                    queryStopped_ = true;
                     return;
                 }
             }
@@ -243,11 +256,12 @@ public class KDTree
         {
             return;
         }
+        queryStopped_ = false;
         this.queryAgentTreeBox(center, width, height, 0, handler);
     }
     private void queryAgentTreeBox(Vector3 center, float width, float height, int node, TestAgent handler)
     {
-        if (handler == null)
+        if (handler == null || queryStopped_)
         {
             return;
         }
@@ -258,6 +272,7 @@ public class KDTree
             {
                 if (!handler(i))
                 {
+                    queryStopped_ = true;
                     return;
                 }
             }

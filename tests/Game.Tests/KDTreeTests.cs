@@ -51,5 +51,23 @@ namespace Game.Tests
             tree.QueryAgentBox(center, w, h, i => { if (inside(points[i])) found.Add(points[i]); return true; });
             Assert.Equal(far.ToHashSet(), found);
         }
+
+        [Fact]
+        public void AFalseFromTheHandlerEndsTheQueryAndAnEmptyBuildLeavesNothingToFind()
+        {
+            Vector3[] points = RandomPoints(3, 100, r => new Vector3((float)r.NextDouble() * 100f, 0f, (float)r.NextDouble() * 100f));
+            KDTree tree = Build(points);
+            int calls = 0;
+            tree.QueryAgentFan(new Vector3(50f, 0f, 50f), 1e6f, i => { calls++; return false; });
+            Assert.Equal(1, calls);
+            calls = 0;
+            tree.QueryAgentBox(new Vector3(50f, 0f, 50f), 100f, 100f, i => { calls++; return false; });
+            Assert.Equal(1, calls);
+
+            tree.buildAgentTree(0, 6);
+            calls = 0;
+            tree.QueryAgentFan(new Vector3(50f, 0f, 50f), 1e6f, i => { calls++; return true; });
+            Assert.Equal(0, calls);
+        }
     }
 }
