@@ -44,7 +44,7 @@ public class MSG_Skill_Item
             }
             str += Status[i];
         }
-        str += '}';
+        str += ']';
         return str;
     }
     public void Read(PacketReader reader)
