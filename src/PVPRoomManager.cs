@@ -26,7 +26,7 @@ public  class PVPRoomManager
         {
             var diffTimestamp = Utils.GetDateTimeForServer() - Utils.timeForServerRoomStart;
             var remains = diffTimestamp % (int)Utils.frameTimestep;
-            nextCalFrameTimestamp = diffTimestamp + (remains == 0 ? (int)Utils.frameTimestep : remains);
+            nextCalFrameTimestamp = Utils.GetTimestamp() + ((int)Utils.frameTimestep - remains);
             _curFrame = (uint)(diffTimestamp / (int)Utils.frameTimestep);
         }
     }
