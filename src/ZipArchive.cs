@@ -30,22 +30,28 @@ public class ZipArchive : InterfaceBridge
 
         MemoryStream outData = new MemoryStream();
         int outDatasize;
-        while (true)
+        try
         {
-            outDatasize = gzipinputstream.Read(outDatascache, 0, outDatascache.Length);
-            if (outDatasize > 0)
-                outData.Write(outDatascache, 0, outDatasize);
-            else
-                break;
-            if (outData.Length > 10 * 1024 * 1024)
+            while (true)
             {
-                UnityEngine.Debug.LogError("读取数据超过10m 放弃读取");
-                outData.Close();
-                return new byte[0];
-            }
+                outDatasize = gzipinputstream.Read(outDatascache, 0, outDatascache.Length);
+                if (outDatasize > 0)
+                    outData.Write(outDatascache, 0, outDatasize);
+                else
+                    break;
+                if (outData.Length > 10 * 1024 * 1024)
+                {
+                    UnityEngine.Debug.LogError("读取数据超过10m 放弃读取");
+                    outData.Close();
+                    return new byte[0];
+                }
 
+            }
         }
-        gzipinputstream.Close();
+        finally
+        {
+            gzipinputstream.Close();
+        }
         byte[] _data =  outData.ToArray();
         outData.Close();
         return _data;
