@@ -249,40 +249,41 @@ namespace VeldaVel.AutoUpdate
                     // call above and writes no file.
                     if (entry.IsFile)
                     {
-                        BinaryWriter writer = new BinaryWriter(
-                            new FileStream(fn_nxt, FileMode.Create));
-                        int readcount = 4096;
-                        byte[] data = new byte[4096];
-
-                        while (true)
+                        using (BinaryWriter writer = new BinaryWriter(
+                            new FileStream(fn_nxt, FileMode.Create)))
                         {
-                            // Checking inside the copy loop lets a large entry be cancelled within
-                            // a single step.
-                            if (IsAborting())
+                            int readcount = 4096;
+                            byte[] data = new byte[4096];
+
+                            while (true)
                             {
-                                writer.Close();
-                                zf.Close();
-                                stream.Close();
-                                yield break;
+                                // Checking inside the copy loop lets a large entry be cancelled
+                                // within a single step.
+                                if (IsAborting())
+                                {
+                                    writer.Close();
+                                    zf.Close();
+                                    stream.Close();
+                                    yield break;
+                                }
+
+                                // Read returns 0 at the end of the current entry, not the end of
+                                // the archive.
+                                readcount = zf.Read(data, 0, data.Length);
+                                if (readcount > 0)
+                                {
+                                    // Write readcount bytes to output
+                                    writer.Write(data, 0, readcount);
+                                }
+                                else
+                                {
+                                    // no more data for this entry
+                                    break;
+                                }
                             }
 
-                            // Read returns 0 at the end of the current entry, not the end of the
-                            // archive.
-                            readcount = zf.Read(data, 0, data.Length);
-                            if (readcount > 0)
-                            {
-                                // Write readcount bytes to output
-                                writer.Write(data, 0, readcount);
-                            }
-                            else
-                            {
-                                // no more data for this entry
-                                break;
-                            }
+                            writer.Close();
                         }
-
-                        writer.Close();
-                        writer = null;
                     }
                     yield return null;
                 }
@@ -354,24 +355,26 @@ namespace VeldaVel.AutoUpdate
                     // here.
                     if (fileName != String.Empty)
                     {
-                        FileStream streamWriter = File.Create(Path.Combine(path, fileName)); //创建文件                       
-                        int size = 2048;
-                        byte[] data = new byte[2048];
-                        while (true)
+                        using (FileStream streamWriter = File.Create(Path.Combine(path, fileName))) //创建文件                       
                         {
-                            // Copies in 2048-byte chunks until Read returns 0 at the end of the
-                            // entry.
-                            size = zipInputSteam.Read(data, 0, data.Length);
-                            if (size > 0)
+                            int size = 2048;
+                            byte[] data = new byte[2048];
+                            while (true)
                             {
-                                streamWriter.Write(data, 0, size);
+                                // Copies in 2048-byte chunks until Read returns 0 at the end of the
+                                // entry.
+                                size = zipInputSteam.Read(data, 0, data.Length);
+                                if (size > 0)
+                                {
+                                    streamWriter.Write(data, 0, size);
+                                }
+                                else
+                                {
+                                    break;
+                                }
                             }
-                            else
-                            {
-                                break;
-                            }
+                            streamWriter.Close();
                         }
-                        streamWriter.Close();
                     }
                 }
             }

@@ -206,17 +206,19 @@ namespace VeldaVel.Util
                         // entries are copied in 2048-byte blocks, overwriting any existing file.
                         if (fileName2!= string.Empty)
                         {
-                            FileStream streamWriter = File.Create(Path.Combine(fileName, fileName2));
-                            int size = 2048;
-                            var data = new byte[2048];
-                            while (true)
+                            using (FileStream streamWriter = File.Create(Path.Combine(fileName, fileName2)))
                             {
-                                size = inputStream.Read(data, 0, data.Length);
-                                if (size > 0)  streamWriter.Write(data, 0, size);
-                               else break;
-                            }
+                                int size = 2048;
+                                var data = new byte[2048];
+                                while (true)
+                                {
+                                    size = inputStream.Read(data, 0, data.Length);
+                                    if (size > 0)  streamWriter.Write(data, 0, size);
+                                   else break;
+                                }
 
-                            streamWriter.Close();
+                                streamWriter.Close();
+                            }
                         }
                     }
                     if(theEntry != null)
