@@ -1,6 +1,4 @@
 // The condition language of the ACS actions and guide steps (ConditionsVisitor evaluates it).
-// The visitor compares operator tokens by number: the literals and lexer rules stand in the order
-// that gives AND 13, OR 14, ADD 15, SUB 16, MUL 17, DIV 18, MOD 19, NOT 22.
 grammar Conditions;
 
 expression

@@ -87,15 +87,15 @@ namespace ACS
             VisitResult key = Visit(context.expression(0));
             VisitResult value = Visit(context.expression(1));            
 
-            if (context.op.Type == 17)
+            if (context.op.Type == ConditionsParser.MUL)
             {
                 result = VisitResult.Mul(key, value);                
             }
-            else if (context.op.Type == 18)
+            else if (context.op.Type == ConditionsParser.DIV)
             {
                 result = VisitResult.Div(key, value);
             }
-            else if (context.op.Type == 19)
+            else if (context.op.Type == ConditionsParser.MOD)
             {
                 result = VisitResult.Mod(key, value);
             }
@@ -113,11 +113,11 @@ namespace ACS
             VisitResult key = Visit(context.expression(0));
             VisitResult value = Visit(context.expression(1));
 
-            if (context.op.Type == 15)
+            if (context.op.Type == ConditionsParser.ADD)
             {
                 result = VisitResult.Add(key, value);             
             }
-            else if (context.op.Type == 16)
+            else if (context.op.Type == ConditionsParser.SUB)
             {
                 result = VisitResult.Sub(key, value);
             }
@@ -874,7 +874,7 @@ namespace ACS
 
         public override VisitResult VisitLogicalAndOrNot(ConditionsParser.LogicalAndOrNotContext context)
         {
-            if (context.op.Type == 13)
+            if (context.op.Type == ConditionsParser.AND)
             {
                 VisitResult result1 = Visit(context.expression(0));
                 if (VisitResult.IsNullOrEmpty(result1))
@@ -897,7 +897,7 @@ namespace ACS
                     return result2;
                 }
             }
-            else if (context.op.Type == 14)
+            else if (context.op.Type == ConditionsParser.OR)
             {
                 VisitResult result1 = Visit(context.expression(0));
                 if (!VisitResult.IsNullOrEmpty(result1))
@@ -920,7 +920,7 @@ namespace ACS
                     return result2;
                 }
             }
-            else if (context.op.Type == 22)
+            else if (context.op.Type == ConditionsParser.NOT)
             {
                 VisitResult result1 = Visit(context.expression(0));
                 result1.SetValue(VisitResult.IsNullOrEmpty(result1) ? 1 : 0);
