@@ -84,24 +84,24 @@ namespace ACS
         {
             VisitResult result = null;
 
-            VisitResult key = Visit(context.expression(0));
-            VisitResult value = Visit(context.expression(1));            
+            VisitResult left = Visit(context.expression(0));
+            VisitResult right = Visit(context.expression(1));            
 
             if (context.op.Type == ConditionsParser.MUL)
             {
-                result = VisitResult.Mul(key, value);                
+                result = VisitResult.Mul(left, right);                
             }
             else if (context.op.Type == ConditionsParser.DIV)
             {
-                result = VisitResult.Div(key, value);
+                result = VisitResult.Div(left, right);
             }
             else if (context.op.Type == ConditionsParser.MOD)
             {
-                result = VisitResult.Mod(key, value);
+                result = VisitResult.Mod(left, right);
             }
 
-            VisitResult.Release(key);
-            VisitResult.Release(value);
+            VisitResult.Release(left);
+            VisitResult.Release(right);
 
             return result;
         }
@@ -110,20 +110,20 @@ namespace ACS
         {
             VisitResult result = null;
 
-            VisitResult key = Visit(context.expression(0));
-            VisitResult value = Visit(context.expression(1));
+            VisitResult left = Visit(context.expression(0));
+            VisitResult right = Visit(context.expression(1));
 
             if (context.op.Type == ConditionsParser.ADD)
             {
-                result = VisitResult.Add(key, value);             
+                result = VisitResult.Add(left, right);             
             }
             else if (context.op.Type == ConditionsParser.SUB)
             {
-                result = VisitResult.Sub(key, value);
+                result = VisitResult.Sub(left, right);
             }
 
-            VisitResult.Release(key);
-            VisitResult.Release(value);
+            VisitResult.Release(left);
+            VisitResult.Release(right);
 
             return result;
         }
@@ -135,7 +135,7 @@ namespace ACS
                 context.Value = context.VARIABLE().GetText();
             }
             
-            int var;
+            int enumValue;
             VisitResult result = VisitResult.Create();
             if (VisitResult.AssignValue != null)
             {
@@ -155,9 +155,9 @@ namespace ACS
                 VisitResult.Release(VisitResult.AssignValue);
                 VisitResult.AssignValue = null;
             }
-            else if (EnumDicts.TryGetValue(context.Value, out var))
+            else if (EnumDicts.TryGetValue(context.Value, out enumValue))
             {
-                result.SetValue(var);
+                result.SetValue(enumValue);
             }
             else if (mData != null)
             {
@@ -946,11 +946,11 @@ namespace ACS
 
         public override VisitResult VisitLogicalOp(ConditionsParser.LogicalOpContext context)
         {
-            VisitResult key = Visit(context.expression(0));
-            VisitResult value = Visit(context.expression(1));
-            VisitResult result = VisitResult.Compare(key, value, context.op.Type);
-            VisitResult.Release(key);
-            VisitResult.Release(value);
+            VisitResult left = Visit(context.expression(0));
+            VisitResult right = Visit(context.expression(1));
+            VisitResult result = VisitResult.Compare(left, right, context.op.Type);
+            VisitResult.Release(left);
+            VisitResult.Release(right);
             return result;
         }
 
