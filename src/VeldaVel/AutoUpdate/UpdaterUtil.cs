@@ -135,8 +135,7 @@ namespace VeldaVel.AutoUpdate
         /// </summary>
         public static string GetTargetFinalFileName(string file)
         {
-            string finalFile = file;
-            return finalFile;
+            return file;
         }
         
         public static string GetTargetFullPath(string path)

@@ -107,8 +107,7 @@ namespace VeldaVel.Res
 
         public static bool IsABFileExsit(string path)
         {
-            string abpath = MakeFilePath(path);
-            return File.Exists(abpath);
+            return File.Exists(MakeFilePath(path));
         }
 
         /// <summary>
@@ -119,8 +118,7 @@ namespace VeldaVel.Res
         {
             string name = GetNameFromPath(path);
             path = MakePath(path);
-            BundleRes br = ResourcesMgr.It.FindBundleRes(path, name, type) as BundleRes;
-            return br;
+            return ResourcesMgr.It.FindBundleRes(path, name, type) as BundleRes;
         }
 
         public static UnityEngine.Object GetRelativeBundleRes(string path, Type type)
