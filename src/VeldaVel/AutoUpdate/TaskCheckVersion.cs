@@ -104,16 +104,16 @@ namespace VeldaVel.AutoUpdate
                 foreach (string fileLine in lines)
                 {
                     Log.Log.AutoUpdate.Print(fileLine);
-                    string[] paris = fileLine.Split(delimiter, System.StringSplitOptions.RemoveEmptyEntries);
-                    if (paris.Length != 2)
+                    string[] pair = fileLine.Split(delimiter, System.StringSplitOptions.RemoveEmptyEntries);
+                    if (pair.Length != 2)
                     {
                         continue;
                     }
 
-                    if (paris[0] == "version")
+                    if (pair[0] == "version")
                     {
 
-                        Updater.It.remoteDataVersion.LoadFromString(paris[1]);
+                        Updater.It.remoteDataVersion.LoadFromString(pair[1]);
                     }
         
         

@@ -85,25 +85,25 @@ namespace VeldaVel.Res
 		{
 			DFAssetEx	ex;
 			
-			foreach(var job in _data)
+			foreach(var entry in _data)
 			{
 				int	ndeps	= 0;
 				 
 				ex 			= new DFAssetEx();
-				ex.name 	= Singleton<SAssetBundleMgr>.It.GetNameFromPath(job.Key);
+				ex.name 	= Singleton<SAssetBundleMgr>.It.GetNameFromPath(entry.Key);
 
 				// An entry without deps keeps dependencise null; SAssetBundleLoadReq treats null
 				// and empty lists alike.
-				if (null != job.Value.deps)
+				if (null != entry.Value.deps)
 				{
 					ex.dependencise 	= new List<Depend>();
 
 				
-					for(int i = 0; i < job.Value.deps.Count; i++)
+					for(int i = 0; i < entry.Value.deps.Count; i++)
 					{
 						Depend	d	= new Depend();
 
-						d.path		= job.Value.deps[i];
+						d.path		= entry.Value.deps[i];
 						d.name 		= Singleton<SAssetBundleMgr>.It.GetNameFromPath(d.path); 
 						ex.dependencise.Add(d);
 
@@ -113,9 +113,9 @@ namespace VeldaVel.Res
 					ndeps	= ex.dependencise.Count;
 				}
 
-				_dataEx[job.Key] = ex;
+				_dataEx[entry.Key] = ex;
 
-				Log.Log.Asset.Print("{0} deps:{1}", job.Key, ndeps);
+				Log.Log.Asset.Print("{0} deps:{1}", entry.Key, ndeps);
 			}
 		}
 
@@ -170,15 +170,15 @@ namespace VeldaVel.Res
 
 		public	void	Dump()
 		{
-			foreach(var job in _dataEx)
+			foreach(var entry in _dataEx)
 			{
 				int	ndeps	= 0;
 
-				if (null != job.Value.dependencise)
+				if (null != entry.Value.dependencise)
 				{
-					ndeps	= job.Value.dependencise.Count;
+					ndeps	= entry.Value.dependencise.Count;
 				}
-				Log.Log.Asset.Print("key:{0} deps:{1}", job.Key, ndeps);
+				Log.Log.Asset.Print("key:{0} deps:{1}", entry.Key, ndeps);
 			}
 		}
     }

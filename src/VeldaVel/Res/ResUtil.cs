@@ -214,14 +214,14 @@ namespace VeldaVel.Res
         {
             // Resources.Load takes a path under a Resources folder without extension; a missing
             // asset or one that is not a TextAsset gives an empty string.
-            TextAsset aa = Resources.Load(path) as TextAsset;
-            if (aa == null)
+            TextAsset textAsset = Resources.Load(path) as TextAsset;
+            if (textAsset == null)
             {
                 return string.Empty;
             }
             else
             {
-                return aa.text;
+                return textAsset.text;
             }
         }
 
