@@ -152,8 +152,8 @@ namespace VeldaVel.Util
         public static byte[] UnzipFileStream(string targetpath, string fileDir)
         {
             bool FileExsit    = true;
-            string CprDirName = " ";
-            var fileName      = fileDir;
+            string rootDir    = " ";
+            var path          = fileDir;
 
             try
             {
@@ -169,44 +169,44 @@ namespace VeldaVel.Util
                             continue;
                         }
 
-                        // CprDirName keeps the directory part up to and including its first
+                        // rootDir keeps the directory part up to and including its first
                         // backslash; when the entry's directory equals it, the file goes into
-                        // fileDir/CprDirName.
-                        CprDirName=Path.GetDirectoryName(theEntry.Name);
-                        if (CprDirName.IndexOf("\\")>=0)
+                        // fileDir/rootDir.
+                        rootDir=Path.GetDirectoryName(theEntry.Name);
+                        if (rootDir.IndexOf("\\")>=0)
                         {
-                            CprDirName=CprDirName.Substring(0,CprDirName.IndexOf("\\")+1);
+                            rootDir=rootDir.Substring(0,rootDir.IndexOf("\\")+1);
                         }
 
                         var directoryName = Path.GetDirectoryName(theEntry.Name);//目录名
-                        var fileName2 = Path.GetFileName(theEntry.Name);//文件名
+                        var fileName = Path.GetFileName(theEntry.Name);//文件名
 
                         if (directoryName!= " ")
                         {
-                            fileName = Path.Combine(fileDir, directoryName);
-                            Directory.CreateDirectory(fileName);
+                            path = Path.Combine(fileDir, directoryName);
+                            Directory.CreateDirectory(path);
                         }
 
-                        else if (directoryName== " "&&fileName2!= " ")
+                        else if (directoryName== " "&&fileName!= " ")
                         {
-                            fileName = fileDir;
+                            path = fileDir;
                         }
 
-                        else if (directoryName!= " "&&fileName2!= " "&&directoryName.IndexOf("\\")>0)
+                        else if (directoryName!= " "&&fileName!= " "&&directoryName.IndexOf("\\")>0)
                         {
-                            fileName = Path.Combine(fileDir, directoryName);
+                            path = Path.Combine(fileDir, directoryName);
                         }
 
-                        if (directoryName == CprDirName)
+                        if (directoryName == rootDir)
                         {
-                            fileName = Path.Combine(fileDir, CprDirName);
+                            path = Path.Combine(fileDir, rootDir);
                         }
 
                         // Directory entries have an empty file name and only create folders; file
                         // entries are copied in 2048-byte blocks, overwriting any existing file.
-                        if (fileName2!= string.Empty)
+                        if (fileName!= string.Empty)
                         {
-                            using (FileStream streamWriter = File.Create(Path.Combine(fileName, fileName2)))
+                            using (FileStream streamWriter = File.Create(Path.Combine(path, fileName)))
                             {
                                 int size = 2048;
                                 var data = new byte[2048];
