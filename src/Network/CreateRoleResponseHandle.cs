@@ -27,45 +27,45 @@ namespace Network
                     int typeID = heroDataItem.typeID;
                     if (typeID != 0)
                     {
-                        LevelConfig.HeroItem hi = new LevelConfig.HeroItem();
-                        hi.force = (eGameForce)playerData.camp;
-                        hi.object_id = heroDataItem.objectID;
-                        hi.typeid = typeID;
-                        LevelConfig.HeroItem.HeroPos hp = new LevelConfig.HeroItem.HeroPos();
-                        hp.pos = heroDataItem.heroPos.pos.ToVector3();
-                        hp.rotation = heroDataItem.heroPos.rotation;
-                        hp.speed = heroDataItem.heroPos.speed;
-                        hi.heroPos = hp;
-                        hi.heroHp = heroDataItem.heroHp;
-                        hi.fashionID = heroDataItem.fashionID;
-                        hi.heroName = playerData.name;
-                        hi.vipLevel = playerData.vipLevel;
+                        LevelConfig.HeroItem heroItem = new LevelConfig.HeroItem();
+                        heroItem.force = (eGameForce)playerData.camp;
+                        heroItem.object_id = heroDataItem.objectID;
+                        heroItem.typeid = typeID;
+                        LevelConfig.HeroItem.HeroPos heroPos = new LevelConfig.HeroItem.HeroPos();
+                        heroPos.pos = heroDataItem.heroPos.pos.ToVector3();
+                        heroPos.rotation = heroDataItem.heroPos.rotation;
+                        heroPos.speed = heroDataItem.heroPos.speed;
+                        heroItem.heroPos = heroPos;
+                        heroItem.heroHp = heroDataItem.heroHp;
+                        heroItem.fashionID = heroDataItem.fashionID;
+                        heroItem.heroName = playerData.name;
+                        heroItem.vipLevel = playerData.vipLevel;
 
                         if (Level.scene != null)
                         {
-                            Level.scene.CreateHero(hi, (int)playerData.conv, delegate (Role role)
+                            Level.scene.CreateHero(heroItem, (int)playerData.conv, delegate (Role role)
                             {
-                                role.hp = hi.heroHp;
+                                role.hp = heroItem.heroHp;
                                 // The local player's first hero is the main role, which the skill bar casts for.
                                 role.ismain = role.is_in_local_group && Role.GetMain() == null;
-                                role.HeroName = hi.heroName;
-                                role.VipLevel = hi.vipLevel;
+                                role.HeroName = heroItem.heroName;
+                                role.VipLevel = heroItem.vipLevel;
                                 role.propertys = heroDataItem.propertyValues.ToArray();
                                 for (int j = 0; j < heroDataItem.heroSkill.Count; j++)
                                 {
-                                    protocol.PVPHeroSkill pkhs = heroDataItem.heroSkill[j];
-                                    Role.HeroSkillEntiry hse = new Role.HeroSkillEntiry();
-                                    hse.heroxml = pkhs.heroxml;
-                                    int skillId_count = pkhs.skillID.Count;
-                                    hse.skillid = new int[skillId_count];
-                                    hse.keyMaps = new KeyMap[skillId_count];
-                                    for (int k = 0; k < pkhs.skillID.Count; k++)
+                                    protocol.PVPHeroSkill heroSkill = heroDataItem.heroSkill[j];
+                                    Role.HeroSkillEntiry skillEntry = new Role.HeroSkillEntiry();
+                                    skillEntry.heroxml = heroSkill.heroxml;
+                                    int skillId_count = heroSkill.skillID.Count;
+                                    skillEntry.skillid = new int[skillId_count];
+                                    skillEntry.keyMaps = new KeyMap[skillId_count];
+                                    for (int k = 0; k < heroSkill.skillID.Count; k++)
                                     {
                                         
-                                        hse.skillid[k] = pkhs.skillID[k];
-                                        hse.keyMaps[k] = (KeyMap)pkhs.keyMap[k];
+                                        skillEntry.skillid[k] = heroSkill.skillID[k];
+                                        skillEntry.keyMaps[k] = (KeyMap)heroSkill.keyMap[k];
                                     }
-                                    role.customSkills.Add(hse);
+                                    role.customSkills.Add(skillEntry);
                                 }
                             });
 

@@ -11,30 +11,30 @@ namespace Network
         public override void Execute(byte[] _data)
         {
             Init(_data);
-            foreach (protocol.UserMove up in data.dataList)
+            foreach (protocol.UserMove userMove in data.dataList)
             {
-                foreach (protocol.RoleMove role in up.RoleMove)
+                foreach (protocol.RoleMove move in userMove.RoleMove)
                 {
-                    Role role_ = RealtimePVP.Instance.roleManager.GetRole(role.id);
-                    if (role_ != null)
+                    Role role = RealtimePVP.Instance.roleManager.GetRole(move.id);
+                    if (role != null)
                     {
-                        if (!role_.is_in_local_group)
+                        if (!role.is_in_local_group)
                         {
-                            if (Vector3.Distance(role_.cachedTransform.position, role.position.ToVector3()) > 3f)
+                            if (Vector3.Distance(role.cachedTransform.position, move.position.ToVector3()) > 3f)
                             {
-                                role_.cachedTransform.position = role.position.ToVector3();
+                                role.cachedTransform.position = move.position.ToVector3();
                             }
                         }
-                        Vector3 m = role.direction.ToVector3();
-                        if (role.isEndMove)
+                        Vector3 direction = move.direction.ToVector3();
+                        if (move.isEndMove)
                         {
-                            role_.isUserMoving = false;
-                            role_.JoyStickMove = Vector3.zero;
-                            role_.cachedTransform.position = m;
+                            role.isUserMoving = false;
+                            role.JoyStickMove = Vector3.zero;
+                            role.cachedTransform.position = direction;
                         }
                         else
                         {
-                            role_.OnJoyStick(m);
+                            role.OnJoyStick(direction);
                         }
                     }
                 }
