@@ -58,7 +58,7 @@ namespace Network
         public static void Rece(object obj)
         {
             UdpSocket udpSocket = obj as UdpSocket;
-            EndPoint mIp = new IPEndPoint(IPAddress.Any, 0);
+            EndPoint remote = new IPEndPoint(IPAddress.Any, 0);
 
             List<byte[]> arrayList = new List<byte[]>();
 
@@ -70,7 +70,7 @@ namespace Network
 
                     try
                     {
-                        recBuffer = udpSocket.Receive(ref mIp);
+                        recBuffer = udpSocket.Receive(ref remote);
                     }
                     catch (Exception e)
                     {
@@ -84,31 +84,31 @@ namespace Network
                         continue;
                     }
 
-                    uint l = 0;
-                    uint _byte = 0;
+                    uint length = 0;
+                    uint position = 0;
                     int n = 0;
 
-                    while (_byte < recBuffer.Length)
+                    while (position < recBuffer.Length)
                     {
-                        if (recBuffer.Length - _byte < 24)
+                        if (recBuffer.Length - position < 24)
                         {
                             break;
                         }
 
-                        Utils.ikcp_decode32u(recBuffer, _byte + 20, ref l);
+                        Utils.ikcp_decode32u(recBuffer, position + 20, ref length);
 
-                        if (l > recBuffer.Length - _byte - 24)
+                        if (length > recBuffer.Length - position - 24)
                         {
                             break;
                         }
 
-                        l += 24;
+                        length += 24;
 
-                        arrayList.Add(new byte[l]);
+                        arrayList.Add(new byte[length]);
 
-                        Array.Copy(recBuffer, _byte, arrayList[n], 0, l);
+                        Array.Copy(recBuffer, position, arrayList[n], 0, length);
 
-                        _byte += l;
+                        position += length;
 
                         n++;
                     }

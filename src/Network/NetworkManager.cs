@@ -26,13 +26,13 @@ namespace Network
 
             offset += Utils.ikcp_decode32u(buffer_, offset, ref msg_type);
 
-            int buffer_offset = buffer_.Length - offset;
+            int bodyLength = buffer_.Length - offset;
 
-            byte[] buffer = new byte[buffer_offset];
+            byte[] buffer = new byte[bodyLength];
             #region 数据保护设置
-            if (buffer_offset != 0)
+            if (bodyLength != 0)
             {
-                Array.Copy(buffer_, offset, buffer, 0, buffer_offset);
+                Array.Copy(buffer_, offset, buffer, 0, bodyLength);
             }
             #endregion
             protocol.MSG msg = (protocol.MSG)msg_type;
