@@ -96,7 +96,7 @@ public class Barrier : UnityEngine.MonoBehaviour
             float half = count * 0.5f;
             for(int i =0;i < count;i++)
             {
-                UnityEngine.GameObject childObject = UnityEngine.Object.Instantiate(childPrefab) as UnityEngine.GameObject;
+                UnityEngine.GameObject childObject = UnityEngine.Object.Instantiate(childPrefab);
                 UnityEngine.Transform childTransform = childObject.transform;
                 UnityEngine.Vector3 p = UnityEngine.Vector3.right * (i - half + 0.5f) * UnitWidth;
                 p.z = this.m_size.z * 0.5f;

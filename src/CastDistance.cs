@@ -69,7 +69,7 @@ class CastDistance : MonoBehaviour
             MeshRenderer mr = prefab.GetComponent<MeshRenderer>();
             if (m_Render != null && mr != null)
             {
-                Material mat = GameObject.Instantiate(mr.sharedMaterial) as Material;
+                Material mat = GameObject.Instantiate(mr.sharedMaterial);
                 mat.shader = Shader.Find("Custom/AttackRangeEffect");
 
                 mat.SetInt("_width", 0);

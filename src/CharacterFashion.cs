@@ -148,7 +148,7 @@ class CharacterFashion
             bodyObj = task.objs[0] as GameObject;
             if (bodyObj != null)
             {
-                bodyObj = GameObject.Instantiate(bodyObj) as GameObject;
+                bodyObj = GameObject.Instantiate(bodyObj);
                 bodyObj.layer = 10;
             }
         }
@@ -205,7 +205,7 @@ class CharacterFashion
             return false;
         }
 
-        part = GameObject.Instantiate(part) as GameObject;
+        part = GameObject.Instantiate(part);
         NGUITools.SetLayer(part, parts.gameObject.layer);
         Transform trans = part.transform;
         trans.parent = parts;

@@ -89,7 +89,7 @@ internal class CharacterShadow :  MonoBehaviour
 	{
 		if(task.objs[0] != null)
 		{
-			atlas = (task.objs[0] as GameObject).GetComponent<UIAtlas>() as UIAtlas;
+			atlas = (task.objs[0] as GameObject).GetComponent<UIAtlas>();
 			if(atlas != null)
 			{
 				m_Render.sharedMaterial = atlas.spriteMaterial;
