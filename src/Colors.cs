@@ -24,8 +24,7 @@ public class Colors {
 	
 	public static Color floatColor(int r , int g, int b, int a)
 	{
-		Color c = new Color((float)r/255.0f, (float)g/255.0f, (float)b/255.0f, (float)a/255.0f);
-		return c;
+		return new Color((float)r/255.0f, (float)g/255.0f, (float)b/255.0f, (float)a/255.0f);
 	}
 	
 	public static void setup()

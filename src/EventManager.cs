@@ -6,7 +6,7 @@ using UnityEngine;
 public class ClientEvent
 {
     // Constructors
-    private ClientEvent() { string[] names = System.Enum.GetNames(typeof(NameID)); mDatas = new object[names.Length];}
+    private ClientEvent() { mDatas = new object[System.Enum.GetNames(typeof(NameID)).Length];}
     // Attributes
     private object[] mDatas;
     protected EventID mid = EventID.Error;
@@ -177,8 +177,7 @@ public partial class EventManager
     private static LinkedList<HandlerData> mFreeList = new LinkedList<HandlerData>();
     static EventManager()
     {
-        string[] names = System.Enum.GetNames(typeof(EventID));
-        mHandleListArray = new LinkedList<HandlerData>[names.Length - 1];
+        mHandleListArray = new LinkedList<HandlerData>[System.Enum.GetNames(typeof(EventID)).Length - 1];
     }
     public static void RegisterEvent(EventID key, Handler handler) { RegisterEvent(key, handler, null); }
 

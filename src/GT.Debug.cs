@@ -49,8 +49,7 @@ public class GTDebug
         if (isLog)
         {
             Debug.LogFormat(format, args);
-            string msg = string.Format(format, args);
-            WriteInLog.getInstance().fnCreateFile(msg);
+            WriteInLog.getInstance().fnCreateFile(string.Format(format, args));
         } 
     }
 
@@ -59,8 +58,7 @@ public class GTDebug
         if (isLog)
         {
             Debug.LogFormat(context, format, args);
-            string msg = string.Format(format, args);
-            WriteInLog.getInstance().fnCreateFile(msg);
+            WriteInLog.getInstance().fnCreateFile(string.Format(format, args));
         } 
     }
 
@@ -87,8 +85,7 @@ public class GTDebug
         if (isLog)
         {
             Debug.LogWarningFormat(format, args);
-            string msg = string.Format(format, args);
-            WriteInLog.getInstance().fnCreateFile(msg);
+            WriteInLog.getInstance().fnCreateFile(string.Format(format, args));
         }
     }
 
@@ -97,8 +94,7 @@ public class GTDebug
         if (isLog)
         {
             Debug.LogWarningFormat(context, format, args);
-            string msg = string.Format(format, args);
-            WriteInLog.getInstance().fnCreateFile(msg);
+            WriteInLog.getInstance().fnCreateFile(string.Format(format, args));
         }
     }
 
@@ -125,8 +121,7 @@ public class GTDebug
         if (isLog)
         {
             Debug.LogErrorFormat(format, args);
-            string msg = string.Format(format, args);
-            WriteInLog.getInstance().fnCreateFile(msg);
+            WriteInLog.getInstance().fnCreateFile(string.Format(format, args));
         }
     }
 
@@ -135,8 +130,7 @@ public class GTDebug
         if (isLog)
         {
             Debug.LogErrorFormat(context, format, args);
-            string msg = string.Format(format, args);
-            WriteInLog.getInstance().fnCreateFile(msg);
+            WriteInLog.getInstance().fnCreateFile(string.Format(format, args));
         }
     }
 

@@ -41,8 +41,7 @@ public class GTResourceManagerBase
         var apk = path.Substring(0, path.Length - "!/assets".Length);
         using (ZipFile zip = ZipFile.Read(apk))
         {
-            ICollection<ZipEntry> es = zip.Entries;
-            foreach (ZipEntry entry in es)
+            foreach (ZipEntry entry in zip.Entries)
             {
                 string name= entry.FileName;
                 if (!entry.IsDirectory)
@@ -68,9 +67,7 @@ public class GTResourceManagerBase
 
     public static string GetDataPath()
     {
-        var extPath=Application.streamingAssetsPath;
-
-        return extPath;
+        return Application.streamingAssetsPath;
     }
 
     /// <summary>
