@@ -449,11 +449,11 @@ internal class CharacterShadow :  MonoBehaviour
     }
 
     #region 处理回调
-    private static RoleManager.RoleCondition ux = new RoleManager.RoleCondition((RoleManager.RoleDispatcher dispatcher, Role role) =>
+    private static RoleManager.RoleCondition visibleRoleCondition = new RoleManager.RoleCondition((RoleManager.RoleDispatcher dispatcher, Role role) =>
     {
         return Role.IsActiveRole(role) && role.isVisible;
     });
-    private static RoleManager.RoleCondition condition = ux;
+    private static RoleManager.RoleCondition condition = visibleRoleCondition;
 
     private bool LowProcess(Role ch)
     {
