@@ -209,10 +209,10 @@ public class MSG_PLAYERCRYSTAL_Ack {
     /// Single signed byte on the wire, read with ReadInt8.
     /// </summary>
     public sbyte CarryState;
-    public void Read(PacketReader render) {
-        PlayerID = render.ReadInt64();
-        ObjID = render.ReadInt32();
-        CarryState = render.ReadInt8();
+    public void Read(PacketReader reader) {
+        PlayerID = reader.ReadInt64();
+        ObjID = reader.ReadInt32();
+        CarryState = reader.ReadInt8();
     }
 }
 #endregion
