@@ -31,7 +31,7 @@ class CharacterFashion
     public static void getFashionBody(int typeid, GameObject bodyObj, GameObjectCallback callBack, int modelid_weapon)
     {
         List<string> path = null;
-        string weaponShadow = null;
+        string modelPath = null;
 
         TypeFashionShow typeFashionShow = TypeFashionShowMgr.It.GetItem(modelid_weapon);
         if (typeFashionShow == null)
@@ -40,14 +40,14 @@ class CharacterFashion
         }
         else
         {
-            weaponShadow = typeFashionShow.weapon;
-            if (!string.IsNullOrEmpty(weaponShadow))
+            modelPath = typeFashionShow.weapon;
+            if (!string.IsNullOrEmpty(modelPath))
             {
                 if (path == null)
                 {
                     path = new List<string>();
                 }
-                path.Add("Anim/" + weaponShadow);
+                path.Add("Anim/" + modelPath);
             }
         }
 
@@ -60,15 +60,15 @@ class CharacterFashion
                 module_id = typeRoleShow.module_id;
             }
 
-            weaponShadow = null;
+            modelPath = null;
             TypeModel typeModel = TypeModelMgr.It.GetItem(module_id);
             if (typeModel != null)
             {
-                weaponShadow = typeModel.model_path;
+                modelPath = typeModel.model_path;
             }
             
 
-            if (string.IsNullOrEmpty(weaponShadow))
+            if (string.IsNullOrEmpty(modelPath))
             {
                 GTDebug.LogError("CharacterFashion.getFashionBody failed! error typeid");
 
@@ -83,11 +83,11 @@ class CharacterFashion
             if (path == null)
             {
                 path = new List<string>();
-                path.Add("Anim/" + weaponShadow);
+                path.Add("Anim/" + modelPath);
             }
             else
             {
-                path.Insert(0, "Anim/" + weaponShadow);
+                path.Insert(0, "Anim/" + modelPath);
             }
 
             
