@@ -33,10 +33,10 @@ class CastDistance : MonoBehaviour
         {
             mInstance.mOwner = role;
             mInstance.gameObject.layer = role.gameObject.layer;
-            Transform mTransform = mInstance.transform;
-            mTransform.parent = role.cachedTransform;
-            mTransform.localPosition = Vector3.zero;
-            mTransform.localScale = Vector3.one;
+            Transform trans = mInstance.transform;
+            trans.parent = role.cachedTransform;
+            trans.localPosition = Vector3.zero;
+            trans.localScale = Vector3.one;
         }
         return mInstance;
     }
@@ -84,19 +84,19 @@ class CastDistance : MonoBehaviour
         SetCastDistance(distance);
     }
 
-    public void SetCastDistance(float var)
+    public void SetCastDistance(float distance)
     {
         if (m_Mesh == null)
         {
-            mDistance = var;
+            mDistance = distance;
             return;
         }
 
-        if (mDistance == var)
+        if (mDistance == distance)
         {
             return;
         }
-        if (var <= 0)
+        if (distance <= 0)
         {
             mDistance = 0;
             m_Render.sharedMaterial.SetFloat("_width", 0);
@@ -104,7 +104,7 @@ class CastDistance : MonoBehaviour
             m_Render.enabled = false;
             return;
         }
-        mDistance = var;
+        mDistance = distance;
 
         m_Render.sharedMaterial.SetFloat("_width", mDistance);
 
