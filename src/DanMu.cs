@@ -97,12 +97,12 @@ public class DanMu
     /// <summary>
     /// 保存弹幕可用高度以分号分割
     /// </summary>
-    /// <param name="num">ex:0;1;3</param>
-    public void SetDanMuHeightArr(string num)
+    /// <param name="heights">ex:0;1;3</param>
+    public void SetDanMuHeightArr(string heights)
     {
-        if (num != null)
+        if (heights != null)
         {
-            arrHeight = num;
+            arrHeight = heights;
         }
     }
 
@@ -122,12 +122,12 @@ public class DanMu
     /// <summary>
     /// 保存弹幕可用颜色号以分号分割
     /// </summary>
-    /// <param name="_num">1;3;5;7</param>
-    public void SetDanMuColorArr(string _num)
+    /// <param name="colors">1;3;5;7</param>
+    public void SetDanMuColorArr(string colors)
     {
-        if(_num != null)
+        if(colors != null)
         {
-            arrColor = _num;
+            arrColor = colors;
         }
     }
 }
