@@ -48,9 +48,9 @@ public class KDTree
         return result;
     }
 
-    public static float Square(float var)
+    public static float Square(float value)
     {
-        return var * var;
+        return value * value;
     }
 
     public static bool Overlaps(float xMin1, float yMin1, float xMax1, float yMax1, float xMin2, float yMin2, float xMax2, float yMax2)
