@@ -5,7 +5,7 @@ public class destroyEffect : MonoBehaviour
     //过多长时间销毁
     public float time;
     //开始时间
-    private float star_time;
+    private float start_time;
     //是否循环播放
     public bool is_loop;
     //销毁之前需要加载的内容
@@ -14,11 +14,11 @@ public class destroyEffect : MonoBehaviour
     public bool closeOnly;
 	// Use this for initialization
 	void Start () {
-        star_time = Time.time;
+        start_time = Time.time;
 	}
 	
 	void OnEnable () {
-        star_time = Time.time;
+        start_time = Time.time;
 	}
 	void Update () {
         //如果循环播放则直接跳过不做处理
@@ -26,8 +26,8 @@ public class destroyEffect : MonoBehaviour
         {
             return;
         }
-        float time1 = Time.time - star_time;
-        if (time1 >= time)
+        float elapsed = Time.time - start_time;
+        if (elapsed >= time)
         {
             if (!closeOnly)
             {
@@ -36,7 +36,7 @@ public class destroyEffect : MonoBehaviour
             else
             {
                 gameObject.SetActive(false);
-                star_time = Time.time;
+                start_time = Time.time;
             }
             if (destroyEnd != null)
             {
