@@ -125,7 +125,7 @@ public class PacketHandler
             for(int x = 0; x < m_creat_role_temp.Count; ++x)
             {
                 LevelConfig.HeroItem item = m_creat_role_temp[x];
-                Level.scene.CreateHero(item, (int)item.object_id >> 16,
+                Level.scene.CreateHero(item, item.object_id >> 16,
                     (Role role) =>
                 {
                     role.hp = item.heroHp;
