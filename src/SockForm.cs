@@ -49,7 +49,7 @@ public class SockForm : JsonData
 			// The JSON must hold MessageID and PlayerID, plus EnterCode and SvrID for room entry;
 			// each value is cast from JsonData to the field's integer type.
 			short messageId = (short)jData["MessageID"];
-			ScriptState.MessageID ii = ScriptState.Instance.DIM((short)messageId);
+			ScriptState.MessageID ii = ScriptState.Instance.DIM(messageId);
 			switch (ii)
 			{
 				case ScriptState.MessageID.MSG_ENTER_ROOM_REQ:
@@ -60,21 +60,21 @@ public class SockForm : JsonData
 					msg_enter_room.SvrID = (System.Int32)jData["SvrID"];
 					// BeginWrite takes the raw id from the JSON, and the request body is written
 					// after it.
-					mDataWriter.BeginWrite((short)messageId);
+					mDataWriter.BeginWrite(messageId);
 					msg_enter_room.Write(mDataWriter);
 					break;
 				case ScriptState.MessageID.MSG_PLAYER_QUERY_REQ:
 					MSG_PlayerQuery_Req msg_player_query = new MSG_PlayerQuery_Req();
 					msg_player_query.PlayerID = (System.Int64)jData["PlayerID"];
 					msg_player_query.MsgNo = PacketHandler.MsgNo;
-					mDataWriter.BeginWrite((short)messageId);
+					mDataWriter.BeginWrite(messageId);
 					msg_player_query.Write(mDataWriter);
 					break;
 				case ScriptState.MessageID.MSG_PLAYER_CHANGE_REQ:
 					MSG_PlayerChange_Req msg_player_change = new MSG_PlayerChange_Req();
 					msg_player_change.PlayerID = (System.Int64)jData["PlayerID"];
 					msg_player_change.MsgNo = PacketHandler.MsgNo;
-					mDataWriter.BeginWrite((short)messageId);
+					mDataWriter.BeginWrite(messageId);
 					msg_player_change.Write(mDataWriter);
 					break;
 				case ScriptState.MessageID.MSG_START_CARRY_REQ:
@@ -82,14 +82,14 @@ public class SockForm : JsonData
 					MSG_StartCarry_Req msg_carry_req = new MSG_StartCarry_Req();
 					msg_carry_req.PlayerID = (System.Int64)jData["PlayerID"];
 					msg_carry_req.MsgNo = PacketHandler.MsgNo;
-					mDataWriter.BeginWrite((short)messageId);
+					mDataWriter.BeginWrite(messageId);
 					msg_carry_req.Write(mDataWriter);
 					break;
 				case ScriptState.MessageID.MSG_LEAVE_ROOM_REQ:
 					MSG_LeaveRoom_Req msg_leave_room = new MSG_LeaveRoom_Req();
 					msg_leave_room.PlayerID = (System.Int64)jData["PlayerID"];
 					msg_leave_room.MsgNo = PacketHandler.MsgNo;
-					mDataWriter.BeginWrite((short)messageId);
+					mDataWriter.BeginWrite(messageId);
 					msg_leave_room.Write(mDataWriter);
 					break;
 				case ScriptState.MessageID.MSG_FINISH_CARRY_REQ:
@@ -99,7 +99,7 @@ public class SockForm : JsonData
 						MSG_FinishCarry_Req msg_finish_req = new MSG_FinishCarry_Req();
 						msg_finish_req.PlayerID = (System.Int64)jData["PlayerID"];
 						msg_finish_req.MsgNo = PacketHandler.MsgNo;
-						mDataWriter.BeginWrite((short)messageId);
+						mDataWriter.BeginWrite(messageId);
 						msg_finish_req.Write(mDataWriter);
 					}
 					else
@@ -112,7 +112,7 @@ public class SockForm : JsonData
 					// This request sets no MsgNo, only the player id.
 					MSG_Campwar_Call_REQ call_camp_req = new MSG_Campwar_Call_REQ();
 					call_camp_req.PlayerID = (System.Int64)jData["PlayerID"];
-					mDataWriter.BeginWrite((short)messageId);
+					mDataWriter.BeginWrite(messageId);
 					call_camp_req.Write(mDataWriter);
 					break;
 				default:
