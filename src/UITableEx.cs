@@ -65,7 +65,7 @@ public class UITableEx : MonoBehaviour {
     {
         while (itemIdx < itemN)
         {
-            var go = UnityEngine.Object.Instantiate(item.gameObject) as GameObject;
+            var go = UnityEngine.Object.Instantiate(item.gameObject);
             go.SetActive(true);
             TableEXItem tableitem = new TableEXItem();
             tableitem.go = go;
@@ -270,7 +270,7 @@ public class UITableEx : MonoBehaviour {
                 {
                     for (var i = itemCount; i < newCount; i++)
                     {
-                        var go = Instantiate(item.gameObject) as GameObject;
+                        var go = Instantiate(item.gameObject);
                         go.SetActive(true);
                         TableEXItem tableitem = new TableEXItem();
                         tableitem.go = go;
