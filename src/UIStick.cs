@@ -158,7 +158,7 @@ public class UIStick : UIEventListener
             if (l < 0.01)
                 return;
 
-            Vector3 camDir = Luncher.uiCamera.cachedCamera.ScreenToWorldPoint((Vector3)_lastTouchPosition);
+            Vector3 camDir = Luncher.uiCamera.cachedCamera.ScreenToWorldPoint(_lastTouchPosition);
 
             if (!m_stick.cachedGameObject.activeSelf || !m_cursor.cachedGameObject.activeSelf)//摇杆第一次出现时，显示摇杆
             {
