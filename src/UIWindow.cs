@@ -100,9 +100,7 @@ public class UIWindow : GameObjectMonitor {
     }
 	public static UIWindow Load (string prefab, string name)
 	{
-		UIWindow panel = GameObjectMonitor.Load<UIWindow>(prefab, name);
-
-		return panel;
+		return GameObjectMonitor.Load<UIWindow>(prefab, name);
 	}
     
     public virtual void Close() {
