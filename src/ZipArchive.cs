@@ -25,8 +25,7 @@ public class ZipArchive : InterfaceBridge
     public static byte[] UnGZipDecompress(Stream bytesToDecompress)
     {
         byte[] outDatascache = new byte[4096];
-        Stream ItemStream = bytesToDecompress;
-        GZipInputStream gzipinputstream = new GZipInputStream(ItemStream);
+        GZipInputStream gzipinputstream = new GZipInputStream(bytesToDecompress);
 
         MemoryStream outData = new MemoryStream();
         int outDatasize;
