@@ -154,8 +154,7 @@ public class UIStick : UIEventListener
                 return;
 
             // 如果UIStick只接受触摸事件，那就不应该判断这两个事件，但它还接受其他事件，所以判断一下
-            float l = delta.sqrMagnitude;
-            if (l < 0.01)
+            if (delta.sqrMagnitude < 0.01)
                 return;
 
             Vector3 camDir = Luncher.uiCamera.cachedCamera.ScreenToWorldPoint(_lastTouchPosition);
@@ -177,8 +176,7 @@ public class UIStick : UIEventListener
 
                 if (dist >= _maxdistance * _maxdistance)
                 {
-                    Vector3 resultPos = m_stick.cachedTransform.localPosition + Vector3.Normalize(dir) * _maxdistance;
-                    m_cursor.cachedTransform.localPosition = resultPos;
+                    m_cursor.cachedTransform.localPosition = m_stick.cachedTransform.localPosition + Vector3.Normalize(dir) * _maxdistance;
                 }
                 else
                 {
