@@ -158,7 +158,7 @@ public partial class TcpSocketClient
 
         lock (mPackDataList)
         {
-            mPackDataList.AddLast(new EventPackData(2, m_address, m_port, null));
+            mPackDataList.AddLast(new EventPackData((int)ScriptState.ID.NET_CONNECTED, m_address, m_port, null));
         }
     }
 
