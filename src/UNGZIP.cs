@@ -219,7 +219,7 @@ public class UNGZIP : MonoBehaviour {
         threads = new Thread[processorCount];
         for (int i = 0; i < processorCount && i < allFileCount; i++ )
         {
-            threads[i] = new System.Threading.Thread(() => { try { UpZipSSSS(); } catch (Exception ex) { lock (this) { errorInfo = ex.Message; isError = true; } } });
+            threads[i] = new System.Threading.Thread(() => { try { UnZipOnThread(); } catch (Exception ex) { lock (this) { errorInfo = ex.Message; isError = true; } } });
             threads[i].Start();
         
         }
@@ -393,7 +393,7 @@ public class UNGZIP : MonoBehaviour {
         return full.StartsWith(root, StringComparison.Ordinal);
     }
 
-    void UpZipSSSS()
+    void UnZipOnThread()
     {
         UnityEngine.Debug.Log("开启线程 " + System.Threading.Thread.CurrentThread.ManagedThreadId);
         int temploadcount = 0;
