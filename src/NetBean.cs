@@ -22,20 +22,20 @@ public class NetBean
     {
         this.eventID = eventID;
         items = item;
-        action = (NetBean) =>
+        action = (bean) =>
         {
-            ClientEvent clientEvent = ClientEvent.Create(NetBean.eventID);
-            for (int i = 0; i < NetBean.items.Length; i++)
+            ClientEvent clientEvent = ClientEvent.Create(bean.eventID);
+            for (int i = 0; i < bean.items.Length; i++)
             {
-                Item item1 = NetBean.items[i];
-                if (item1.value is Vector3)
-                    clientEvent.Set(item1.nameID, (Vector3)item1.value);
-                else if (item1.value is float)
-                    clientEvent.Set(item1.nameID, (float)item1.value);
-                else if (item1.value is bool)
-                    clientEvent.Set(item1.nameID, (bool)item1.value);
+                Item entry = bean.items[i];
+                if (entry.value is Vector3)
+                    clientEvent.Set(entry.nameID, (Vector3)entry.value);
+                else if (entry.value is float)
+                    clientEvent.Set(entry.nameID, (float)entry.value);
+                else if (entry.value is bool)
+                    clientEvent.Set(entry.nameID, (bool)entry.value);
                 else
-                    clientEvent.Set(item1.nameID, item1.value);
+                    clientEvent.Set(entry.nameID, entry.value);
             }
 
             EventManager.FireEvent(clientEvent);
