@@ -39,18 +39,18 @@ public class SockForm : JsonData
 		}
 	}
 
-	public void SendMessageByLua(string j)
+	public void SendMessageByLua(string json)
 	{
 
-		JsonData jData=JsonMapper.ToObject(j);
+		JsonData jData=JsonMapper.ToObject(json);
 		if (mThread != null)
 		{
 			PacketWriter mDataWriter = PacketWriter.GetInstance();
 			// The JSON must hold MessageID and PlayerID, plus EnterCode and SvrID for room entry;
 			// each value is cast from JsonData to the field's integer type.
 			short messageId = (short)jData["MessageID"];
-			ScriptState.MessageID ii = ScriptState.Instance.DIM(messageId);
-			switch (ii)
+			ScriptState.MessageID messageKind = ScriptState.Instance.DIM(messageId);
+			switch (messageKind)
 			{
 				case ScriptState.MessageID.MSG_ENTER_ROOM_REQ:
 					MSG_EnterRoom_Req msg_enter_room = new MSG_EnterRoom_Req();
