@@ -198,8 +198,8 @@ public partial class TcpSocketClient
 
     private void ThreadSend()
     {
-        bool b = false;
-        while (m_socket != null && !b)
+        bool sendFailed = false;
+        while (m_socket != null && !sendFailed)
         {
             lock (m_send_data)
             {
@@ -225,17 +225,17 @@ public partial class TcpSocketClient
 
                 catch (ArgumentNullException ane)
                 {
-                    b = true;
+                    sendFailed = true;
                     Debug.LogError(ane);
                 }
                 catch (SocketException se)
                 {
-                    b = true;
+                    sendFailed = true;
                     Debug.LogError(se);
                 }
                 catch (ObjectDisposedException ode)
                 {
-                    b = true;
+                    sendFailed = true;
                     Debug.LogError(ode);
                 }
             }
