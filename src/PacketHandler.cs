@@ -226,9 +226,9 @@ public class PacketHandler
 
             // Each handler goes in the slot of its enum value and carries the wire id from
             // state.MID, so every enum value used must be below MID_COUNT.
-            foreach (var i in handles)
+            foreach (var pair in handles)
             {
-                mProcessors[(int)i.Key] = new Uncompressor(state.MID(i.Key), i.Value.ResponseMsg);
+                mProcessors[(int)pair.Key] = new Uncompressor(state.MID(pair.Key), pair.Value.ResponseMsg);
             }
         }
 
