@@ -19,7 +19,7 @@ public class PVPRoleManager
         {
             if (_self == null)
             {
-                _self = roleMap[playerOfRole[(uint)RealtimePVP.Instance.conv][0]];
+                _self = roleMap[playerOfRole[RealtimePVP.Instance.conv][0]];
             }
             return _self;
 
