@@ -56,7 +56,6 @@ public class GTResourceManagerBase
                          using (FileStream fs = fi.Create())
                          {
                              entry.Extract(fs);
-                             fs.Close();
                          }
                     }
                }

@@ -280,8 +280,6 @@ namespace VeldaVel.AutoUpdate
                                     break;
                                 }
                             }
-
-                            writer.Close();
                         }
                     }
                     yield return null;
@@ -372,7 +370,6 @@ namespace VeldaVel.AutoUpdate
                                     break;
                                 }
                             }
-                            streamWriter.Close();
                         }
                     }
                 }

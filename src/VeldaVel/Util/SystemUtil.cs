@@ -216,8 +216,6 @@ namespace VeldaVel.Util
                                     if (size > 0)  streamWriter.Write(data, 0, size);
                                    else break;
                                 }
-
-                                streamWriter.Close();
                             }
                         }
                     }
