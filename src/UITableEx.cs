@@ -266,9 +266,9 @@ public class UITableEx : MonoBehaviour {
             }
             if (newCount > itemCount)
             {
-                if (newCount <= contentItemN)
+                if (itemCount <= contentItemN)
                 {
-                    for (var i = itemCount; i < newCount; i++)
+                    for (var i = itemCount; i < Mathf.Min(newCount, contentItemN + dumpItemN); i++)
                     {
                         var go = Instantiate(item.gameObject);
                         go.SetActive(true);

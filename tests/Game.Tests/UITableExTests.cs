@@ -138,5 +138,14 @@ namespace Game.Tests
             Assert.All(filled, i => Assert.InRange(i, 0, count - 1));
             Assert.Equal(Enumerable.Range(0, System.Math.Min(count, 6)).Select(i => "row" + i), Rows().Select(t => t.name));
         }
+
+        [Fact]
+        public void RefreshingAShortListToMoreRowsThanAScreenAddsTheRowsToFillIt()
+        {
+            table.setDataNumber(2);
+            PlayerLoop.RunFrame(0.02f);
+            table.RefreshView(20, -1);
+            Assert.Equal(Enumerable.Range(0, 6).Select(i => "row" + i), Rows().Select(t => t.name));
+        }
     }
 }
