@@ -165,7 +165,7 @@ namespace VeldaVel.AutoUpdate
 
             Log.Log.AutoUpdate.Print("begin download:" + _info.fileName);
             Debug.Log(UpdateCfg.It.updateRoot + _info.fileName);
-            WWW www = new WWW(Uri.EscapeUriString("http://127.0.0.1:8080/" + _info.fileName));
+            WWW www = new WWW(Uri.EscapeUriString(UpdateCfg.It.updateRoot + _info.fileName));
             Updater.It.SetDownloadWWW(_sessionIndex, www,_info.nSize);
         
             while (!www.isDone)
