@@ -206,11 +206,11 @@ namespace VeldaVel.AutoUpdate
                 System.IO.File.Delete(downloadFile);
             }
 
-            if (!CheckFileMD5())
+            if (!CheckFileMD5(www.bytes))
             {
                 Debug.Log("MD5 error:{0}" + _info.fileName);
                 setOver();
-                Updater.It.OnOneDownloadOver(_info, _sessionIndex);
+                Updater.It.OnDownloadError(_info, _sessionIndex);
                 yield break;
             }
 
@@ -238,11 +238,9 @@ namespace VeldaVel.AutoUpdate
 
         }
 
-        private bool CheckFileMD5()
+        private bool CheckFileMD5(byte[] bytes)
         {
-            string saveFile = System.IO.Path.Combine(UpdateCfg.It.GetTargetPath(), _info.fileName);
-            saveFile = UpdaterUtil.GetTargetFinalFileName(saveFile);
-            if (_info.hash != UpdaterUtil.FileMD5(saveFile))
+            if (_info.hash != UpdaterUtil.BytesMD5(bytes))
             {
                 return false;
             }
