@@ -356,11 +356,14 @@ public class NetPacket : MonoBehaviour
     }
 
     /// <summary>
-    /// Never ends. While the queue is empty it yields until the end of the frame; otherwise it
-    /// handles one request fully, retries included, before dequeuing the next.
+    /// Ends only when a request throws, and the next Send starts it again. While the queue is
+    /// empty it yields until the end of the frame; otherwise it handles one request fully, retries
+    /// included, before dequeuing the next.
     /// </summary>
     protected static IEnumerator Request()
     {
+        try
+        {
         while (true)
         {
             if (queueNetPacket.Count() > 0)
@@ -451,6 +454,8 @@ public class NetPacket : MonoBehaviour
                 yield return new WaitForEndOfFrame();
             }
         }
+        }
+        finally { firstRequest = true; }
     }
 
     #region http协议相关

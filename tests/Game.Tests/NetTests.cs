@@ -153,6 +153,22 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void AListenerThatThrowsDoesNotStopTheRequestsThatFollow()
+        {
+            bool heard = false;
+            Action<string, string> listener = (key, text) => { heard = true; throw new InvalidOperationException(key); };
+            NetPacket.AddPackEvent("a", listener);
+            try
+            {
+                Lua("Post", host, "a", 1);
+                Assert.True(Until(() => heard));
+                Lua("Post", host, "b", 1);
+                Assert.True(Until(() => Log().Contains("pack b"), 0.05f, 200));
+            }
+            finally { NetPacket.RemovePackEvent("a", listener); }
+        }
+
+        [Fact]
         public void TwoAsyncRequestsAtOnceEachGetTheirOwnReply()
         {
             Lua("AsyncPost", host, "first");
