@@ -605,7 +605,7 @@ public class SkillSetSource
 			return false;
 		}
 
-		if (oldSkillSet.mSkillSet != null)
+		if (oldSkillSet != null && oldSkillSet.mSkillSet != null)
 		{
 			oldSkillSet.mSkillSet.Clear();
 			oldSkillSet.mSkillSet = null;

@@ -75,6 +75,10 @@ namespace Game.Tests
             Assert.Equal(new object[] { 100f, "Rage", "s2", "s2_outline", 4f }, new object[] { rage.m_cd, rage.skillname, rage.skillicon, rage.skilloutline, rage.castDistance });
             Assert.Equal("Sound/stagger", SkillSetSource.global_skillset.GetSkillByKeyMap(KeyMap.CC_BeatBack).audio);
             Assert.False(SkillSetSource.global_skillset.Run(KeyMap.CC_Skill4, null));
+
+            Write(UpdateCfg.It.GetTargetPath() + "res/skill.ccqq/broken.xml", "<skills");
+            Assert.Null(SkillSetSource.LoadSkills("broken"));
+            Assert.True(SkillSetSource.RemoveSkills("broken"));
         }
 
         [Fact]
