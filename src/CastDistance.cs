@@ -86,7 +86,7 @@ class CastDistance : MonoBehaviour
 
     public void SetCastDistance(float distance)
     {
-        if (m_Mesh == null)
+        if (m_Mesh == null || m_Render.sharedMaterial == null)
         {
             mDistance = distance;
             return;
